@@ -1,0 +1,309 @@
+using UnityEngine;
+using System;
+using System.Collections.Generic;
+
+namespace VelreTix
+{
+    public partial class VelreTix_AD_COMPONENT : MonoBehaviour
+    {
+        [Serializable]
+        private sealed partial class AdLoadHandlers
+        {
+            internal void OnBatchLoadedWithProvider(List<VUiiRBBT> primaryItems, List<Krvjevic> secondaryItems, v provider)
+            {
+                // Secondary items are appended before primary ones. List.AddRange throws
+                // ArgumentNullException on a null list, so a null secondaryItems leaves both lists
+                // unchanged. A null primaryItems throws only after the secondary items are already
+                // in.
+                NvfADNvy.AddRange(secondaryItems);
+                yOJfpQ9E.AddRange(primaryItems);
+                if (provider != null)
+                {
+                    MpNTzsuP.Add(provider);
+                }
+            }
+            internal void OnSecondaryLoaded(HiqjHarS secondaryItem)
+            {
+                // Unlike the pair and triple handlers, there is no null check here. A null item is
+                // stored in the list as is.
+                NvfADNvy.Add(secondaryItem);
+            }
+            internal void OnTripleLoaded(f provider, E6E02u_K primaryItem, upOI0mf9 secondaryItem)
+            {
+                // Each argument is checked on its own, so a partial set still records whatever is
+                // non-null.
+                if (provider != null)
+                {
+                    MpNTzsuP.Add(provider);
+                }
+                if (primaryItem != null)
+                {
+                    yOJfpQ9E.Add(primaryItem);
+                }
+                if (secondaryItem != null)
+                {
+                    NvfADNvy.Add(secondaryItem);
+                }
+            }
+            internal void OnBatchLoaded(List<VUiiRBBT> primaryItems, List<Krvjevic> secondaryItems)
+            {
+                // Both lists must be non-null. If secondaryItems is null, AddRange throws after
+                // the primary items were already appended, which leaves the two lists partly
+                // updated.
+                yOJfpQ9E.AddRange(primaryItems);
+                NvfADNvy.AddRange(secondaryItems);
+            }
+            internal void OnPrimaryLoaded(KkPul9Ab primaryItem)
+            {
+                // There is no null check here, so a null primaryItem is added to yOJfpQ9E.
+                yOJfpQ9E.Add(primaryItem);
+            }
+            internal void OnProviderLoaded(f provider)
+            {
+                if (provider != null)
+                {
+                    MpNTzsuP.Add(provider);
+                }
+            }
+            internal void OnPrimaryLoaded2(KkPul9Ab primaryItem)
+            {
+                yOJfpQ9E.Add(primaryItem);
+            }
+            internal void OnConfigReceived(Jok2RmfI config)
+            {
+                // A config with a non-null but empty Channels list counts as having no channels,
+                // the same as a null list.
+                bool hasChannels = ((config?.Channels != null) && (config?.Channels.Count > 0));
+                // If config is null, config?.MeditationAutoInit is null, and null != 0 is true, so
+                // a null config also calls foV36DB1. Auto-start is skipped only when
+                // MeditationAutoInit is exactly 0 or at least one channel is present.
+                if
+                (
+                    ((config?.MeditationAutoInit != 0) && (!hasChannels))
+                )
+                {
+                    foV36DB1();
+                }
+            }
+            internal void OnConfigReceived2(Jok2RmfI config)
+            {
+                // Same rule as OnConfigReceived: a null config or an empty channel list with
+                // auto-init not 0 calls foV36DB1.
+                bool hasChannels = ((config?.Channels != null) && (config?.Channels.Count > 0));
+                if
+                (
+                    ((config?.MeditationAutoInit != 0) && (!hasChannels))
+                )
+                {
+                    foV36DB1();
+                }
+            }
+            internal void OnBatchLoaded2(List<VUiiRBBT> primaryItems, List<Krvjevic> secondaryItems)
+            {
+                yOJfpQ9E.AddRange(primaryItems);
+                NvfADNvy.AddRange(secondaryItems);
+            }
+            internal void OnPrimaryLoaded3(KkPul9Ab primaryItem)
+            {
+                yOJfpQ9E.Add(primaryItem);
+            }
+            internal void OnSecondaryLoaded2(HiqjHarS secondaryItem)
+            {
+                NvfADNvy.Add(secondaryItem);
+            }
+            internal void OnSecondaryLoaded3(HiqjHarS secondaryItem)
+            {
+                NvfADNvy.Add(secondaryItem);
+            }
+            internal void OnPairLoaded(WzVrEiL2 primaryItem, EkCGohlU secondaryItem)
+            {
+                // Either item may be null. Only the non-null ones are appended, and their order is
+                // primary first, then secondary.
+                if (primaryItem != null)
+                {
+                    yOJfpQ9E.Add(primaryItem);
+                }
+                if (secondaryItem != null)
+                {
+                    NvfADNvy.Add(secondaryItem);
+                }
+            }
+            internal void OnPairLoaded2(WzVrEiL2 primaryItem, EkCGohlU secondaryItem)
+            {
+                if (primaryItem != null)
+                {
+                    yOJfpQ9E.Add(primaryItem);
+                }
+                if (secondaryItem != null)
+                {
+                    NvfADNvy.Add(secondaryItem);
+                }
+            }
+            internal void OnBatchLoaded3(List<VUiiRBBT> primaryItems, List<Krvjevic> secondaryItems)
+            {
+                yOJfpQ9E.AddRange(primaryItems);
+                NvfADNvy.AddRange(secondaryItems);
+            }
+            internal void OnBatchLoaded4(List<VUiiRBBT> primaryItems, List<Krvjevic> secondaryItems)
+            {
+                yOJfpQ9E.AddRange(primaryItems);
+                NvfADNvy.AddRange(secondaryItems);
+            }
+            internal void OnFullSetLoaded(i25nl_jC provider, OxsZC3BO extraItem, y primaryItem, p4hn_DV5 secondaryItem)
+            {
+                // This call runs first and always runs, even when all four arguments are null.
+                // Only the list additions below are guarded.
+                zZwcIEHV.Gvt_uOjd(c.a.dQOt8NDk());
+                if (provider != null)
+                {
+                    MpNTzsuP.Add(provider);
+                }
+                // The extra item goes to bvg, the only list apart from the three shared ones that
+                // is filled here.
+                if (extraItem != null)
+                {
+                    bvg.Add(extraItem);
+                }
+                if (primaryItem != null)
+                {
+                    yOJfpQ9E.Add(primaryItem);
+                }
+                if (secondaryItem != null)
+                {
+                    NvfADNvy.Add(secondaryItem);
+                }
+            }
+            internal void OnFullSetLoaded2(i25nl_jC provider, OxsZC3BO extraItem, y primaryItem, p4hn_DV5 secondaryItem)
+            {
+                // This call runs first and always runs, even when all four arguments are null.
+                // Only the list additions below are guarded.
+                zZwcIEHV.Gvt_uOjd(c.a.dQOt8NDk());
+                if (provider != null)
+                {
+                    MpNTzsuP.Add(provider);
+                }
+                if (extraItem != null)
+                {
+                    bvg.Add(extraItem);
+                }
+                if (primaryItem != null)
+                {
+                    yOJfpQ9E.Add(primaryItem);
+                }
+                if (secondaryItem != null)
+                {
+                    NvfADNvy.Add(secondaryItem);
+                }
+            }
+            internal void OnBatchLoaded5(List<VUiiRBBT> primaryItems, List<Krvjevic> secondaryItems)
+            {
+                yOJfpQ9E.AddRange(primaryItems);
+                NvfADNvy.AddRange(secondaryItems);
+            }
+            internal void OnBatchLoaded6(List<VUiiRBBT> primaryItems, List<Krvjevic> secondaryItems)
+            {
+                yOJfpQ9E.AddRange(primaryItems);
+                NvfADNvy.AddRange(secondaryItems);
+            }
+            internal void OnBatchLoadedWithProvider2(List<VUiiRBBT> primaryItems, List<Krvjevic> secondaryItems, v provider)
+            {
+                NvfADNvy.AddRange(secondaryItems);
+                yOJfpQ9E.AddRange(primaryItems);
+                if (provider != null)
+                {
+                    MpNTzsuP.Add(provider);
+                }
+            }
+            internal void OnBatchLoaded7(List<VUiiRBBT> primaryItems, List<Krvjevic> secondaryItems)
+            {
+                yOJfpQ9E.AddRange(primaryItems);
+                NvfADNvy.AddRange(secondaryItems);
+            }
+            internal void OnSecondaryLoaded4(HiqjHarS secondaryItem)
+            {
+                NvfADNvy.Add(secondaryItem);
+            }
+            internal void OnPairLoaded3(WzVrEiL2 primaryItem, EkCGohlU secondaryItem)
+            {
+                if (primaryItem != null)
+                {
+                    yOJfpQ9E.Add(primaryItem);
+                }
+                if (secondaryItem != null)
+                {
+                    NvfADNvy.Add(secondaryItem);
+                }
+            }
+            internal void OnBatchLoadedWithProvider3(List<VUiiRBBT> primaryItems, List<Krvjevic> secondaryItems, v provider)
+            {
+                NvfADNvy.AddRange(secondaryItems);
+                yOJfpQ9E.AddRange(primaryItems);
+                if (provider != null)
+                {
+                    MpNTzsuP.Add(provider);
+                }
+            }
+            public AdLoadHandlers()
+            {
+            }
+            internal void OnProviderLoaded2(f provider)
+            {
+                if (provider != null)
+                {
+                    MpNTzsuP.Add(provider);
+                }
+            }
+            internal void OnPairLoaded4(WzVrEiL2 primaryItem, EkCGohlU secondaryItem)
+            {
+                if (primaryItem != null)
+                {
+                    yOJfpQ9E.Add(primaryItem);
+                }
+                if (secondaryItem != null)
+                {
+                    NvfADNvy.Add(secondaryItem);
+                }
+            }
+            internal void OnConfigReceived3(Jok2RmfI config)
+            {
+                // Same rule as OnConfigReceived: a null config or an empty channel list with
+                // auto-init not 0 calls foV36DB1.
+                bool hasChannels = ((config?.Channels != null) && (config?.Channels.Count > 0));
+                if
+                (
+                    ((config?.MeditationAutoInit != 0) && (!hasChannels))
+                )
+                {
+                    foV36DB1();
+                }
+            }
+            internal void OnConfigReceived4(Jok2RmfI config)
+            {
+                // Same rule as OnConfigReceived: a null config or an empty channel list with
+                // auto-init not 0 calls foV36DB1.
+                bool hasChannels = ((config?.Channels != null) && (config?.Channels.Count > 0));
+                if
+                (
+                    ((config?.MeditationAutoInit != 0) && (!hasChannels))
+                )
+                {
+                    foV36DB1();
+                }
+            }
+            internal void OnSecondaryLoaded5(HiqjHarS secondaryItem)
+            {
+                NvfADNvy.Add(secondaryItem);
+            }
+            internal void OnBatchLoaded8(List<VUiiRBBT> primaryItems, List<Krvjevic> secondaryItems)
+            {
+                yOJfpQ9E.AddRange(primaryItems);
+                NvfADNvy.AddRange(secondaryItems);
+            }
+            internal void OnBatchLoaded9(List<VUiiRBBT> primaryItems, List<Krvjevic> secondaryItems)
+            {
+                yOJfpQ9E.AddRange(primaryItems);
+                NvfADNvy.AddRange(secondaryItems);
+            }
+        }
+    }
+}

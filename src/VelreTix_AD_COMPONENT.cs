@@ -1,0 +1,624 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace VelreTix
+{
+    public partial class VelreTix_AD_COMPONENT : MonoBehaviour
+    {
+        private sealed partial class jcH1Avyy
+        {
+            /// <summary>
+            /// Single shared instance. Every method below appends to the same registries, so items
+            /// from all callers build up in one place.
+            /// </summary>
+            public static readonly jcH1Avyy Tnm_TZhN = new jcH1Avyy();
+
+            /// <summary>
+            /// Registers any mix of init item, adapter and listener. Null arguments are skipped, so
+            /// a caller can pass only the parts it has.
+            /// </summary>
+            internal void Vb07w8p3(f initItem, E6E02u_K adapter, upOI0mf9 listener)
+            {
+                if (initItem != null)
+                {
+                    MpNTzsuP.Add(initItem);
+                }
+                if (adapter != null)
+                {
+                    yOJfpQ9E.Add(adapter);
+                }
+                if (listener != null)
+                {
+                    NvfADNvy.Add(listener);
+                }
+            }
+
+            /// <summary>
+            /// A null init item is ignored rather than stored, so the init registry holds no null
+            /// entries from this path.
+            /// </summary>
+            internal void s87nfutL(f initItem)
+            {
+                if (initItem != null)
+                {
+                    MpNTzsuP.Add(initItem);
+                }
+            }
+
+            /// <summary>
+            /// List.AddRange throws ArgumentNullException on a null list. A null adapters list
+            /// throws before anything is added. A null listeners list throws after the adapters are
+            /// already registered, leaving the registries half-filled.
+            /// </summary>
+            internal void bxf(List<VUiiRBBT> adapters, List<Krvjevic> listeners)
+            {
+                // Adapters are added before listeners. A failure on the listeners list therefore
+                // keeps the adapters just added.
+                yOJfpQ9E.AddRange(adapters);
+                NvfADNvy.AddRange(listeners);
+            }
+
+            /// <summary>
+            /// There is no null check here, unlike the single-item methods that guard against null.
+            /// A null adapter is stored in the registry as a null entry.
+            /// </summary>
+            internal void q7sQCcle(KkPul9Ab adapter)
+            {
+                yOJfpQ9E.Add(adapter);
+            }
+
+            /// <summary>
+            /// Each non-null argument goes to its own registry, and a null argument is skipped
+            /// without error. The three registrations are independent, so any subset of the
+            /// arguments can be supplied.
+            /// </summary>
+            internal void T3kQOdBp(i25nl_jC initItem, OxsZC3BO configItem, y adapter, p4hn_DV5 listener)
+            {
+                // The stage is logged before anything is added, so the log line appears even when
+                // all four arguments are null and nothing gets registered.
+                zZwcIEHV.Gvt_uOjd(c.a.VrVOU6pq());
+                if (initItem != null)
+                {
+                    MpNTzsuP.Add(initItem);
+                }
+                if (configItem != null)
+                {
+                    bvg.Add(configItem);
+                }
+                if (adapter != null)
+                {
+                    yOJfpQ9E.Add(adapter);
+                }
+                if (listener != null)
+                {
+                    NvfADNvy.Add(listener);
+                }
+            }
+
+            internal void dlcE12bi(KkPul9Ab adapter)
+            {
+                yOJfpQ9E.Add(adapter);
+            }
+
+            internal void oRjhMN8y(List<VUiiRBBT> adapters, List<Krvjevic> listeners)
+            {
+                yOJfpQ9E.AddRange(adapters);
+                NvfADNvy.AddRange(listeners);
+            }
+
+            internal void wVWH2pXc(List<VUiiRBBT> adapters, List<Krvjevic> listeners)
+            {
+                yOJfpQ9E.AddRange(adapters);
+                NvfADNvy.AddRange(listeners);
+            }
+
+            /// <summary>
+            /// There is no null check. A null listener is added to the registry as is, so code that
+            /// walks the listener registry can meet null entries.
+            /// </summary>
+            internal void zNuOZEoy(HiqjHarS listener)
+            {
+                NvfADNvy.Add(listener);
+            }
+
+            internal void bxg(f initItem)
+            {
+                if (initItem != null)
+                {
+                    MpNTzsuP.Add(initItem);
+                }
+            }
+
+            internal void p_EB4Dbc(HiqjHarS listener)
+            {
+                NvfADNvy.Add(listener);
+            }
+
+            /// <summary>
+            /// Starts automatic mediation setup only when the settings ask for it and list no
+            /// channels. If any channel is configured, nothing is started here.
+            /// </summary>
+            internal void B0qtwr3a(Jok2RmfI settings)
+            {
+                // Count is read only after Channels is known to be non-null. A null settings
+                // object gives false, which counts as having no channels.
+                bool hasChannels = settings?.Channels != null && settings?.Channels.Count > 0;
+                // When settings is null, settings?.MeditationAutoInit is null, and null != 0 is
+                // true. Together with hasChannels being false, a null settings object therefore
+                // calls foV36DB1. Only an explicit value of 0 turns automatic setup off.
+                if (settings?.MeditationAutoInit != 0 && !hasChannels)
+                {
+                    foV36DB1();
+                }
+            }
+
+            internal void LVmk4BXw(f initItem)
+            {
+                if (initItem != null)
+                {
+                    MpNTzsuP.Add(initItem);
+                }
+            }
+
+            /// <summary>
+            /// Same registration as the other four-argument methods, but it logs a different stage
+            /// value first. The log only marks which stage ran; the registries receive the same
+            /// items either way.
+            /// </summary>
+            internal void UlYj_Ngf(i25nl_jC initItem, OxsZC3BO configItem, y adapter, p4hn_DV5 listener)
+            {
+                zZwcIEHV.Gvt_uOjd(c.a.dQOt8NDk());
+                if (initItem != null)
+                {
+                    MpNTzsuP.Add(initItem);
+                }
+                if (configItem != null)
+                {
+                    bvg.Add(configItem);
+                }
+                if (adapter != null)
+                {
+                    yOJfpQ9E.Add(adapter);
+                }
+                if (listener != null)
+                {
+                    NvfADNvy.Add(listener);
+                }
+            }
+
+            internal void uC3LW9BZ(f initItem)
+            {
+                if (initItem != null)
+                {
+                    MpNTzsuP.Add(initItem);
+                }
+            }
+
+            internal void W1raF0wg(List<VUiiRBBT> adapters, List<Krvjevic> listeners)
+            {
+                yOJfpQ9E.AddRange(adapters);
+                NvfADNvy.AddRange(listeners);
+            }
+
+            internal void sY6HS60B(KkPul9Ab adapter)
+            {
+                yOJfpQ9E.Add(adapter);
+            }
+
+            internal void RbYZN3VW(List<VUiiRBBT> adapters, List<Krvjevic> listeners)
+            {
+                yOJfpQ9E.AddRange(adapters);
+                NvfADNvy.AddRange(listeners);
+            }
+
+            internal void WzDfIEud(List<VUiiRBBT> adapters, List<Krvjevic> listeners)
+            {
+                yOJfpQ9E.AddRange(adapters);
+                NvfADNvy.AddRange(listeners);
+            }
+
+            internal void z_FveWv2(i25nl_jC initItem, OxsZC3BO configItem, y adapter, p4hn_DV5 listener)
+            {
+                zZwcIEHV.Gvt_uOjd(c.a.dGvoRIes());
+                if (initItem != null)
+                {
+                    MpNTzsuP.Add(initItem);
+                }
+                if (configItem != null)
+                {
+                    bvg.Add(configItem);
+                }
+                if (adapter != null)
+                {
+                    yOJfpQ9E.Add(adapter);
+                }
+                if (listener != null)
+                {
+                    NvfADNvy.Add(listener);
+                }
+            }
+
+            internal void XSsp4OHW(i25nl_jC initItem, OxsZC3BO configItem, y adapter, p4hn_DV5 listener)
+            {
+                zZwcIEHV.Gvt_uOjd(c.a.gPOo3sSI());
+                if (initItem != null)
+                {
+                    MpNTzsuP.Add(initItem);
+                }
+                if (configItem != null)
+                {
+                    bvg.Add(configItem);
+                }
+                if (adapter != null)
+                {
+                    yOJfpQ9E.Add(adapter);
+                }
+                if (listener != null)
+                {
+                    NvfADNvy.Add(listener);
+                }
+            }
+
+            internal void bxh(i25nl_jC initItem, OxsZC3BO configItem, y adapter, p4hn_DV5 listener)
+            {
+                // This logs the same stage value as several sibling methods, so the log line alone
+                // cannot tell which of them ran.
+                zZwcIEHV.Gvt_uOjd(c.a.gPOo3sSI());
+                if (initItem != null)
+                {
+                    MpNTzsuP.Add(initItem);
+                }
+                if (configItem != null)
+                {
+                    bvg.Add(configItem);
+                }
+                if (adapter != null)
+                {
+                    yOJfpQ9E.Add(adapter);
+                }
+                if (listener != null)
+                {
+                    NvfADNvy.Add(listener);
+                }
+            }
+
+            internal void zxjYe50O(i25nl_jC initItem, OxsZC3BO configItem, y adapter, p4hn_DV5 listener)
+            {
+                zZwcIEHV.Gvt_uOjd(c.a.gPOo3sSI());
+                if (initItem != null)
+                {
+                    MpNTzsuP.Add(initItem);
+                }
+                if (configItem != null)
+                {
+                    bvg.Add(configItem);
+                }
+                if (adapter != null)
+                {
+                    yOJfpQ9E.Add(adapter);
+                }
+                if (listener != null)
+                {
+                    NvfADNvy.Add(listener);
+                }
+            }
+
+            internal void kmfdZ2TS(List<VUiiRBBT> adapters, List<Krvjevic> listeners)
+            {
+                yOJfpQ9E.AddRange(adapters);
+                NvfADNvy.AddRange(listeners);
+            }
+
+            /// <summary>
+            /// Listeners are added before adapters here, the reverse of the two-list methods. A
+            /// null adapters list throws after the listeners are already registered.
+            /// </summary>
+            internal void L3IrwW_r(List<VUiiRBBT> adapters, List<Krvjevic> listeners, v initItem)
+            {
+                NvfADNvy.AddRange(listeners);
+                yOJfpQ9E.AddRange(adapters);
+                // The init item is added only when both lists were accepted. An exception from
+                // either AddRange skips it.
+                if (initItem != null)
+                {
+                    MpNTzsuP.Add(initItem);
+                }
+            }
+
+            /// <summary>
+            /// Both arguments are optional, and each null is skipped on its own. Unlike the
+            /// four-argument methods, nothing is logged here.
+            /// </summary>
+            internal void dXjUILtA(WzVrEiL2 adapter, EkCGohlU listener)
+            {
+                if (adapter != null)
+                {
+                    yOJfpQ9E.Add(adapter);
+                }
+                if (listener != null)
+                {
+                    NvfADNvy.Add(listener);
+                }
+            }
+
+            internal void kqt1Twwg(HiqjHarS listener)
+            {
+                NvfADNvy.Add(listener);
+            }
+
+            internal void BJ8jT0l_(HiqjHarS listener)
+            {
+                NvfADNvy.Add(listener);
+            }
+
+            internal void B4h310_p(f initItem)
+            {
+                if (initItem != null)
+                {
+                    MpNTzsuP.Add(initItem);
+                }
+            }
+
+            internal void GxrLa9UX(List<VUiiRBBT> adapters, List<Krvjevic> listeners)
+            {
+                yOJfpQ9E.AddRange(adapters);
+                NvfADNvy.AddRange(listeners);
+            }
+
+            internal void bxi(KkPul9Ab adapter)
+            {
+                yOJfpQ9E.Add(adapter);
+            }
+
+            internal void sVltxBmX(KkPul9Ab adapter)
+            {
+                yOJfpQ9E.Add(adapter);
+            }
+
+            internal void aRWbG9y8(List<VUiiRBBT> adapters, List<Krvjevic> listeners)
+            {
+                yOJfpQ9E.AddRange(adapters);
+                NvfADNvy.AddRange(listeners);
+            }
+
+            internal void GBQPQRv0(i25nl_jC initItem, OxsZC3BO configItem, y adapter, p4hn_DV5 listener)
+            {
+                zZwcIEHV.Gvt_uOjd(c.a.dQOt8NDk());
+                if (initItem != null)
+                {
+                    MpNTzsuP.Add(initItem);
+                }
+                if (configItem != null)
+                {
+                    bvg.Add(configItem);
+                }
+                if (adapter != null)
+                {
+                    yOJfpQ9E.Add(adapter);
+                }
+                if (listener != null)
+                {
+                    NvfADNvy.Add(listener);
+                }
+            }
+
+            internal void dQkHA1qE(List<VUiiRBBT> adapters, List<Krvjevic> listeners)
+            {
+                yOJfpQ9E.AddRange(adapters);
+                NvfADNvy.AddRange(listeners);
+            }
+
+            internal void bxj(f initItem)
+            {
+                if (initItem != null)
+                {
+                    MpNTzsuP.Add(initItem);
+                }
+            }
+
+            internal void bxk(i25nl_jC initItem, OxsZC3BO configItem, y adapter, p4hn_DV5 listener)
+            {
+                zZwcIEHV.Gvt_uOjd(c.a.VrVOU6pq());
+                if (initItem != null)
+                {
+                    MpNTzsuP.Add(initItem);
+                }
+                if (configItem != null)
+                {
+                    bvg.Add(configItem);
+                }
+                if (adapter != null)
+                {
+                    yOJfpQ9E.Add(adapter);
+                }
+                if (listener != null)
+                {
+                    NvfADNvy.Add(listener);
+                }
+            }
+
+            internal void b5c_ibx0(List<VUiiRBBT> adapters, List<Krvjevic> listeners)
+            {
+                yOJfpQ9E.AddRange(adapters);
+                NvfADNvy.AddRange(listeners);
+            }
+
+            internal void aasFHFZQ(i25nl_jC initItem, OxsZC3BO configItem, y adapter, p4hn_DV5 listener)
+            {
+                zZwcIEHV.Gvt_uOjd(c.a.VrVOU6pq());
+                if (initItem != null)
+                {
+                    MpNTzsuP.Add(initItem);
+                }
+                if (configItem != null)
+                {
+                    bvg.Add(configItem);
+                }
+                if (adapter != null)
+                {
+                    yOJfpQ9E.Add(adapter);
+                }
+                if (listener != null)
+                {
+                    NvfADNvy.Add(listener);
+                }
+            }
+
+            internal void lka4R_bA(i25nl_jC initItem, OxsZC3BO configItem, y adapter, p4hn_DV5 listener)
+            {
+                zZwcIEHV.Gvt_uOjd(c.a.dGvoRIes());
+                if (initItem != null)
+                {
+                    MpNTzsuP.Add(initItem);
+                }
+                if (configItem != null)
+                {
+                    bvg.Add(configItem);
+                }
+                if (adapter != null)
+                {
+                    yOJfpQ9E.Add(adapter);
+                }
+                if (listener != null)
+                {
+                    NvfADNvy.Add(listener);
+                }
+            }
+
+            /// <summary>
+            /// Adapter and listener are each added only when non-null, so passing null for one
+            /// still registers the other.
+            /// </summary>
+            internal void QsUrVep6(WzVrEiL2 adapter, EkCGohlU listener)
+            {
+                if (adapter != null)
+                {
+                    yOJfpQ9E.Add(adapter);
+                }
+                if (listener != null)
+                {
+                    NvfADNvy.Add(listener);
+                }
+            }
+
+            internal void X3gUGtGZ(List<VUiiRBBT> adapters, List<Krvjevic> listeners)
+            {
+                yOJfpQ9E.AddRange(adapters);
+                NvfADNvy.AddRange(listeners);
+            }
+
+            internal void iqFAH_cz(i25nl_jC initItem, OxsZC3BO configItem, y adapter, p4hn_DV5 listener)
+            {
+                zZwcIEHV.Gvt_uOjd(c.a.dGvoRIes());
+                if (initItem != null)
+                {
+                    MpNTzsuP.Add(initItem);
+                }
+                if (configItem != null)
+                {
+                    bvg.Add(configItem);
+                }
+                if (adapter != null)
+                {
+                    yOJfpQ9E.Add(adapter);
+                }
+                if (listener != null)
+                {
+                    NvfADNvy.Add(listener);
+                }
+            }
+
+            internal void uCuo8IQ0(HiqjHarS listener)
+            {
+                NvfADNvy.Add(listener);
+            }
+
+            internal void Hs4XFyPW(i25nl_jC initItem, OxsZC3BO configItem, y adapter, p4hn_DV5 listener)
+            {
+                zZwcIEHV.Gvt_uOjd(c.a.gPOo3sSI());
+                if (initItem != null)
+                {
+                    MpNTzsuP.Add(initItem);
+                }
+                if (configItem != null)
+                {
+                    bvg.Add(configItem);
+                }
+                if (adapter != null)
+                {
+                    yOJfpQ9E.Add(adapter);
+                }
+                if (listener != null)
+                {
+                    NvfADNvy.Add(listener);
+                }
+            }
+
+            /// <summary>
+            /// Listeners are added before adapters, and the init item is added last. An exception
+            /// from either list leaves the init item unregistered.
+            /// </summary>
+            internal void cUPOfvo6(List<VUiiRBBT> adapters, List<Krvjevic> listeners, v initItem)
+            {
+                NvfADNvy.AddRange(listeners);
+                yOJfpQ9E.AddRange(adapters);
+                if (initItem != null)
+                {
+                    MpNTzsuP.Add(initItem);
+                }
+            }
+
+            internal void NBGA_p_q(List<VUiiRBBT> adapters, List<Krvjevic> listeners)
+            {
+                yOJfpQ9E.AddRange(adapters);
+                NvfADNvy.AddRange(listeners);
+            }
+
+            internal void DLRMp8AI(List<VUiiRBBT> adapters, List<Krvjevic> listeners)
+            {
+                yOJfpQ9E.AddRange(adapters);
+                NvfADNvy.AddRange(listeners);
+            }
+
+            internal void bxl(f initItem)
+            {
+                if (initItem != null)
+                {
+                    MpNTzsuP.Add(initItem);
+                }
+            }
+
+            internal void bjC5pkXW(List<VUiiRBBT> adapters, List<Krvjevic> listeners)
+            {
+                yOJfpQ9E.AddRange(adapters);
+                NvfADNvy.AddRange(listeners);
+            }
+
+            internal void yTJAgbsT(HiqjHarS listener)
+            {
+                NvfADNvy.Add(listener);
+            }
+
+            internal void xDgDUtA3(i25nl_jC initItem, OxsZC3BO configItem, y adapter, p4hn_DV5 listener)
+            {
+                zZwcIEHV.Gvt_uOjd(c.a.gPOo3sSI());
+                if (initItem != null)
+                {
+                    MpNTzsuP.Add(initItem);
+                }
+                if (configItem != null)
+                {
+                    bvg.Add(configItem);
+                }
+                if (adapter != null)
+                {
+                    yOJfpQ9E.Add(adapter);
+                }
+                if (listener != null)
+                {
+                    NvfADNvy.Add(listener);
+                }
+            }
+        }
+    }
+}
