@@ -1,6 +1,6 @@
 using OPS.Obfuscator.Attribute;
 using UnityEngine;
-using VelreTix.c;
+using c;
 
 namespace VelreTix
 {
