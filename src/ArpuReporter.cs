@@ -97,7 +97,7 @@ public   class ArpuReporter	{
 			{
 				// Country and network are read fresh on every tick, so changes made after
 				// ApplyConfig are picked up on the next report.
-				var country = KppWFT_B.Xt8qBIJp;
+				var country = DeviceValues.ValueB;
 				var network = RfaKAieg.ddl;
 				// Stays 0 when no entry matches, which suppresses the report below.
 				var arpu = 0f;

@@ -117,7 +117,7 @@ namespace VelreTix
             this.splashAd?.Load(adRequest);
             // Each load gets a fresh request id. It is copied into adInfo so that the load, show,
             // click and error reports for this ad all share the same id.
-            this.requestId = KppWFT_B.b0zmIAAI();
+            this.requestId = DeviceValues.NewId1();
             this.adInfo.n0YDig3V = this.requestId;
             // The load request is reported together with the current placement, which may still be
             // null if no show call has set it yet.

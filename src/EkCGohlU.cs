@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Globalization;
 using Newtonsoft.Json;
-using SDKConfig;
 using Unity.Scripts;
 using UnityEngine;
 
@@ -173,7 +172,7 @@ namespace VelreTix
 		/// </summary>
 		public void BlbI0SQ3()
 		{
-			requestId = KppWFT_B.b0zmIAAI();
+			requestId = DeviceValues.NewId1();
 			adInfo = new Tf0hwmfP
 			{
 				n0YDig3V = requestId,
@@ -205,7 +204,7 @@ namespace VelreTix
 
 		public void O5k2qOiz()
 		{
-			requestId = KppWFT_B.b0zmIAAI();
+			requestId = DeviceValues.NewId1();
 			adInfo = new Tf0hwmfP
 			{
 				n0YDig3V = requestId,
@@ -229,7 +228,7 @@ namespace VelreTix
 
 		public void kUYCVgLY()
 		{
-			requestId = KppWFT_B.b0zmIAAI();
+			requestId = DeviceValues.NewId1();
 			adInfo = new Tf0hwmfP
 			{
 				n0YDig3V = requestId,
@@ -342,7 +341,7 @@ namespace VelreTix
 
 		public void OizqDz9l()
 		{
-			requestId = KppWFT_B.b0zmIAAI();
+			requestId = DeviceValues.NewId1();
 			adInfo = new Tf0hwmfP
 			{
 				n0YDig3V = requestId,
@@ -368,7 +367,7 @@ namespace VelreTix
 
 		public void yq7i8omj()
 		{
-			requestId = KppWFT_B.b0zmIAAI();
+			requestId = DeviceValues.NewId1();
 			adInfo = new Tf0hwmfP
 			{
 				n0YDig3V = requestId,
@@ -392,7 +391,7 @@ namespace VelreTix
 		private void LoadAdAlt1()
 		{
 			adLoader.drmhSxwI();
-			requestId = KppWFT_B.b0zmIAAI();
+			requestId = DeviceValues.NewId1();
 			adInfo.n0YDig3V = requestId;
 			n.GZs0TM6Z(adInfo.ghWlcSjp, placement, requestId, adInfo.ddx, adInfo.Q4sPBO__, adInfo.BHHpReMq, adInfo.kQimI3Us, c.a.YE0NJfYD());
 		}
@@ -403,7 +402,7 @@ namespace VelreTix
 
 		public void TJxzCX7b()
 		{
-			requestId = KppWFT_B.b0zmIAAI();
+			requestId = DeviceValues.NewId1();
 			adInfo = new Tf0hwmfP
 			{
 				n0YDig3V = requestId,
@@ -450,7 +449,7 @@ namespace VelreTix
 
 		public void aiCFPPKy()
 		{
-			requestId = KppWFT_B.b0zmIAAI();
+			requestId = DeviceValues.NewId1();
 			adInfo = new Tf0hwmfP
 			{
 				n0YDig3V = requestId,
@@ -481,7 +480,7 @@ namespace VelreTix
 
 		public void BpLd7q0m()
 		{
-			requestId = KppWFT_B.b0zmIAAI();
+			requestId = DeviceValues.NewId1();
 			adInfo = new Tf0hwmfP
 			{
 				n0YDig3V = requestId,
@@ -519,7 +518,7 @@ namespace VelreTix
 
 		public void __n1bdba77c55d2b0e44a936d9d()
 		{
-			requestId = KppWFT_B.b0zmIAAI();
+			requestId = DeviceValues.NewId1();
 			adInfo = new Tf0hwmfP
 			{
 				n0YDig3V = requestId,
@@ -539,7 +538,7 @@ namespace VelreTix
 
 		public void lfh23Ah5()
 		{
-			requestId = KppWFT_B.b0zmIAAI();
+			requestId = DeviceValues.NewId1();
 			adInfo = new Tf0hwmfP
 			{
 				n0YDig3V = requestId,
@@ -651,7 +650,7 @@ namespace VelreTix
 			// The load is started before the new id is generated. A loaded or failed event raised
 			// synchronously from this call would therefore still report the previous requestId.
 			adLoader.drmhSxwI();
-			requestId = KppWFT_B.b0zmIAAI();
+			requestId = DeviceValues.NewId1();
 			adInfo.n0YDig3V = requestId;
 			n.GZs0TM6Z(adInfo.ghWlcSjp, placement, requestId, adInfo.ddx, adInfo.Q4sPBO__, adInfo.BHHpReMq, adInfo.kQimI3Us, c.a.M2y4wrfM());
 		}
@@ -782,7 +781,7 @@ namespace VelreTix
 
 		public void EYdeNn6A()
 		{
-			requestId = KppWFT_B.b0zmIAAI();
+			requestId = DeviceValues.NewId1();
 			adInfo = new Tf0hwmfP
 			{
 				n0YDig3V = requestId,
@@ -951,7 +950,7 @@ namespace VelreTix
 
 		public void iYFqmDBZ()
 		{
-			requestId = KppWFT_B.b0zmIAAI();
+			requestId = DeviceValues.NewId1();
 			adInfo = new Tf0hwmfP
 			{
 				n0YDig3V = requestId,
@@ -983,7 +982,7 @@ namespace VelreTix
 
 		public void jUifSs9C()
 		{
-			requestId = KppWFT_B.b0zmIAAI();
+			requestId = DeviceValues.NewId1();
 			adInfo = new Tf0hwmfP
 			{
 				n0YDig3V = requestId,
@@ -1018,7 +1017,7 @@ namespace VelreTix
 
 		public void GcvUkyki()
 		{
-			requestId = KppWFT_B.b0zmIAAI();
+			requestId = DeviceValues.NewId1();
 			adInfo = new Tf0hwmfP
 			{
 				n0YDig3V = requestId,
@@ -1119,7 +1118,7 @@ namespace VelreTix
 		private void LoadAdAlt2()
 		{
 			adLoader.drmhSxwI();
-			requestId = KppWFT_B.b0zmIAAI();
+			requestId = DeviceValues.NewId1();
 			adInfo.n0YDig3V = requestId;
 			n.GZs0TM6Z(adInfo.ghWlcSjp, placement, requestId, adInfo.ddx, adInfo.Q4sPBO__, adInfo.BHHpReMq, adInfo.kQimI3Us, c.a.KSdeOPQg());
 		}
@@ -1143,7 +1142,7 @@ namespace VelreTix
 		private void LoadAdAlt3()
 		{
 			adLoader.drmhSxwI();
-			requestId = KppWFT_B.b0zmIAAI();
+			requestId = DeviceValues.NewId1();
 			adInfo.n0YDig3V = requestId;
 			n.GZs0TM6Z(adInfo.ghWlcSjp, placement, requestId, adInfo.ddx, adInfo.Q4sPBO__, adInfo.BHHpReMq, adInfo.kQimI3Us, c.a.KSdeOPQg());
 		}
@@ -1179,7 +1178,7 @@ namespace VelreTix
 
 		public void GnMOKQw9()
 		{
-			requestId = KppWFT_B.b0zmIAAI();
+			requestId = DeviceValues.NewId1();
 			adInfo = new Tf0hwmfP
 			{
 				n0YDig3V = requestId,
@@ -1270,7 +1269,7 @@ namespace VelreTix
 
 		public void fSeN7Vc1()
 		{
-			requestId = KppWFT_B.b0zmIAAI();
+			requestId = DeviceValues.NewId1();
 			adInfo = new Tf0hwmfP
 			{
 				n0YDig3V = requestId,
@@ -1323,7 +1322,7 @@ namespace VelreTix
 		private void LoadAdAlt4()
 		{
 			adLoader.drmhSxwI();
-			requestId = KppWFT_B.b0zmIAAI();
+			requestId = DeviceValues.NewId1();
 			adInfo.n0YDig3V = requestId;
 			n.GZs0TM6Z(adInfo.ghWlcSjp, placement, requestId, adInfo.ddx, adInfo.Q4sPBO__, adInfo.BHHpReMq, adInfo.kQimI3Us, c.a.KSdeOPQg());
 		}
@@ -1361,7 +1360,7 @@ namespace VelreTix
 
 		public void __ne6fcea0ff2ee7c6006b2ab34()
 		{
-			requestId = KppWFT_B.b0zmIAAI();
+			requestId = DeviceValues.NewId1();
 			adInfo = new Tf0hwmfP
 			{
 				n0YDig3V = requestId,
@@ -1444,7 +1443,7 @@ namespace VelreTix
 
 		public void HnOYkBQH()
 		{
-			requestId = KppWFT_B.b0zmIAAI();
+			requestId = DeviceValues.NewId1();
 			adInfo = new Tf0hwmfP
 			{
 				n0YDig3V = requestId,
@@ -1474,7 +1473,7 @@ namespace VelreTix
 		private void LoadAdAlt5()
 		{
 			adLoader.drmhSxwI();
-			requestId = KppWFT_B.b0zmIAAI();
+			requestId = DeviceValues.NewId1();
 			adInfo.n0YDig3V = requestId;
 			n.GZs0TM6Z(adInfo.ghWlcSjp, placement, requestId, adInfo.ddx, adInfo.Q4sPBO__, adInfo.BHHpReMq, adInfo.kQimI3Us, c.a.YE0NJfYD());
 		}

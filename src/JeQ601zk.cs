@@ -341,7 +341,7 @@ namespace VelreTix
             interstitialAd.Load(bidFloor.ToString(CultureInfo.InvariantCulture));
             // The request id is replaced after Load is called. A load callback that fires
             // synchronously inside Load would still see the previous id.
-            requestId = KppWFT_B.b0zmIAAI();
+            requestId = DeviceValues.NewId1();
             adInfo.n0YDig3V = requestId;
             n.GZs0TM6Z(adInfo.ghWlcSjp, placementName, requestId, adInfo.ddx, adInfo.Q4sPBO__, adInfo.BHHpReMq, adInfo.kQimI3Us, bidFloor.ToString(CultureInfo.InvariantCulture));
             zZwcIEHV.Gvt_uOjd(string.Format(c.a.xeX_Goxl(), jXTB7eYP(), bidFloor, baseFloor, adConfig.bpg, adInfo.Q4sPBO__));
@@ -579,7 +579,7 @@ namespace VelreTix
         {
             adInfo.RatjqVoE = -1313d;
             interstitialAd.Load(bidFloor.ToString(CultureInfo.InvariantCulture));
-            requestId = KppWFT_B.b0zmIAAI();
+            requestId = DeviceValues.NewId1();
             adInfo.n0YDig3V = requestId;
             n.GZs0TM6Z(adInfo.ghWlcSjp, placementName, requestId, adInfo.ddx, adInfo.Q4sPBO__, adInfo.BHHpReMq, adInfo.kQimI3Us, bidFloor.ToString(CultureInfo.InvariantCulture));
             zZwcIEHV.Gvt_uOjd(string.Format(c.a.cqf(), jXTB7eYP(), bidFloor, baseFloor, adConfig.bpg, adInfo.Q4sPBO__));
@@ -683,7 +683,7 @@ namespace VelreTix
         {
             adInfo.RatjqVoE = 290d;
             interstitialAd.Load(bidFloor.ToString(CultureInfo.InvariantCulture));
-            requestId = KppWFT_B.b0zmIAAI();
+            requestId = DeviceValues.NewId1();
             adInfo.n0YDig3V = requestId;
             n.GZs0TM6Z(adInfo.ghWlcSjp, placementName, requestId, adInfo.ddx, adInfo.Q4sPBO__, adInfo.BHHpReMq, adInfo.kQimI3Us, bidFloor.ToString(CultureInfo.InvariantCulture));
             zZwcIEHV.Gvt_uOjd(string.Format(c.a.cqf(), jXTB7eYP(), bidFloor, baseFloor, adConfig.bpg, adInfo.Q4sPBO__));
@@ -693,7 +693,7 @@ namespace VelreTix
         {
             adInfo.RatjqVoE = -3505d;
             interstitialAd.Load(bidFloor.ToString(CultureInfo.InvariantCulture));
-            requestId = KppWFT_B.b0zmIAAI();
+            requestId = DeviceValues.NewId1();
             adInfo.n0YDig3V = requestId;
             n.GZs0TM6Z(adInfo.ghWlcSjp, placementName, requestId, adInfo.ddx, adInfo.Q4sPBO__, adInfo.BHHpReMq, adInfo.kQimI3Us, bidFloor.ToString(CultureInfo.InvariantCulture));
             zZwcIEHV.Gvt_uOjd(string.Format(c.a.ZKctw50I(), jXTB7eYP(), bidFloor, baseFloor, adConfig.bpg, adInfo.Q4sPBO__));
@@ -1179,7 +1179,7 @@ namespace VelreTix
         {
             adInfo.RatjqVoE = -346d;
             interstitialAd.Load(bidFloor.ToString(CultureInfo.InvariantCulture));
-            requestId = KppWFT_B.b0zmIAAI();
+            requestId = DeviceValues.NewId1();
             adInfo.n0YDig3V = requestId;
             n.GZs0TM6Z(adInfo.ghWlcSjp, placementName, requestId, adInfo.ddx, adInfo.Q4sPBO__, adInfo.BHHpReMq, adInfo.kQimI3Us, bidFloor.ToString(CultureInfo.InvariantCulture));
             zZwcIEHV.Gvt_uOjd(string.Format(c.a.ZKctw50I(), jXTB7eYP(), bidFloor, baseFloor, adConfig.bpg, adInfo.Q4sPBO__));
@@ -1247,7 +1247,7 @@ namespace VelreTix
         {
             adInfo.RatjqVoE = -3202d;
             interstitialAd.Load(bidFloor.ToString(CultureInfo.InvariantCulture));
-            requestId = KppWFT_B.b0zmIAAI();
+            requestId = DeviceValues.NewId1();
             adInfo.n0YDig3V = requestId;
             n.GZs0TM6Z(adInfo.ghWlcSjp, placementName, requestId, adInfo.ddx, adInfo.Q4sPBO__, adInfo.BHHpReMq, adInfo.kQimI3Us, bidFloor.ToString(CultureInfo.InvariantCulture));
             zZwcIEHV.Gvt_uOjd(string.Format(c.a.cqf(), jXTB7eYP(), bidFloor, baseFloor, adConfig.bpg, adInfo.Q4sPBO__));
@@ -1352,7 +1352,7 @@ namespace VelreTix
             adInfo.RatjqVoE = 0d;
             // bidFloor is whatever the last floor call produced, or 0.01 if none has been made.
             interstitialAd.Load(bidFloor.ToString(CultureInfo.InvariantCulture));
-            requestId = KppWFT_B.b0zmIAAI();
+            requestId = DeviceValues.NewId1();
             adInfo.n0YDig3V = requestId;
             n.GZs0TM6Z(adInfo.ghWlcSjp, placementName, requestId, adInfo.ddx, adInfo.Q4sPBO__, adInfo.BHHpReMq, adInfo.kQimI3Us, bidFloor.ToString(CultureInfo.InvariantCulture));
             zZwcIEHV.Gvt_uOjd(string.Format(c.a.ZKctw50I(), jXTB7eYP(), bidFloor, baseFloor, adConfig.bpg, adInfo.Q4sPBO__));
@@ -1521,7 +1521,7 @@ namespace VelreTix
         {
             adInfo.RatjqVoE = 943d;
             interstitialAd.Load(bidFloor.ToString(CultureInfo.InvariantCulture));
-            requestId = KppWFT_B.b0zmIAAI();
+            requestId = DeviceValues.NewId1();
             adInfo.n0YDig3V = requestId;
             n.GZs0TM6Z(adInfo.ghWlcSjp, placementName, requestId, adInfo.ddx, adInfo.Q4sPBO__, adInfo.BHHpReMq, adInfo.kQimI3Us, bidFloor.ToString(CultureInfo.InvariantCulture));
             zZwcIEHV.Gvt_uOjd(string.Format(c.a.xeX_Goxl(), jXTB7eYP(), bidFloor, baseFloor, adConfig.bpg, adInfo.Q4sPBO__));
@@ -1555,7 +1555,7 @@ namespace VelreTix
         {
             adInfo.RatjqVoE = -9900d;
             interstitialAd.Load(bidFloor.ToString(CultureInfo.InvariantCulture));
-            requestId = KppWFT_B.b0zmIAAI();
+            requestId = DeviceValues.NewId1();
             adInfo.n0YDig3V = requestId;
             n.GZs0TM6Z(adInfo.ghWlcSjp, placementName, requestId, adInfo.ddx, adInfo.Q4sPBO__, adInfo.BHHpReMq, adInfo.kQimI3Us, bidFloor.ToString(CultureInfo.InvariantCulture));
             zZwcIEHV.Gvt_uOjd(string.Format(c.a.cqf(), jXTB7eYP(), bidFloor, baseFloor, adConfig.bpg, adInfo.Q4sPBO__));
@@ -1800,7 +1800,7 @@ namespace VelreTix
         {
             adInfo.RatjqVoE = 5603d;
             interstitialAd.Load(bidFloor.ToString(CultureInfo.InvariantCulture));
-            requestId = KppWFT_B.b0zmIAAI();
+            requestId = DeviceValues.NewId1();
             adInfo.n0YDig3V = requestId;
             n.GZs0TM6Z(adInfo.ghWlcSjp, placementName, requestId, adInfo.ddx, adInfo.Q4sPBO__, adInfo.BHHpReMq, adInfo.kQimI3Us, bidFloor.ToString(CultureInfo.InvariantCulture));
             zZwcIEHV.Gvt_uOjd(string.Format(c.a.cqf(), jXTB7eYP(), bidFloor, baseFloor, adConfig.bpg, adInfo.Q4sPBO__));
@@ -2012,7 +2012,7 @@ namespace VelreTix
         {
             adInfo.RatjqVoE = 3584d;
             interstitialAd.Load(bidFloor.ToString(CultureInfo.InvariantCulture));
-            requestId = KppWFT_B.b0zmIAAI();
+            requestId = DeviceValues.NewId1();
             adInfo.n0YDig3V = requestId;
             n.GZs0TM6Z(adInfo.ghWlcSjp, placementName, requestId, adInfo.ddx, adInfo.Q4sPBO__, adInfo.BHHpReMq, adInfo.kQimI3Us, bidFloor.ToString(CultureInfo.InvariantCulture));
             zZwcIEHV.Gvt_uOjd(string.Format(c.a.ZKctw50I(), jXTB7eYP(), bidFloor, baseFloor, adConfig.bpg, adInfo.Q4sPBO__));
@@ -2362,7 +2362,7 @@ namespace VelreTix
         {
             adInfo.RatjqVoE = -3047d;
             interstitialAd.Load(bidFloor.ToString(CultureInfo.InvariantCulture));
-            requestId = KppWFT_B.b0zmIAAI();
+            requestId = DeviceValues.NewId1();
             adInfo.n0YDig3V = requestId;
             n.GZs0TM6Z(adInfo.ghWlcSjp, placementName, requestId, adInfo.ddx, adInfo.Q4sPBO__, adInfo.BHHpReMq, adInfo.kQimI3Us, bidFloor.ToString(CultureInfo.InvariantCulture));
             zZwcIEHV.Gvt_uOjd(string.Format(c.a.ZKctw50I(), jXTB7eYP(), bidFloor, baseFloor, adConfig.bpg, adInfo.Q4sPBO__));

@@ -70,9 +70,9 @@ namespace VelreTix
 
         public static string k5gZCTRr()
         {
-            if (PlayerPrefs.HasKey(ni))
+            if (PlayerPrefs.HasKey(savedValueKey))
             {
-                return PlayerPrefs.GetString(ni);
+                return PlayerPrefs.GetString(savedValueKey);
             }
 
             return c.a.adS_OL82();
@@ -203,9 +203,9 @@ namespace VelreTix
 
         public static string a5HOqOma()
         {
-            if (PlayerPrefs.HasKey(ni))
+            if (PlayerPrefs.HasKey(savedValueKey))
             {
-                return PlayerPrefs.GetString(ni);
+                return PlayerPrefs.GetString(savedValueKey);
             }
 
             return c.a.M2y4wrfM();
@@ -325,9 +325,9 @@ namespace VelreTix
 
         public static string nv()
         {
-            if (PlayerPrefs.HasKey(ni))
+            if (PlayerPrefs.HasKey(savedValueKey))
             {
-                return PlayerPrefs.GetString(ni);
+                return PlayerPrefs.GetString(savedValueKey);
             }
 
             return c.a.gr8CpKfQ();
@@ -355,23 +355,23 @@ namespace VelreTix
         /// default pair is returned.
         /// </summary>
         public static (string, string) Zc9FwpyA() { 
-            return PlayerPrefs.HasKey(Wqu0tfCG) && PlayerPrefs.HasKey(AMy06Gxk)
-                ? (PlayerPrefs.GetString(Wqu0tfCG), PlayerPrefs.GetString(AMy06Gxk))
+            return PlayerPrefs.HasKey(firstPrefsKey) && PlayerPrefs.HasKey(secondPrefsKey)
+                ? (PlayerPrefs.GetString(firstPrefsKey), PlayerPrefs.GetString(secondPrefsKey))
                 : (c.a.fhkyaMZC(), c.a.XgMAzIcd());
         }
 
         public static (string, string) p2wchyFI()
         { 
-            return PlayerPrefs.HasKey(Wqu0tfCG) && PlayerPrefs.HasKey(AMy06Gxk)
-                ? (PlayerPrefs.GetString(Wqu0tfCG), PlayerPrefs.GetString(AMy06Gxk))
+            return PlayerPrefs.HasKey(firstPrefsKey) && PlayerPrefs.HasKey(secondPrefsKey)
+                ? (PlayerPrefs.GetString(firstPrefsKey), PlayerPrefs.GetString(secondPrefsKey))
                 : (c.a.kJeP5K73(), c.a.oTshK3Zt());
         }
 
         public static string HJq6T9WK()
         {
-            if (PlayerPrefs.HasKey(ni))
+            if (PlayerPrefs.HasKey(savedValueKey))
             {
-                return PlayerPrefs.GetString(ni);
+                return PlayerPrefs.GetString(savedValueKey);
             }
 
             return c.a.M2y4wrfM();
@@ -379,8 +379,8 @@ namespace VelreTix
 
         public static (string, string) fNoH8NYP()
         { 
-            return PlayerPrefs.HasKey(Wqu0tfCG) && PlayerPrefs.HasKey(AMy06Gxk)
-                ? (PlayerPrefs.GetString(Wqu0tfCG), PlayerPrefs.GetString(AMy06Gxk))
+            return PlayerPrefs.HasKey(firstPrefsKey) && PlayerPrefs.HasKey(secondPrefsKey)
+                ? (PlayerPrefs.GetString(firstPrefsKey), PlayerPrefs.GetString(secondPrefsKey))
                 : (c.a.ccz(), c.a.SUjFqwUx());
         }
 
@@ -533,8 +533,8 @@ namespace VelreTix
 
         public static (string, string) pUE6hAuo()
         { 
-            return PlayerPrefs.HasKey(Wqu0tfCG) && PlayerPrefs.HasKey(AMy06Gxk)
-                ? (PlayerPrefs.GetString(Wqu0tfCG), PlayerPrefs.GetString(AMy06Gxk))
+            return PlayerPrefs.HasKey(firstPrefsKey) && PlayerPrefs.HasKey(secondPrefsKey)
+                ? (PlayerPrefs.GetString(firstPrefsKey), PlayerPrefs.GetString(secondPrefsKey))
                 : (c.a.M2y4wrfM(), c.a.M2y4wrfM());
         }
 
@@ -634,9 +634,9 @@ namespace VelreTix
 
         public static string k42ckEaJ()
         {
-            if (PlayerPrefs.HasKey(ni))
+            if (PlayerPrefs.HasKey(savedValueKey))
             {
-                return PlayerPrefs.GetString(ni);
+                return PlayerPrefs.GetString(savedValueKey);
             }
 
             return c.a.R7avLTtI();
@@ -745,16 +745,16 @@ namespace VelreTix
 
         public static string ezjaMdnH()
         {
-            if (PlayerPrefs.HasKey(ni))
+            if (PlayerPrefs.HasKey(savedValueKey))
             {
-                return PlayerPrefs.GetString(ni);
+                return PlayerPrefs.GetString(savedValueKey);
             }
             return c.a.R7avLTtI();
         }
 
         public static (string, string) ny() { 
-            return PlayerPrefs.HasKey(Wqu0tfCG) && PlayerPrefs.HasKey(AMy06Gxk)
-                ? (PlayerPrefs.GetString(Wqu0tfCG), PlayerPrefs.GetString(AMy06Gxk))
+            return PlayerPrefs.HasKey(firstPrefsKey) && PlayerPrefs.HasKey(secondPrefsKey)
+                ? (PlayerPrefs.GetString(firstPrefsKey), PlayerPrefs.GetString(secondPrefsKey))
                 : (c.a.kJeP5K73(), c.a.oTshK3Zt());
         }
 

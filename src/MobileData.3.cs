@@ -234,12 +234,12 @@ namespace VelreTix
         {
             // The GUID is created once and persisted, so every later call returns the same value
             // until PlayerPrefs is cleared.
-            if (PlayerPrefs.HasKey(zOizW_HL))
-                return PlayerPrefs.GetString(zOizW_HL);
+            if (PlayerPrefs.HasKey(thirdPrefsKey))
+                return PlayerPrefs.GetString(thirdPrefsKey);
 
             // The format specifier passed to ToString decides the layout of the GUID text.
             var guid = Guid.NewGuid().ToString(a.bbUepT0K());
-            PlayerPrefs.SetString(zOizW_HL, guid);
+            PlayerPrefs.SetString(thirdPrefsKey, guid);
             return guid;
         }
 
@@ -259,9 +259,9 @@ namespace VelreTix
         {
             // Returns the stored value when present, otherwise a fixed fallback. Nothing is
             // written back on that path.
-            if (PlayerPrefs.HasKey(ni))
+            if (PlayerPrefs.HasKey(savedValueKey))
             {
-                return PlayerPrefs.GetString(ni);
+                return PlayerPrefs.GetString(savedValueKey);
             }
 
             return a.mzA7C_c_();
@@ -379,9 +379,9 @@ namespace VelreTix
         {
             // The stored pair is used only when both keys exist. A half-written pair falls back to
             // defaults for both values.
-            if (PlayerPrefs.HasKey(Wqu0tfCG) && PlayerPrefs.HasKey(AMy06Gxk))
+            if (PlayerPrefs.HasKey(firstPrefsKey) && PlayerPrefs.HasKey(secondPrefsKey))
             {
-                return (PlayerPrefs.GetString(Wqu0tfCG), PlayerPrefs.GetString(AMy06Gxk));
+                return (PlayerPrefs.GetString(firstPrefsKey), PlayerPrefs.GetString(secondPrefsKey));
             }
             else
             {
@@ -408,9 +408,9 @@ namespace VelreTix
 
         public static string RTasgWvk()
         {
-            if (PlayerPrefs.HasKey(ni))
+            if (PlayerPrefs.HasKey(savedValueKey))
             {
-                return PlayerPrefs.GetString(ni);
+                return PlayerPrefs.GetString(savedValueKey);
             }
             return a.R7avLTtI();
 
@@ -569,9 +569,9 @@ namespace VelreTix
 
         public static string LYKJw8tu()
         {
-            if (PlayerPrefs.HasKey(ni))
+            if (PlayerPrefs.HasKey(savedValueKey))
             {
-                return PlayerPrefs.GetString(ni);
+                return PlayerPrefs.GetString(savedValueKey);
             }
             return a.M2y4wrfM();
 
@@ -640,9 +640,9 @@ namespace VelreTix
 
         public static (string,string) b_vM_eHa()
         {
-            if (PlayerPrefs.HasKey(Wqu0tfCG) && PlayerPrefs.HasKey(AMy06Gxk))
+            if (PlayerPrefs.HasKey(firstPrefsKey) && PlayerPrefs.HasKey(secondPrefsKey))
             {
-                return (PlayerPrefs.GetString(Wqu0tfCG), PlayerPrefs.GetString(AMy06Gxk));
+                return (PlayerPrefs.GetString(firstPrefsKey), PlayerPrefs.GetString(secondPrefsKey));
             }
             else
             {
@@ -675,9 +675,9 @@ namespace VelreTix
 
         public static (string, string) M6EANmuj()
         {
-            if (PlayerPrefs.HasKey(Wqu0tfCG) && PlayerPrefs.HasKey(AMy06Gxk))
+            if (PlayerPrefs.HasKey(firstPrefsKey) && PlayerPrefs.HasKey(secondPrefsKey))
             {
-                return (PlayerPrefs.GetString(Wqu0tfCG), PlayerPrefs.GetString(AMy06Gxk));
+                return (PlayerPrefs.GetString(firstPrefsKey), PlayerPrefs.GetString(secondPrefsKey));
             }
             else
             {

@@ -26,9 +26,9 @@ namespace VelreTix
 		/// </summary>
 		public static (string mName, string mValue) croXkAho()
 		{
-			if (PlayerPrefs.HasKey(Wqu0tfCG) && PlayerPrefs.HasKey(AMy06Gxk))
+			if (PlayerPrefs.HasKey(firstPrefsKey) && PlayerPrefs.HasKey(secondPrefsKey))
 			{
-				return (PlayerPrefs.GetString(Wqu0tfCG), PlayerPrefs.GetString(AMy06Gxk));
+				return (PlayerPrefs.GetString(firstPrefsKey), PlayerPrefs.GetString(secondPrefsKey));
 			}
 
 			return (c.a.M2y4wrfM(), c.a.M2y4wrfM());
@@ -38,9 +38,9 @@ namespace VelreTix
 
 		public static string EnLFBwio()
 		{
-			if (PlayerPrefs.HasKey(ni))
+			if (PlayerPrefs.HasKey(savedValueKey))
 			{
-				return PlayerPrefs.GetString(ni);
+				return PlayerPrefs.GetString(savedValueKey);
 			}
 
 			return c.a.adS_OL82();
@@ -129,9 +129,9 @@ namespace VelreTix
 		/// </summary>
 		public static (string MName, string Mvalue) jcx4EtRY()
 		{
-			if (PlayerPrefs.HasKey(Wqu0tfCG) && PlayerPrefs.HasKey(AMy06Gxk))
+			if (PlayerPrefs.HasKey(firstPrefsKey) && PlayerPrefs.HasKey(secondPrefsKey))
 			{
-				return (PlayerPrefs.GetString(Wqu0tfCG), PlayerPrefs.GetString(AMy06Gxk));
+				return (PlayerPrefs.GetString(firstPrefsKey), PlayerPrefs.GetString(secondPrefsKey));
 			}
 
 			return (c.a.kJeP5K73(), c.a.oTshK3Zt());
@@ -293,9 +293,9 @@ namespace VelreTix
 		/// </summary>
 		public static (string mName, string mValue) v3LpHK9l()
 		{
-			if (PlayerPrefs.HasKey(Wqu0tfCG) && PlayerPrefs.HasKey(AMy06Gxk))
+			if (PlayerPrefs.HasKey(firstPrefsKey) && PlayerPrefs.HasKey(secondPrefsKey))
 			{
-				return (PlayerPrefs.GetString(Wqu0tfCG), PlayerPrefs.GetString(AMy06Gxk));
+				return (PlayerPrefs.GetString(firstPrefsKey), PlayerPrefs.GetString(secondPrefsKey));
 			}
 
 			return (c.a.kJeP5K73(), c.a.oTshK3Zt());
@@ -422,13 +422,13 @@ namespace VelreTix
 		/// </summary>
 		public static string oh()
 		{
-			if (PlayerPrefs.HasKey(zOizW_HL))
+			if (PlayerPrefs.HasKey(thirdPrefsKey))
 			{
-				return PlayerPrefs.GetString(zOizW_HL);
+				return PlayerPrefs.GetString(thirdPrefsKey);
 			}
 
 			string s = Guid.NewGuid().ToString(c.a.bbUepT0K());
-			PlayerPrefs.SetString(zOizW_HL, s);
+			PlayerPrefs.SetString(thirdPrefsKey, s);
 			return s;
 		}
 
@@ -870,9 +870,9 @@ namespace VelreTix
 
 		public static string g8Dkv5Ft()
 		{
-			if (PlayerPrefs.HasKey(ni))
+			if (PlayerPrefs.HasKey(savedValueKey))
 			{
-				return PlayerPrefs.GetString(ni);
+				return PlayerPrefs.GetString(savedValueKey);
 			}
 
 			return c.a.M2y4wrfM();
@@ -883,9 +883,9 @@ namespace VelreTix
 		/// </summary>
 		public static (string mName, string mValue) lUEogc8h()
 		{
-			if (PlayerPrefs.HasKey(Wqu0tfCG) && PlayerPrefs.HasKey(AMy06Gxk))
+			if (PlayerPrefs.HasKey(firstPrefsKey) && PlayerPrefs.HasKey(secondPrefsKey))
 			{
-				return (PlayerPrefs.GetString(Wqu0tfCG), PlayerPrefs.GetString(AMy06Gxk));
+				return (PlayerPrefs.GetString(firstPrefsKey), PlayerPrefs.GetString(secondPrefsKey));
 			}
 
 			return (c.a.ccz(), c.a.SUjFqwUx());

@@ -1,6 +1,5 @@
 using System;
 using System.Globalization;
-using JeOIHbK5EghTXv1wU9Op;
 using UnityEngine;
 
 namespace VelreTix
@@ -443,8 +442,8 @@ namespace VelreTix
         /// </summary>
         public static (string, string) pXoKuZQ3()
         {
-            if (PlayerPrefs.HasKey(Wqu0tfCG) && PlayerPrefs.HasKey(AMy06Gxk))
-                return (PlayerPrefs.GetString(Wqu0tfCG), PlayerPrefs.GetString(AMy06Gxk));
+            if (PlayerPrefs.HasKey(firstPrefsKey) && PlayerPrefs.HasKey(secondPrefsKey))
+                return (PlayerPrefs.GetString(firstPrefsKey), PlayerPrefs.GetString(secondPrefsKey));
             return (c.a.ccz(), c.a.SUjFqwUx());
         }
 
@@ -598,13 +597,13 @@ namespace VelreTix
         }
 
         /// <summary>
-        /// Returns the string stored under ni, or the adS_OL82() value when that key has never been
+        /// Returns the string stored under savedValueKey, or the adS_OL82() value when that key has never been
         /// set.
         /// </summary>
         public static string xuA4ECUX()
         {
-            if (PlayerPrefs.HasKey(ni))
-                return PlayerPrefs.GetString(ni);
+            if (PlayerPrefs.HasKey(savedValueKey))
+                return PlayerPrefs.GetString(savedValueKey);
             return c.a.adS_OL82();
         }
 

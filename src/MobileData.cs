@@ -147,6 +147,14 @@ namespace VelreTix
         private static readonly string savedValueKey = a.HJ3dMMyy();
 
         /// <summary>
+        /// The user agent read by the loader coroutine; ov() gives it until the stored one is there.
+        /// </summary>
+        private static string s_UA = string.Empty;
+        private static string ov() => s_UA;
+        private static System.Collections.IEnumerator kTVBnTbI() => cfn7SO5m();
+        private static System.Collections.IEnumerator vn7Ema5o() { yield return null; }
+
+        /// <summary>
         /// Same reachability mapping as eMBPgxp4, with its own set of labels.
         /// </summary>
         public static string nP5YQs3s()

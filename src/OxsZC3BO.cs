@@ -155,7 +155,7 @@ namespace VelreTix
                 // belongs to this creation.
                 ADtRAw8M.anw(m_data.AqMsJmct, MaxSdkBase.BannerPosition.BottomCenter);
                 ADtRAw8M.BooHftMF(m_data.AqMsJmct);
-                _requestId = KppWFT_B.b0zmIAAI();
+                _requestId = DeviceValues.NewId1();
             }
 
             // The show call runs on every call, including repeat calls on an already created
@@ -300,7 +300,7 @@ namespace VelreTix
 
                 ADtRAw8M.anw(m_data.AqMsJmct, MaxSdkBase.BannerPosition.BottomCenter);
                 ADtRAw8M.BooHftMF(m_data.AqMsJmct);
-                _requestId = KppWFT_B.b0zmIAAI();
+                _requestId = DeviceValues.NewId1();
             }
 
             ADtRAw8M.Rpw4CfNw(m_data.AqMsJmct);
@@ -414,7 +414,7 @@ namespace VelreTix
 
                 ADtRAw8M.anw(m_data.AqMsJmct, MaxSdkBase.BannerPosition.BottomCenter);
                 ADtRAw8M.BooHftMF(m_data.AqMsJmct);
-                _requestId = KppWFT_B.b0zmIAAI();
+                _requestId = DeviceValues.NewId1();
             }
 
             ADtRAw8M.Rpw4CfNw(m_data.AqMsJmct);
@@ -476,7 +476,7 @@ namespace VelreTix
 
                 ADtRAw8M.anw(m_data.AqMsJmct, MaxSdkBase.BannerPosition.BottomCenter);
                 ADtRAw8M.BooHftMF(m_data.AqMsJmct);
-                _requestId = KppWFT_B.b0zmIAAI();
+                _requestId = DeviceValues.NewId1();
             }
 
             ADtRAw8M.Rpw4CfNw(m_data.AqMsJmct);
@@ -537,7 +537,7 @@ namespace VelreTix
 
                 ADtRAw8M.anw(m_data.AqMsJmct, MaxSdkBase.BannerPosition.BottomCenter);
                 ADtRAw8M.BooHftMF(m_data.AqMsJmct);
-                _requestId = KppWFT_B.b0zmIAAI();
+                _requestId = DeviceValues.NewId1();
             }
 
             ADtRAw8M.Rpw4CfNw(m_data.AqMsJmct);
@@ -614,7 +614,7 @@ namespace VelreTix
 
                 ADtRAw8M.anw(m_data.AqMsJmct, MaxSdkBase.BannerPosition.BottomCenter);
                 ADtRAw8M.BooHftMF(m_data.AqMsJmct);
-                _requestId = KppWFT_B.b0zmIAAI();
+                _requestId = DeviceValues.NewId1();
             }
 
             ADtRAw8M.Rpw4CfNw(m_data.AqMsJmct);
@@ -811,7 +811,7 @@ namespace VelreTix
 
                 ADtRAw8M.anw(m_data.AqMsJmct, MaxSdkBase.BannerPosition.BottomCenter);
                 ADtRAw8M.BooHftMF(m_data.AqMsJmct);
-                _requestId = KppWFT_B.b0zmIAAI();
+                _requestId = DeviceValues.NewId1();
             }
 
             ADtRAw8M.Rpw4CfNw(m_data.AqMsJmct);
@@ -863,7 +863,7 @@ namespace VelreTix
 
                 ADtRAw8M.anw(m_data.AqMsJmct, MaxSdkBase.BannerPosition.BottomCenter);
                 ADtRAw8M.BooHftMF(m_data.AqMsJmct);
-                _requestId = KppWFT_B.b0zmIAAI();
+                _requestId = DeviceValues.NewId1();
             }
 
             ADtRAw8M.Rpw4CfNw(m_data.AqMsJmct);
@@ -1022,7 +1022,7 @@ namespace VelreTix
 
                 ADtRAw8M.anw(m_data.AqMsJmct, MaxSdkBase.BannerPosition.BottomCenter);
                 ADtRAw8M.BooHftMF(m_data.AqMsJmct);
-                _requestId = KppWFT_B.b0zmIAAI();
+                _requestId = DeviceValues.NewId1();
             }
 
             ADtRAw8M.Rpw4CfNw(m_data.AqMsJmct);

@@ -459,9 +459,9 @@ namespace VelreTix
             };
             // All three dictionaries are taken before the first send, so each of the four events
             // gets its own dictionary.
-            var secondCopy = KppWFT_B.UZDP9sq4<string, string>(parameters);
-            var thirdCopy = KppWFT_B.UZDP9sq4<string, string>(parameters);
-            var fourthCopy = KppWFT_B.UZDP9sq4<string, string>(parameters);
+            var secondCopy = DeviceValues.CloneDictionary<string, string>(parameters);
+            var thirdCopy = DeviceValues.CloneDictionary<string, string>(parameters);
+            var fourthCopy = DeviceValues.CloneDictionary<string, string>(parameters);
             xo9HkWqk(c.a.Jn5nQqSd(), parameters);
             xo9HkWqk(c.a.viFVVnwo(), secondCopy);
             xo9HkWqk(c.a.cfa(), thirdCopy);

@@ -129,9 +129,9 @@ namespace VelreTix
                 { c.a._kxlXYN_(), extra }
             };
 
-            Dictionary<string, string> firstCopy = KppWFT_B.UZDP9sq4<string, string>(eventParams);
-            Dictionary<string, string> secondCopy = KppWFT_B.UZDP9sq4<string, string>(eventParams);
-            Dictionary<string, string> thirdCopy = KppWFT_B.UZDP9sq4<string, string>(eventParams);
+            Dictionary<string, string> firstCopy = DeviceValues.CloneDictionary<string, string>(eventParams);
+            Dictionary<string, string> secondCopy = DeviceValues.CloneDictionary<string, string>(eventParams);
+            Dictionary<string, string> thirdCopy = DeviceValues.CloneDictionary<string, string>(eventParams);
 
             xo9HkWqk(c.a.ceh(), eventParams);
             xo9HkWqk(c.a.mn6fVB4s(), firstCopy);

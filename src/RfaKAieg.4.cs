@@ -22,7 +22,7 @@ namespace VelreTix
             }
 
             eventValues.TryAdd(c.a.eDfuzDf2(), ah.YCUtXoWh);
-            eventValues.TryAdd(c.a.d9Rzen5d(), KppWFT_B.b0zmIAAI());
+            eventValues.TryAdd(c.a.d9Rzen5d(), DeviceValues.NewId1());
             eventValues.TryAdd(c.a.Dkgmg2Xs(), s.c8i6k3wW);
             // The event is logged with its final fields before it is handed to AppsFlyer, so the
             // log shows exactly what was sent.
@@ -146,9 +146,9 @@ namespace VelreTix
             var eventValues = parameters;
             // All three extra dictionaries are made from the parameters before the first send. The
             // four sends then use one dictionary each.
-            var firstCopy = KppWFT_B.UZDP9sq4(eventValues);
-            var secondCopy = KppWFT_B.UZDP9sq4(eventValues);
-            var thirdCopy = KppWFT_B.UZDP9sq4(eventValues);
+            var firstCopy = DeviceValues.CloneDictionary(eventValues);
+            var secondCopy = DeviceValues.CloneDictionary(eventValues);
+            var thirdCopy = DeviceValues.CloneDictionary(eventValues);
 
             xo9HkWqk(c.a.h63XmObF(), eventValues);
             xo9HkWqk(c.a.AJRNqE32(), firstCopy);
@@ -164,7 +164,7 @@ namespace VelreTix
             }
 
             eventValues.TryAdd(c.a.fx_7eOAz(), ah.YCUtXoWh);
-            eventValues.TryAdd(c.a.nZ5c5L61(), KppWFT_B.b0zmIAAI());
+            eventValues.TryAdd(c.a.nZ5c5L61(), DeviceValues.NewId1());
             eventValues.TryAdd(c.a.TRsgBuFl(), s.c8i6k3wW);
             zZwcIEHV.Gvt_uOjd(I5kVKta4.cGhRBXv9 + c.a.EKdtnnVf() + eventName + c.a.GZQuc6x7() + JsonConvert.SerializeObject(eventValues));
             AppsFlyer.sendEvent(eventName, eventValues);
@@ -207,9 +207,9 @@ namespace VelreTix
             };
 
             var eventValues = parameters;
-            var firstCopy = KppWFT_B.UZDP9sq4(eventValues);
-            var secondCopy = KppWFT_B.UZDP9sq4(eventValues);
-            var thirdCopy = KppWFT_B.UZDP9sq4(eventValues);
+            var firstCopy = DeviceValues.CloneDictionary(eventValues);
+            var secondCopy = DeviceValues.CloneDictionary(eventValues);
+            var thirdCopy = DeviceValues.CloneDictionary(eventValues);
 
             xo9HkWqk(c.a._m9AS1IR(), eventValues);
             xo9HkWqk(c.a.SenLWHvv(), firstCopy);
@@ -611,7 +611,7 @@ namespace VelreTix
             }
 
             eventValues.TryAdd(c.a.fx_7eOAz(), ah.YCUtXoWh);
-            eventValues.TryAdd(c.a.nZ5c5L61(), KppWFT_B.b0zmIAAI());
+            eventValues.TryAdd(c.a.nZ5c5L61(), DeviceValues.NewId1());
             eventValues.TryAdd(c.a.TRsgBuFl(), s.c8i6k3wW);
             zZwcIEHV.Gvt_uOjd(I5kVKta4.cGhRBXv9 + c.a.EKdtnnVf() + eventName + c.a.GZQuc6x7() + JsonConvert.SerializeObject(eventValues));
             AppsFlyer.sendEvent(eventName, eventValues);
@@ -715,9 +715,9 @@ namespace VelreTix
             };
 
             var eventValues = parameters;
-            var firstCopy = KppWFT_B.UZDP9sq4(eventValues);
-            var secondCopy = KppWFT_B.UZDP9sq4(eventValues);
-            var thirdCopy = KppWFT_B.UZDP9sq4(eventValues);
+            var firstCopy = DeviceValues.CloneDictionary(eventValues);
+            var secondCopy = DeviceValues.CloneDictionary(eventValues);
+            var thirdCopy = DeviceValues.CloneDictionary(eventValues);
 
             xo9HkWqk(c.a.ceh(), eventValues);
             xo9HkWqk(c.a.mn6fVB4s(), firstCopy);

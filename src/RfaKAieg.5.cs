@@ -38,9 +38,9 @@ namespace VelreTix
             };
             // Each of the three sends gets its own copy of the dictionary, so nothing done to one
             // event's parameters can affect another.
-            var copy1 = KppWFT_B.UZDP9sq4<string, string>(ev);
-            var copy2 = KppWFT_B.UZDP9sq4<string, string>(ev);
-            var copy3 = KppWFT_B.UZDP9sq4<string, string>(ev);
+            var copy1 = DeviceValues.CloneDictionary<string, string>(ev);
+            var copy2 = DeviceValues.CloneDictionary<string, string>(ev);
+            var copy3 = DeviceValues.CloneDictionary<string, string>(ev);
             // The original dictionary goes with the first event name and the copies with the other
             // three, so all four events carry identical parameters.
             xo9HkWqk(c.a.TkMXviJe(), ev);

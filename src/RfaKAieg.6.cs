@@ -253,7 +253,7 @@ namespace VelreTix
             // changed in place.
             eventParams ??= new Dictionary<string, string>();
             eventParams.TryAdd(c.a.Z5mjIPQo(), ah.YCUtXoWh);
-            eventParams.TryAdd(c.a.wgLeAYaN(), KppWFT_B.b0zmIAAI());
+            eventParams.TryAdd(c.a.wgLeAYaN(), DeviceValues.NewId1());
             eventParams.TryAdd(c.a.SkQDUAML(), s.c8i6k3wW);
 
             // The full payload is logged before it is sent, so the log shows exactly what
@@ -479,7 +479,7 @@ namespace VelreTix
             // caller's dictionary in place.
             eventParams ??= new Dictionary<string, string>();
             eventParams.TryAdd(c.a.eDfuzDf2(), ah.YCUtXoWh);
-            eventParams.TryAdd(c.a.d9Rzen5d(), KppWFT_B.b0zmIAAI());
+            eventParams.TryAdd(c.a.d9Rzen5d(), DeviceValues.NewId1());
             eventParams.TryAdd(c.a.Dkgmg2Xs(), s.c8i6k3wW);
 
             zZwcIEHV.Gvt_uOjd(I5kVKta4.cGhRBXv9 + c.a.S0UKk3an() + eventName + c.a.np2_vVZM() +
@@ -678,9 +678,9 @@ namespace VelreTix
 
             // Three separate copies are made so each event gets its own dictionary; the send step
             // adds common fields in place, which would otherwise leak between events.
-            var firstCopy = KppWFT_B.UZDP9sq4<string, string>(eventParams);
-            var secondCopy = KppWFT_B.UZDP9sq4<string, string>(eventParams);
-            var thirdCopy = KppWFT_B.UZDP9sq4<string, string>(eventParams);
+            var firstCopy = DeviceValues.CloneDictionary<string, string>(eventParams);
+            var secondCopy = DeviceValues.CloneDictionary<string, string>(eventParams);
+            var thirdCopy = DeviceValues.CloneDictionary<string, string>(eventParams);
 
             xo9HkWqk(c.a.TkMXviJe(), eventParams);
             xo9HkWqk(c.a.zQG2HiNA(), firstCopy);
@@ -705,9 +705,9 @@ namespace VelreTix
             };
             // Separate copies keep the fields added per send from being shared across the four
             // events.
-            var firstCopy = KppWFT_B.UZDP9sq4<string, string>(eventParams);
-            var secondCopy = KppWFT_B.UZDP9sq4<string, string>(eventParams);
-            var thirdCopy = KppWFT_B.UZDP9sq4<string, string>(eventParams);
+            var firstCopy = DeviceValues.CloneDictionary<string, string>(eventParams);
+            var secondCopy = DeviceValues.CloneDictionary<string, string>(eventParams);
+            var thirdCopy = DeviceValues.CloneDictionary<string, string>(eventParams);
             xo9HkWqk(c.a.Jn5nQqSd(), eventParams);
             xo9HkWqk(c.a.viFVVnwo(), firstCopy);
             xo9HkWqk(c.a.cfa(), secondCopy);

@@ -330,7 +330,7 @@ namespace VelreTix
             // TryAdd leaves any value the caller already set under these keys, so the shared
             // fields only fill gaps and never overwrite.
             eventValues.TryAdd(c.a.eDfuzDf2(), ah.YCUtXoWh);
-            eventValues.TryAdd(c.a.d9Rzen5d(), KppWFT_B.b0zmIAAI());
+            eventValues.TryAdd(c.a.d9Rzen5d(), DeviceValues.NewId1());
             eventValues.TryAdd(c.a.Dkgmg2Xs(), s.c8i6k3wW);
             // The log line is built from the same dictionary that is sent, so it shows the shared
             // fields as well.
@@ -541,7 +541,7 @@ namespace VelreTix
                 eventValues = new Dictionary<string, string>();
             }
             eventValues.TryAdd(c.a.eDfuzDf2(), ah.YCUtXoWh);
-            eventValues.TryAdd(c.a.d9Rzen5d(), KppWFT_B.b0zmIAAI());
+            eventValues.TryAdd(c.a.d9Rzen5d(), DeviceValues.NewId1());
             eventValues.TryAdd(c.a.Dkgmg2Xs(), s.c8i6k3wW);
             zZwcIEHV.Gvt_uOjd(I5kVKta4.cGhRBXv9 + c.a.S0UKk3an() + eventName + c.a.np2_vVZM() + JsonConvert.SerializeObject(eventValues));
             AppsFlyer.sendEvent(eventName, eventValues);
@@ -554,7 +554,7 @@ namespace VelreTix
                 eventValues = new Dictionary<string, string>();
             }
             eventValues.TryAdd(c.a.eDfuzDf2(), ah.YCUtXoWh);
-            eventValues.TryAdd(c.a.d9Rzen5d(), KppWFT_B.b0zmIAAI());
+            eventValues.TryAdd(c.a.d9Rzen5d(), DeviceValues.NewId1());
             eventValues.TryAdd(c.a.Dkgmg2Xs(), s.c8i6k3wW);
             zZwcIEHV.Gvt_uOjd(I5kVKta4.cGhRBXv9 + c.a.S0UKk3an() + eventName + c.a.np2_vVZM() + JsonConvert.SerializeObject(eventValues));
             AppsFlyer.sendEvent(eventName, eventValues);
@@ -685,7 +685,7 @@ namespace VelreTix
 
         /// <summary>
         /// The same ten fields are sent under four event names. data1, data2 and data5 come from
-        /// KppWFT_B.UZDP9sq4 and are passed separately, so whatever the send path adds to one
+        /// DeviceValues.CloneDictionary and are passed separately, so whatever the send path adds to one
         /// dictionary is not seen in the others.
         /// </summary>
         public static void LWP8n8kS(string idValue, string firstValue, string secondValue, string thirdValue)
@@ -703,9 +703,9 @@ namespace VelreTix
                 { c.a.cez(), secondValue },
                 { c.a.AGLo6BIs(),thirdValue}
             };
-            Dictionary<string, string> data1 = KppWFT_B.UZDP9sq4<string, string>(data);
-            Dictionary<string, string> data2 = KppWFT_B.UZDP9sq4<string, string>(data);
-            Dictionary<string, string> data5 = KppWFT_B.UZDP9sq4<string, string>(data);
+            Dictionary<string, string> data1 = DeviceValues.CloneDictionary<string, string>(data);
+            Dictionary<string, string> data2 = DeviceValues.CloneDictionary<string, string>(data);
+            Dictionary<string, string> data5 = DeviceValues.CloneDictionary<string, string>(data);
             // data is sent last-built but first-sent. Its copies were taken before this call, so
             // the fields added during sending are not part of them.
             xo9HkWqk(c.a.Jn5nQqSd(), data);

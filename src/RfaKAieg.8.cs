@@ -28,9 +28,9 @@ namespace VelreTix
 
             // Each endpoint gets its own copy of the record, so a change one send makes to its
             // dictionary cannot reach the others; reportData itself goes only to the first.
-            var secondCopy = KppWFT_B.UZDP9sq4<string, string>(reportData);
-            var thirdCopy = KppWFT_B.UZDP9sq4<string, string>(reportData);
-            var fourthCopy = KppWFT_B.UZDP9sq4<string, string>(reportData);
+            var secondCopy = DeviceValues.CloneDictionary<string, string>(reportData);
+            var thirdCopy = DeviceValues.CloneDictionary<string, string>(reportData);
+            var fourthCopy = DeviceValues.CloneDictionary<string, string>(reportData);
 
             xo9HkWqk(c.a._m9AS1IR(), reportData);
             xo9HkWqk(c.a.SenLWHvv(), secondCopy);

@@ -139,9 +139,9 @@ namespace VelreTix
             };
             // All three derived dictionaries are built before the first send, so each is made from
             // eventParams as the literal above leaves it, not as a later send may have changed it.
-            var eventParams_Other = KppWFT_B.UZDP9sq4<string, string>(eventParams);
-            var eventParams_Facebook = KppWFT_B.UZDP9sq4<string, string>(eventParams);
-            var eventParams_AppsFlyer = KppWFT_B.UZDP9sq4<string, string>(eventParams);
+            var eventParams_Other = DeviceValues.CloneDictionary<string, string>(eventParams);
+            var eventParams_Facebook = DeviceValues.CloneDictionary<string, string>(eventParams);
+            var eventParams_AppsFlyer = DeviceValues.CloneDictionary<string, string>(eventParams);
             RfaKAieg.xo9HkWqk(c.a.h63XmObF(),
                 eventParams);
             RfaKAieg.xo9HkWqk(c.a.AJRNqE32(),
@@ -168,7 +168,7 @@ namespace VelreTix
             eventParams.TryAdd(c.a.fx_7eOAz(),
                 ah.YCUtXoWh);
             eventParams.TryAdd(c.a.nZ5c5L61(),
-                KppWFT_B.b0zmIAAI());
+                DeviceValues.NewId1());
             eventParams.TryAdd(c.a.TRsgBuFl(),
                 s.c8i6k3wW);
             // The log line is written before the send, with the parameters as they will be sent,
@@ -1073,9 +1073,9 @@ namespace VelreTix
                 }
             };
             // These are taken before any send, for the same reason as in sDxK3NDM.
-            var eventParams_Other = KppWFT_B.UZDP9sq4<string, string>(eventParams);
-            var eventParams_Facebook = KppWFT_B.UZDP9sq4<string, string>(eventParams);
-            var eventParams_AppsFlyer = KppWFT_B.UZDP9sq4<string, string>(eventParams);
+            var eventParams_Other = DeviceValues.CloneDictionary<string, string>(eventParams);
+            var eventParams_Facebook = DeviceValues.CloneDictionary<string, string>(eventParams);
+            var eventParams_AppsFlyer = DeviceValues.CloneDictionary<string, string>(eventParams);
             RfaKAieg.xo9HkWqk(c.a.TkMXviJe(),
                 eventParams);
             RfaKAieg.xo9HkWqk(
@@ -1209,9 +1209,9 @@ namespace VelreTix
                 }
             };
             // These are taken before any send, for the same reason as in sDxK3NDM.
-            var eventParams_Other = KppWFT_B.UZDP9sq4<string, string>(eventParams);
-            var eventParams_Facebook = KppWFT_B.UZDP9sq4<string, string>(eventParams);
-            var eventParams_AppsFlyer = KppWFT_B.UZDP9sq4<string, string>(eventParams);
+            var eventParams_Other = DeviceValues.CloneDictionary<string, string>(eventParams);
+            var eventParams_Facebook = DeviceValues.CloneDictionary<string, string>(eventParams);
+            var eventParams_AppsFlyer = DeviceValues.CloneDictionary<string, string>(eventParams);
             RfaKAieg.xo9HkWqk(c.a.ceh(),
                 eventParams);
             RfaKAieg.xo9HkWqk(

@@ -229,7 +229,7 @@ namespace VelreTix
 
             // The value is read from static state on each call, so it can differ before and after
             // Init.
-            return KppWFT_B.Xt8qBIJp;
+            return DeviceValues.ValueB;
         }
 
         public void RegistIosParam(System.Action<int> paramAction)

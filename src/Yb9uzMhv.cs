@@ -245,7 +245,7 @@ namespace VelreTix
 		{
 			adInfo.RatjqVoE = -9320.0;
 			videoAd.Load(floorPrice.ToString(CultureInfo.InvariantCulture));
-			requestId = KppWFT_B.b0zmIAAI();
+			requestId = DeviceValues.NewId1();
 			adInfo.n0YDig3V = requestId;
 			n.GZs0TM6Z(adInfo.ghWlcSjp, placement, requestId, adInfo.ddx, adInfo.Q4sPBO__, adInfo.BHHpReMq, adInfo.kQimI3Us, floorPrice.ToString(CultureInfo.InvariantCulture));
 			zZwcIEHV.Gvt_uOjd(string.Format(c.a.Py2DMcRB(), jXTB7eYP(), floorPrice, priceRatio, adConfig.bpg, adInfo.Q4sPBO__));
@@ -419,7 +419,7 @@ namespace VelreTix
 		{
 			adInfo.RatjqVoE = -6628.0;
 			videoAd.Load(floorPrice.ToString(CultureInfo.InvariantCulture));
-			requestId = KppWFT_B.b0zmIAAI();
+			requestId = DeviceValues.NewId1();
 			adInfo.n0YDig3V = requestId;
 			n.GZs0TM6Z(adInfo.ghWlcSjp, placement, requestId, adInfo.ddx, adInfo.Q4sPBO__, adInfo.BHHpReMq, adInfo.kQimI3Us, floorPrice.ToString(CultureInfo.InvariantCulture));
 			zZwcIEHV.Gvt_uOjd(string.Format(c.a.mEq8pNGO(), jXTB7eYP(), floorPrice, priceRatio, adConfig.bpg, adInfo.Q4sPBO__));
@@ -495,7 +495,7 @@ namespace VelreTix
 		{
 			adInfo.RatjqVoE = 7904.0;
 			videoAd.Load(floorPrice.ToString(CultureInfo.InvariantCulture));
-			requestId = KppWFT_B.b0zmIAAI();
+			requestId = DeviceValues.NewId1();
 			adInfo.n0YDig3V = requestId;
 			n.GZs0TM6Z(adInfo.ghWlcSjp, placement, requestId, adInfo.ddx, adInfo.Q4sPBO__, adInfo.BHHpReMq, adInfo.kQimI3Us, floorPrice.ToString(CultureInfo.InvariantCulture));
 			zZwcIEHV.Gvt_uOjd(string.Format(c.a.ZKctw50I(), jXTB7eYP(), floorPrice, priceRatio, adConfig.bpg, adInfo.Q4sPBO__));
@@ -578,7 +578,7 @@ namespace VelreTix
 		{
 			adInfo.RatjqVoE = -876.0;
 			videoAd.Load(floorPrice.ToString(CultureInfo.InvariantCulture));
-			requestId = KppWFT_B.b0zmIAAI();
+			requestId = DeviceValues.NewId1();
 			adInfo.n0YDig3V = requestId;
 			n.GZs0TM6Z(adInfo.ghWlcSjp, placement, requestId, adInfo.ddx, adInfo.Q4sPBO__, adInfo.BHHpReMq, adInfo.kQimI3Us, floorPrice.ToString(CultureInfo.InvariantCulture));
 			zZwcIEHV.Gvt_uOjd(string.Format(c.a.mEq8pNGO(), jXTB7eYP(), floorPrice, priceRatio, adConfig.bpg, adInfo.Q4sPBO__));
@@ -646,7 +646,7 @@ namespace VelreTix
 		{
 			adInfo.RatjqVoE = -9520.0;
 			videoAd.Load(floorPrice.ToString(CultureInfo.InvariantCulture));
-			requestId = KppWFT_B.b0zmIAAI();
+			requestId = DeviceValues.NewId1();
 			adInfo.n0YDig3V = requestId;
 			n.GZs0TM6Z(adInfo.ghWlcSjp, placement, requestId, adInfo.ddx, adInfo.Q4sPBO__, adInfo.BHHpReMq, adInfo.kQimI3Us, floorPrice.ToString(CultureInfo.InvariantCulture));
 			zZwcIEHV.Gvt_uOjd(string.Format(c.a.ZKctw50I(), jXTB7eYP(), floorPrice, priceRatio, adConfig.bpg, adInfo.Q4sPBO__));
@@ -683,7 +683,7 @@ namespace VelreTix
 		{
 			adInfo.RatjqVoE = 1746.0;
 			videoAd.Load(floorPrice.ToString(CultureInfo.InvariantCulture));
-			requestId = KppWFT_B.b0zmIAAI();
+			requestId = DeviceValues.NewId1();
 			adInfo.n0YDig3V = requestId;
 			n.GZs0TM6Z(adInfo.ghWlcSjp, placement, requestId, adInfo.ddx, adInfo.Q4sPBO__, adInfo.BHHpReMq, adInfo.kQimI3Us, floorPrice.ToString(CultureInfo.InvariantCulture));
 			zZwcIEHV.Gvt_uOjd(string.Format(c.a.ZKctw50I(), jXTB7eYP(), floorPrice, priceRatio, adConfig.bpg, adInfo.Q4sPBO__));
@@ -943,7 +943,7 @@ namespace VelreTix
 			videoAd.Load(floorPrice.ToString(CultureInfo.InvariantCulture));
 			// A fresh request id is generated per load. It is stored on adInfo and passed to every
 			// later analytics call, so each event can be matched to the load that produced the ad.
-			requestId = KppWFT_B.b0zmIAAI();
+			requestId = DeviceValues.NewId1();
 			adInfo.n0YDig3V = requestId;
 			n.GZs0TM6Z(adInfo.ghWlcSjp, placement, requestId, adInfo.ddx, adInfo.Q4sPBO__, adInfo.BHHpReMq, adInfo.kQimI3Us, floorPrice.ToString(CultureInfo.InvariantCulture));
 			zZwcIEHV.Gvt_uOjd(string.Format(c.a.ZKctw50I(), jXTB7eYP(), floorPrice, priceRatio, adConfig.bpg, adInfo.Q4sPBO__));
@@ -1131,7 +1131,7 @@ namespace VelreTix
 		{
 			adInfo.RatjqVoE = -5543.0;
 			videoAd.Load(floorPrice.ToString(CultureInfo.InvariantCulture));
-			requestId = KppWFT_B.b0zmIAAI();
+			requestId = DeviceValues.NewId1();
 			adInfo.n0YDig3V = requestId;
 			n.GZs0TM6Z(adInfo.ghWlcSjp, placement, requestId, adInfo.ddx, adInfo.Q4sPBO__, adInfo.BHHpReMq, adInfo.kQimI3Us, floorPrice.ToString(CultureInfo.InvariantCulture));
 			zZwcIEHV.Gvt_uOjd(string.Format(c.a.ZKctw50I(), jXTB7eYP(), floorPrice, priceRatio, adConfig.bpg, adInfo.Q4sPBO__));
@@ -1523,7 +1523,7 @@ namespace VelreTix
 		{
 			adInfo.RatjqVoE = -8756.0;
 			videoAd.Load(floorPrice.ToString(CultureInfo.InvariantCulture));
-			requestId = KppWFT_B.b0zmIAAI();
+			requestId = DeviceValues.NewId1();
 			adInfo.n0YDig3V = requestId;
 			n.GZs0TM6Z(adInfo.ghWlcSjp, placement, requestId, adInfo.ddx, adInfo.Q4sPBO__, adInfo.BHHpReMq, adInfo.kQimI3Us, floorPrice.ToString(CultureInfo.InvariantCulture));
 			zZwcIEHV.Gvt_uOjd(string.Format(c.a.mEq8pNGO(), jXTB7eYP(), floorPrice, priceRatio, adConfig.bpg, adInfo.Q4sPBO__));
@@ -1680,7 +1680,7 @@ namespace VelreTix
 		{
 			adInfo.RatjqVoE = -7491.0;
 			videoAd.Load(floorPrice.ToString(CultureInfo.InvariantCulture));
-			requestId = KppWFT_B.b0zmIAAI();
+			requestId = DeviceValues.NewId1();
 			adInfo.n0YDig3V = requestId;
 			n.GZs0TM6Z(adInfo.ghWlcSjp, placement, requestId, adInfo.ddx, adInfo.Q4sPBO__, adInfo.BHHpReMq, adInfo.kQimI3Us, floorPrice.ToString(CultureInfo.InvariantCulture));
 			zZwcIEHV.Gvt_uOjd(string.Format(c.a.mEq8pNGO(), jXTB7eYP(), floorPrice, priceRatio, adConfig.bpg, adInfo.Q4sPBO__));
@@ -1690,7 +1690,7 @@ namespace VelreTix
 		{
 			adInfo.RatjqVoE = 9502.0;
 			videoAd.Load(floorPrice.ToString(CultureInfo.InvariantCulture));
-			requestId = KppWFT_B.b0zmIAAI();
+			requestId = DeviceValues.NewId1();
 			adInfo.n0YDig3V = requestId;
 			n.GZs0TM6Z(adInfo.ghWlcSjp, placement, requestId, adInfo.ddx, adInfo.Q4sPBO__, adInfo.BHHpReMq, adInfo.kQimI3Us, floorPrice.ToString(CultureInfo.InvariantCulture));
 			zZwcIEHV.Gvt_uOjd(string.Format(c.a.mEq8pNGO(), jXTB7eYP(), floorPrice, priceRatio, adConfig.bpg, adInfo.Q4sPBO__));

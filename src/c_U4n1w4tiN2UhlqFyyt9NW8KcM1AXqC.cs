@@ -370,9 +370,9 @@ namespace VelreTix
                 {c.a.nXuGIMZz(),label },
                 {c.a._kxlXYN_(),detail },
             };
-            Dictionary<string, string> secondCopy = KppWFT_B.UZDP9sq4<string, string>(properties);
-            Dictionary<string, string> thirdCopy = KppWFT_B.UZDP9sq4<string, string>(properties);
-            Dictionary<string, string> fourthCopy = KppWFT_B.UZDP9sq4<string, string>(properties);
+            Dictionary<string, string> secondCopy = DeviceValues.CloneDictionary<string, string>(properties);
+            Dictionary<string, string> thirdCopy = DeviceValues.CloneDictionary<string, string>(properties);
+            Dictionary<string, string> fourthCopy = DeviceValues.CloneDictionary<string, string>(properties);
             xo9HkWqk(c.a.ceh(), properties);
             xo9HkWqk(c.a.mn6fVB4s(), secondCopy);
             xo9HkWqk(c.a.n1eN5Ogd(), thirdCopy);
@@ -397,9 +397,9 @@ namespace VelreTix
                 {c.a.RU9kNlxD(),field3 },
                 {c.a.cfw(),field4 },
             };
-            Dictionary<string, string> secondCopy = KppWFT_B.UZDP9sq4<string, string>(properties);
-            Dictionary<string, string> thirdCopy = KppWFT_B.UZDP9sq4<string, string>(properties);
-            Dictionary<string, string> fourthCopy = KppWFT_B.UZDP9sq4<string, string>(properties);
+            Dictionary<string, string> secondCopy = DeviceValues.CloneDictionary<string, string>(properties);
+            Dictionary<string, string> thirdCopy = DeviceValues.CloneDictionary<string, string>(properties);
+            Dictionary<string, string> fourthCopy = DeviceValues.CloneDictionary<string, string>(properties);
             xo9HkWqk(c.a._m9AS1IR(), properties);
             xo9HkWqk(c.a.SenLWHvv(), secondCopy);
             xo9HkWqk(c.a.cfx(), thirdCopy);
@@ -618,9 +618,9 @@ namespace VelreTix
                 {c.a.nXuGIMZz(),label },
                 {c.a._kxlXYN_(),detail },
             };
-            Dictionary<string, string> secondCopy = KppWFT_B.UZDP9sq4<string, string>(properties);
-            Dictionary<string, string> thirdCopy = KppWFT_B.UZDP9sq4<string, string>(properties);
-            Dictionary<string, string> fourthCopy = KppWFT_B.UZDP9sq4<string, string>(properties);
+            Dictionary<string, string> secondCopy = DeviceValues.CloneDictionary<string, string>(properties);
+            Dictionary<string, string> thirdCopy = DeviceValues.CloneDictionary<string, string>(properties);
+            Dictionary<string, string> fourthCopy = DeviceValues.CloneDictionary<string, string>(properties);
             xo9HkWqk(c.a.ceh(), properties);
             xo9HkWqk(c.a.mn6fVB4s(), secondCopy);
             xo9HkWqk(c.a.n1eN5Ogd(), thirdCopy);

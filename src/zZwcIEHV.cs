@@ -43,7 +43,7 @@ namespace VelreTix
                 // The bridge call is paired with the Unity call of the same level here and
                 // elsewhere: warnings go to Wt1rmybH, info to bma, errors to blv. Keep these pairs
                 // in step if a level changes.
-                JJpJd_AL.Wt1rmybH(logTag, JsonConvert.SerializeObject(data));
+                SdkLog.LogWarning(logTag, JsonConvert.SerializeObject(data));
             }
         }
 
@@ -61,7 +61,7 @@ namespace VelreTix
                 // member than the one on the bridge line. The two outputs are not guaranteed to
                 // match character for character.
                 Debug.Log(logPrefix + title + c.a.dal() + JsonConvert.SerializeObject(data));
-                JJpJd_AL.bma(logTag, title + c.a.bSzjgXoP() + JsonConvert.SerializeObject(data));
+                SdkLog.LogInfo(logTag, title + c.a.bSzjgXoP() + JsonConvert.SerializeObject(data));
             }
         }
 
@@ -72,7 +72,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.Log(logPrefix + title + c.a.ChsYbVgy() + JsonConvert.SerializeObject(data));
-                JJpJd_AL.bma(logTag, title + c.a.YQkCHhhE() + JsonConvert.SerializeObject(data));
+                SdkLog.LogInfo(logTag, title + c.a.YQkCHhhE() + JsonConvert.SerializeObject(data));
             }
         }
 
@@ -85,7 +85,7 @@ namespace VelreTix
                 // Here the same separator member is used on both lines, unlike most title/data
                 // overloads.
                 Debug.Log(logPrefix + title + c.a.bZ921DD8() + JsonConvert.SerializeObject(data));
-                JJpJd_AL.bma(logTag, title + c.a.bZ921DD8() + JsonConvert.SerializeObject(data));
+                SdkLog.LogInfo(logTag, title + c.a.bZ921DD8() + JsonConvert.SerializeObject(data));
             }
         }
 
@@ -96,7 +96,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.LogWarning(logPrefix + JsonConvert.SerializeObject(data));
-                JJpJd_AL.Wt1rmybH(logTag, JsonConvert.SerializeObject(data));
+                SdkLog.LogWarning(logTag, JsonConvert.SerializeObject(data));
             }
         }
 
@@ -107,7 +107,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.Log(logPrefix + title + c.a.ChsYbVgy() + JsonConvert.SerializeObject(data));
-                JJpJd_AL.bma(logTag, title + c.a.YQkCHhhE() + JsonConvert.SerializeObject(data));
+                SdkLog.LogInfo(logTag, title + c.a.YQkCHhhE() + JsonConvert.SerializeObject(data));
             }
         }
 
@@ -139,7 +139,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.LogWarning(logPrefix + message);
-                JJpJd_AL.Wt1rmybH(logTag, message);
+                SdkLog.LogWarning(logTag, message);
             }
         }
 
@@ -150,7 +150,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.Log(logPrefix + title + c.a.ChsYbVgy() + JsonConvert.SerializeObject(data));
-                JJpJd_AL.bma(logTag, title + c.a.YQkCHhhE() + JsonConvert.SerializeObject(data));
+                SdkLog.LogInfo(logTag, title + c.a.YQkCHhhE() + JsonConvert.SerializeObject(data));
             }
         }
 
@@ -161,7 +161,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.LogWarning(logPrefix + message);
-                JJpJd_AL.Wt1rmybH(logTag, message);
+                SdkLog.LogWarning(logTag, message);
             }
         }
 
@@ -172,7 +172,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.LogWarning(logPrefix + JsonConvert.SerializeObject(data));
-                JJpJd_AL.Wt1rmybH(logTag, JsonConvert.SerializeObject(data));
+                SdkLog.LogWarning(logTag, JsonConvert.SerializeObject(data));
             }
         }
 
@@ -185,7 +185,7 @@ namespace VelreTix
                 // Error-level title/data line. An extra piece is placed before the title on the
                 // Unity side only, and the bridge line starts at the title.
                 Debug.LogError(logPrefix + c.a.SaGNKoUk() + title + c.a.CxCOwG1l() + JsonConvert.SerializeObject(data));
-                JJpJd_AL.blv(logTag, title + c.a.Zw2N3epP() + JsonConvert.SerializeObject(data));
+                SdkLog.LogError(logTag, title + c.a.Zw2N3epP() + JsonConvert.SerializeObject(data));
             }
         }
 
@@ -213,7 +213,7 @@ namespace VelreTix
                 // Info-level object overload, with the JSON written as a single line whatever its
                 // length.
                 Debug.Log(logPrefix + JsonConvert.SerializeObject(data));
-                JJpJd_AL.bma(logTag, JsonConvert.SerializeObject(data));
+                SdkLog.LogInfo(logTag, JsonConvert.SerializeObject(data));
             }
         }
 
@@ -234,7 +234,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.LogWarning(logPrefix + JsonConvert.SerializeObject(data));
-                JJpJd_AL.Wt1rmybH(logTag, JsonConvert.SerializeObject(data));
+                SdkLog.LogWarning(logTag, JsonConvert.SerializeObject(data));
             }
         }
 
@@ -247,7 +247,7 @@ namespace VelreTix
                 // Error-level string overload. The message is passed to both outputs unchanged
                 // apart from the Unity prefix.
                 Debug.LogError(logPrefix + message);
-                JJpJd_AL.blv(logTag, message);
+                SdkLog.LogError(logTag, message);
             }
         }
 
@@ -258,7 +258,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.LogError(logPrefix + message);
-                JJpJd_AL.blv(logTag, message);
+                SdkLog.LogError(logTag, message);
             }
         }
 
@@ -269,7 +269,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.LogWarning(logPrefix + message);
-                JJpJd_AL.Wt1rmybH(logTag, message);
+                SdkLog.LogWarning(logTag, message);
             }
         }
 
@@ -280,7 +280,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.Log(logPrefix + title + c.a.R16rOcXh() + JsonConvert.SerializeObject(data));
-                JJpJd_AL.bma(logTag, title + c.a.Ap8msrVe() + JsonConvert.SerializeObject(data));
+                SdkLog.LogInfo(logTag, title + c.a.Ap8msrVe() + JsonConvert.SerializeObject(data));
             }
         }
 
@@ -293,7 +293,7 @@ namespace VelreTix
                 // As with the other error title/data methods, the leading piece and the separator
                 // differ between the Unity and bridge lines.
                 Debug.LogError(logPrefix + c.a.dak() + title + c.a.cPg7pJnH() + JsonConvert.SerializeObject(data));
-                JJpJd_AL.blv(logTag, title + c.a.KavaeyXz() + JsonConvert.SerializeObject(data));
+                SdkLog.LogError(logTag, title + c.a.KavaeyXz() + JsonConvert.SerializeObject(data));
             }
         }
 
@@ -304,7 +304,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.LogWarning(logPrefix + message);
-                JJpJd_AL.Wt1rmybH(logTag, message);
+                SdkLog.LogWarning(logTag, message);
             }
         }
 
@@ -315,7 +315,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.LogWarning(logPrefix + JsonConvert.SerializeObject(data));
-                JJpJd_AL.Wt1rmybH(logTag, JsonConvert.SerializeObject(data));
+                SdkLog.LogWarning(logTag, JsonConvert.SerializeObject(data));
             }
         }
 
@@ -336,7 +336,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.Log(logPrefix + title + c.a.dal() + JsonConvert.SerializeObject(data));
-                JJpJd_AL.bma(logTag, title + c.a.bSzjgXoP() + JsonConvert.SerializeObject(data));
+                SdkLog.LogInfo(logTag, title + c.a.bSzjgXoP() + JsonConvert.SerializeObject(data));
             }
         }
 
@@ -347,7 +347,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.LogWarning(logPrefix + JsonConvert.SerializeObject(data));
-                JJpJd_AL.Wt1rmybH(logTag, JsonConvert.SerializeObject(data));
+                SdkLog.LogWarning(logTag, JsonConvert.SerializeObject(data));
             }
         }
 
@@ -358,7 +358,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.LogError(logPrefix + message);
-                JJpJd_AL.blv(logTag, message);
+                SdkLog.LogError(logTag, message);
             }
         }
 
@@ -369,7 +369,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.LogWarning(logPrefix + JsonConvert.SerializeObject(data));
-                JJpJd_AL.Wt1rmybH(logTag, JsonConvert.SerializeObject(data));
+                SdkLog.LogWarning(logTag, JsonConvert.SerializeObject(data));
             }
         }
 
@@ -380,7 +380,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.LogError(logPrefix + message);
-                JJpJd_AL.blv(logTag, message);
+                SdkLog.LogError(logTag, message);
             }
         }
 
@@ -391,7 +391,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.LogWarning(logPrefix + JsonConvert.SerializeObject(data));
-                JJpJd_AL.Wt1rmybH(logTag, JsonConvert.SerializeObject(data));
+                SdkLog.LogWarning(logTag, JsonConvert.SerializeObject(data));
             }
         }
 
@@ -402,7 +402,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.LogWarning(logPrefix + message);
-                JJpJd_AL.Wt1rmybH(logTag, message);
+                SdkLog.LogWarning(logTag, message);
             }
         }
 
@@ -415,7 +415,7 @@ namespace VelreTix
                 // Warning-level title/data variant, and the only one shown that uses warning level
                 // with a title.
                 Debug.LogWarning(logPrefix + title + c.a.bZ921DD8() + JsonConvert.SerializeObject(data));
-                JJpJd_AL.Wt1rmybH(logTag, title + c.a.bZ921DD8() + JsonConvert.SerializeObject(data));
+                SdkLog.LogWarning(logTag, title + c.a.bZ921DD8() + JsonConvert.SerializeObject(data));
             }
         }
 
@@ -426,7 +426,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.LogWarning(logPrefix + message);
-                JJpJd_AL.Wt1rmybH(logTag, message);
+                SdkLog.LogWarning(logTag, message);
             }
         }
 
@@ -437,7 +437,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.Log(logPrefix + title + c.a.bZ921DD8() + JsonConvert.SerializeObject(data));
-                JJpJd_AL.bma(logTag, title + c.a.bZ921DD8() + JsonConvert.SerializeObject(data));
+                SdkLog.LogInfo(logTag, title + c.a.bZ921DD8() + JsonConvert.SerializeObject(data));
             }
         }
 
@@ -450,7 +450,7 @@ namespace VelreTix
                 EnsureLoggerEnabled();
                 // Error-level object overload. Null data is written as the JSON text null.
                 Debug.LogError(logPrefix + JsonConvert.SerializeObject(data));
-                JJpJd_AL.blv(logTag, JsonConvert.SerializeObject(data));
+                SdkLog.LogError(logTag, JsonConvert.SerializeObject(data));
             }
         }
 
@@ -461,7 +461,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.Log(logPrefix + JsonConvert.SerializeObject(data));
-                JJpJd_AL.bma(logTag, JsonConvert.SerializeObject(data));
+                SdkLog.LogInfo(logTag, JsonConvert.SerializeObject(data));
             }
         }
 
@@ -472,7 +472,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.LogWarning(logPrefix + message);
-                JJpJd_AL.Wt1rmybH(logTag, message);
+                SdkLog.LogWarning(logTag, message);
             }
         }
 
@@ -483,7 +483,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.Log(logPrefix + title + c.a.ChsYbVgy() + JsonConvert.SerializeObject(data));
-                JJpJd_AL.bma(logTag, title + c.a.YQkCHhhE() + JsonConvert.SerializeObject(data));
+                SdkLog.LogInfo(logTag, title + c.a.YQkCHhhE() + JsonConvert.SerializeObject(data));
             }
         }
 
@@ -494,7 +494,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.LogWarning(logPrefix + message);
-                JJpJd_AL.Wt1rmybH(logTag, message);
+                SdkLog.LogWarning(logTag, message);
             }
         }
 
@@ -505,7 +505,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.LogWarning(logPrefix + message);
-                JJpJd_AL.Wt1rmybH(logTag, message);
+                SdkLog.LogWarning(logTag, message);
             }
         }
 
@@ -519,7 +519,7 @@ namespace VelreTix
                 // than in the other error title/data methods, while the separator is shared by
                 // both outputs.
                 Debug.LogError(logPrefix + c.a.cT_16H0e() + title + c.a.bZ921DD8() + JsonConvert.SerializeObject(data));
-                JJpJd_AL.blv(logTag, title + c.a.bZ921DD8() + JsonConvert.SerializeObject(data));
+                SdkLog.LogError(logTag, title + c.a.bZ921DD8() + JsonConvert.SerializeObject(data));
             }
         }
 
@@ -530,7 +530,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.LogWarning(logPrefix + message);
-                JJpJd_AL.Wt1rmybH(logTag, message);
+                SdkLog.LogWarning(logTag, message);
             }
         }
 
@@ -541,7 +541,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.LogWarning(logPrefix + JsonConvert.SerializeObject(data));
-                JJpJd_AL.Wt1rmybH(logTag, JsonConvert.SerializeObject(data));
+                SdkLog.LogWarning(logTag, JsonConvert.SerializeObject(data));
             }
         }
 
@@ -552,7 +552,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.Log(logPrefix + title + c.a.bZ921DD8() + JsonConvert.SerializeObject(data));
-                JJpJd_AL.bma(logTag, title + c.a.bZ921DD8() + JsonConvert.SerializeObject(data));
+                SdkLog.LogInfo(logTag, title + c.a.bZ921DD8() + JsonConvert.SerializeObject(data));
             }
         }
 
@@ -563,7 +563,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.LogError(logPrefix + message);
-                JJpJd_AL.blv(logTag, message);
+                SdkLog.LogError(logTag, message);
             }
         }
 
@@ -574,7 +574,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.LogError(logPrefix + message);
-                JJpJd_AL.blv(logTag, message);
+                SdkLog.LogError(logTag, message);
             }
         }
 
@@ -585,7 +585,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.LogError(logPrefix + message);
-                JJpJd_AL.blv(logTag, message);
+                SdkLog.LogError(logTag, message);
             }
         }
 
@@ -609,7 +609,7 @@ namespace VelreTix
                 int length = Mathf.Min(MAX_LENGTH_PER_BLOCK, message.Length - startIndex);
                 string block = message.Substring(startIndex, length);
                 Debug.Log(logPrefix + block);
-                JJpJd_AL.bma(logTag, block);
+                SdkLog.LogInfo(logTag, block);
 
                 // This advances by the full block size rather than by length. The overshoot after
                 // the last block (3000 for the example above) only ends the loop, and Substring is
@@ -625,7 +625,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.LogWarning(logPrefix + message);
-                JJpJd_AL.Wt1rmybH(logTag, message);
+                SdkLog.LogWarning(logTag, message);
             }
         }
 
@@ -636,7 +636,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.LogWarning(logPrefix + JsonConvert.SerializeObject(data));
-                JJpJd_AL.Wt1rmybH(logTag, JsonConvert.SerializeObject(data));
+                SdkLog.LogWarning(logTag, JsonConvert.SerializeObject(data));
             }
         }
 
@@ -657,7 +657,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.LogWarning(logPrefix + JsonConvert.SerializeObject(data));
-                JJpJd_AL.Wt1rmybH(logTag, JsonConvert.SerializeObject(data));
+                SdkLog.LogWarning(logTag, JsonConvert.SerializeObject(data));
             }
         }
 
@@ -668,7 +668,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.LogError(logPrefix + c.a.dak() + title + c.a.cPg7pJnH() + JsonConvert.SerializeObject(data));
-                JJpJd_AL.blv(logTag, title + c.a.KavaeyXz() + JsonConvert.SerializeObject(data));
+                SdkLog.LogError(logTag, title + c.a.KavaeyXz() + JsonConvert.SerializeObject(data));
             }
         }
 
@@ -679,7 +679,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.LogError(logPrefix + message);
-                JJpJd_AL.blv(logTag, message);
+                SdkLog.LogError(logTag, message);
             }
         }
 
@@ -690,7 +690,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.LogError(logPrefix + JsonConvert.SerializeObject(data));
-                JJpJd_AL.blv(logTag, JsonConvert.SerializeObject(data));
+                SdkLog.LogError(logTag, JsonConvert.SerializeObject(data));
             }
         }
 
@@ -701,7 +701,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.LogWarning(logPrefix + JsonConvert.SerializeObject(data));
-                JJpJd_AL.Wt1rmybH(logTag, JsonConvert.SerializeObject(data));
+                SdkLog.LogWarning(logTag, JsonConvert.SerializeObject(data));
             }
         }
 
@@ -712,7 +712,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.LogError(logPrefix + message);
-                JJpJd_AL.blv(logTag, message);
+                SdkLog.LogError(logTag, message);
             }
         }
 
@@ -723,7 +723,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.LogError(logPrefix + c.a.cT_16H0e() + title + c.a.bZ921DD8() + JsonConvert.SerializeObject(data));
-                JJpJd_AL.blv(logTag, title + c.a.bZ921DD8() + JsonConvert.SerializeObject(data));
+                SdkLog.LogError(logTag, title + c.a.bZ921DD8() + JsonConvert.SerializeObject(data));
             }
         }
 
@@ -736,7 +736,7 @@ namespace VelreTix
                 // This separator pair is used by several info-level title/data methods. Changing
                 // one member alters every line that uses it.
                 Debug.Log(logPrefix + title + c.a.dam() + JsonConvert.SerializeObject(data));
-                JJpJd_AL.bma(logTag, title + c.a.dan() + JsonConvert.SerializeObject(data));
+                SdkLog.LogInfo(logTag, title + c.a.dan() + JsonConvert.SerializeObject(data));
             }
         }
 
@@ -747,7 +747,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.Log(logPrefix + title + c.a.ChsYbVgy() + JsonConvert.SerializeObject(data));
-                JJpJd_AL.bma(logTag, title + c.a.YQkCHhhE() + JsonConvert.SerializeObject(data));
+                SdkLog.LogInfo(logTag, title + c.a.YQkCHhhE() + JsonConvert.SerializeObject(data));
             }
         }
 
@@ -758,7 +758,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.Log(logPrefix + title + c.a.dam() + JsonConvert.SerializeObject(data));
-                JJpJd_AL.bma(logTag, title + c.a.dan() + JsonConvert.SerializeObject(data));
+                SdkLog.LogInfo(logTag, title + c.a.dan() + JsonConvert.SerializeObject(data));
             }
         }
 
@@ -769,7 +769,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.LogError(logPrefix + message);
-                JJpJd_AL.blv(logTag, message);
+                SdkLog.LogError(logTag, message);
             }
         }
 
@@ -790,7 +790,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.LogError(logPrefix + message);
-                JJpJd_AL.blv(logTag, message);
+                SdkLog.LogError(logTag, message);
             }
         }
 
@@ -801,7 +801,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.LogError(logPrefix + message);
-                JJpJd_AL.blv(logTag, message);
+                SdkLog.LogError(logTag, message);
             }
         }
 
@@ -812,7 +812,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.Log(logPrefix + title + c.a.dam() + JsonConvert.SerializeObject(data));
-                JJpJd_AL.bma(logTag, title + c.a.dan() + JsonConvert.SerializeObject(data));
+                SdkLog.LogInfo(logTag, title + c.a.dan() + JsonConvert.SerializeObject(data));
             }
         }
 
@@ -823,7 +823,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.LogError(logPrefix + c.a.dak() + title + c.a.cPg7pJnH() + JsonConvert.SerializeObject(data));
-                JJpJd_AL.blv(logTag, title + c.a.KavaeyXz() + JsonConvert.SerializeObject(data));
+                SdkLog.LogError(logTag, title + c.a.KavaeyXz() + JsonConvert.SerializeObject(data));
             }
         }
 
@@ -834,7 +834,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.LogError(logPrefix + message);
-                JJpJd_AL.blv(logTag, message);
+                SdkLog.LogError(logTag, message);
             }
         }
 
@@ -845,7 +845,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.LogWarning(logPrefix + JsonConvert.SerializeObject(data));
-                JJpJd_AL.Wt1rmybH(logTag, JsonConvert.SerializeObject(data));
+                SdkLog.LogWarning(logTag, JsonConvert.SerializeObject(data));
             }
         }
 
@@ -856,7 +856,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.LogError(logPrefix + message);
-                JJpJd_AL.blv(logTag, message);
+                SdkLog.LogError(logTag, message);
             }
         }
 
@@ -867,7 +867,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.LogWarning(logPrefix + message);
-                JJpJd_AL.Wt1rmybH(logTag, message);
+                SdkLog.LogWarning(logTag, message);
             }
         }
 
@@ -878,7 +878,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.LogError(logPrefix + c.a.cT_16H0e() + title + c.a.bZ921DD8() + JsonConvert.SerializeObject(data));
-                JJpJd_AL.blv(logTag, title + c.a.bZ921DD8() + JsonConvert.SerializeObject(data));
+                SdkLog.LogError(logTag, title + c.a.bZ921DD8() + JsonConvert.SerializeObject(data));
             }
         }
 
@@ -889,7 +889,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.LogError(logPrefix + c.a.dak() + title + c.a.cPg7pJnH() + JsonConvert.SerializeObject(data));
-                JJpJd_AL.blv(logTag, title + c.a.KavaeyXz() + JsonConvert.SerializeObject(data));
+                SdkLog.LogError(logTag, title + c.a.KavaeyXz() + JsonConvert.SerializeObject(data));
             }
         }
 
@@ -900,7 +900,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.LogError(logPrefix + c.a.dak() + title + c.a.cPg7pJnH() + JsonConvert.SerializeObject(data));
-                JJpJd_AL.blv(logTag, title + c.a.KavaeyXz() + JsonConvert.SerializeObject(data));
+                SdkLog.LogError(logTag, title + c.a.KavaeyXz() + JsonConvert.SerializeObject(data));
             }
         }
 
@@ -911,7 +911,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.LogWarning(logPrefix + JsonConvert.SerializeObject(data));
-                JJpJd_AL.Wt1rmybH(logTag, JsonConvert.SerializeObject(data));
+                SdkLog.LogWarning(logTag, JsonConvert.SerializeObject(data));
             }
         }
 
@@ -922,7 +922,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.LogWarning(logPrefix + message);
-                JJpJd_AL.Wt1rmybH(logTag, message);
+                SdkLog.LogWarning(logTag, message);
             }
         }
 
@@ -933,7 +933,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.Log(logPrefix + title + c.a.dam() + JsonConvert.SerializeObject(data));
-                JJpJd_AL.bma(logTag, title + c.a.dan() + JsonConvert.SerializeObject(data));
+                SdkLog.LogInfo(logTag, title + c.a.dan() + JsonConvert.SerializeObject(data));
             }
         }
 
@@ -944,7 +944,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.LogWarning(logPrefix + message);
-                JJpJd_AL.Wt1rmybH(logTag, message);
+                SdkLog.LogWarning(logTag, message);
             }
         }
 
@@ -965,7 +965,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.LogWarning(logPrefix + message);
-                JJpJd_AL.Wt1rmybH(logTag, message);
+                SdkLog.LogWarning(logTag, message);
             }
         }
 
@@ -976,7 +976,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.LogWarning(logPrefix + message);
-                JJpJd_AL.Wt1rmybH(logTag, message);
+                SdkLog.LogWarning(logTag, message);
             }
         }
 
@@ -987,7 +987,7 @@ namespace VelreTix
             {
                 EnsureLoggerEnabled();
                 Debug.LogWarning(logPrefix + JsonConvert.SerializeObject(data));
-                JJpJd_AL.Wt1rmybH(logTag, JsonConvert.SerializeObject(data));
+                SdkLog.LogWarning(logTag, JsonConvert.SerializeObject(data));
             }
         }
     }

@@ -212,6 +212,7 @@ namespace c
         public static string G8xn8MNa() { return nameof(G8xn8MNa); }
         public static string GG0IpT6V() { return nameof(GG0IpT6V); }
         public static string GGN5Xjyw() { return nameof(GGN5Xjyw); }
+        public static string GGdyM_B0() { return nameof(GGdyM_B0); }
         public static string GL4AYkzM() { return nameof(GL4AYkzM); }
         public static string GLLF3NbD() { return nameof(GLLF3NbD); }
         public static string GLlji7Qy() { return nameof(GLlji7Qy); }
@@ -255,6 +256,7 @@ namespace c
         public static string HE_p7ZAE() { return nameof(HE_p7ZAE); }
         public static string HH_h2XQa() { return nameof(HH_h2XQa); }
         public static string HIPyRw45() { return nameof(HIPyRw45); }
+        public static string HJ3dMMyy() { return nameof(HJ3dMMyy); }
         public static string HJzYmP5J() { return nameof(HJzYmP5J); }
         public static string HLqJlXPk() { return nameof(HLqJlXPk); }
         public static string HP2c1AtS() { return nameof(HP2c1AtS); }
@@ -429,6 +431,7 @@ namespace c
         public static string LcsRUgND() { return nameof(LcsRUgND); }
         public static string LetsVbSJ() { return nameof(LetsVbSJ); }
         public static string LhaJR2cf() { return nameof(LhaJR2cf); }
+        public static string Ll0VSYyI() { return nameof(Ll0VSYyI); }
         public static string Ll3mL7xj() { return nameof(Ll3mL7xj); }
         public static string LoVz0D8D() { return nameof(LoVz0D8D); }
         public static string LoxWv5IC() { return nameof(LoxWv5IC); }
@@ -465,6 +468,7 @@ namespace c
         public static string Mc9R4b_B() { return nameof(Mc9R4b_B); }
         public static string McIBT2OC() { return nameof(McIBT2OC); }
         public static string MdTnXC_A() { return nameof(MdTnXC_A); }
+        public static string MdW2_Wh5() { return nameof(MdW2_Wh5); }
         public static string MfTPg9Am() { return nameof(MfTPg9Am); }
         public static string Mgga8bie() { return nameof(Mgga8bie); }
         public static string Mj1Czqgx() { return nameof(Mj1Czqgx); }
@@ -584,12 +588,14 @@ namespace c
         public static string PYlyjbr6() { return nameof(PYlyjbr6); }
         public static string PhxQ7toH() { return nameof(PhxQ7toH); }
         public static string PnC4LUFH() { return nameof(PnC4LUFH); }
+        public static string PoauEAG6() { return nameof(PoauEAG6); }
         public static string Pr_PvGK8() { return nameof(Pr_PvGK8); }
         public static string Px8Xn4JI() { return nameof(Px8Xn4JI); }
         public static string PxQRBus2() { return nameof(PxQRBus2); }
         public static string Py2DMcRB() { return nameof(Py2DMcRB); }
         public static string Q4tGyqER() { return nameof(Q4tGyqER); }
         public static string Q799AJq3() { return nameof(Q799AJq3); }
+        public static string QAahqjnQ() { return nameof(QAahqjnQ); }
         public static string QAoYLIM7() { return nameof(QAoYLIM7); }
         public static string QGOoJFqt() { return nameof(QGOoJFqt); }
         public static string QJKIS_Re() { return nameof(QJKIS_Re); }
@@ -601,6 +607,7 @@ namespace c
         public static string QOKW3gTk() { return nameof(QOKW3gTk); }
         public static string QOvZrBQm() { return nameof(QOvZrBQm); }
         public static string QPENCahk() { return nameof(QPENCahk); }
+        public static string QSUcvM64() { return nameof(QSUcvM64); }
         public static string QVibucZz() { return nameof(QVibucZz); }
         public static string QXGdM3Wa() { return nameof(QXGdM3Wa); }
         public static string Qa8oxCUX() { return nameof(Qa8oxCUX); }
@@ -752,6 +759,7 @@ namespace c
         public static string UpzAB401() { return nameof(UpzAB401); }
         public static string UsnAk4fr() { return nameof(UsnAk4fr); }
         public static string UssMAaD9() { return nameof(UssMAaD9); }
+        public static string UttiHajH() { return nameof(UttiHajH); }
         public static string V32taZxO() { return nameof(V32taZxO); }
         public static string V5TzZo8l() { return nameof(V5TzZo8l); }
         public static string V6RzpVDV() { return nameof(V6RzpVDV); }
@@ -789,6 +797,7 @@ namespace c
         public static string WKtkx2t1() { return nameof(WKtkx2t1); }
         public static string WMyJHNi5() { return nameof(WMyJHNi5); }
         public static string WPDBXBUC() { return nameof(WPDBXBUC); }
+        public static string WQ7z72Wl() { return nameof(WQ7z72Wl); }
         public static string WS6onY3A() { return nameof(WS6onY3A); }
         public static string WTd5gvUy() { return nameof(WTd5gvUy); }
         public static string WV0Wsntw() { return nameof(WV0Wsntw); }
@@ -827,6 +836,7 @@ namespace c
         public static string XVpTElad() { return nameof(XVpTElad); }
         public static string XXFVNmpd() { return nameof(XXFVNmpd); }
         public static string X_Z8NoYK() { return nameof(X_Z8NoYK); }
+        public static string X_jgV5ks() { return nameof(X_jgV5ks); }
         public static string Xc2bk4Wd() { return nameof(Xc2bk4Wd); }
         public static string Xe2B8pTp() { return nameof(Xe2B8pTp); }
         public static string XfUpRdCQ() { return nameof(XfUpRdCQ); }
@@ -1550,6 +1560,7 @@ namespace c
         public static string ftXaJaQ4() { return nameof(ftXaJaQ4); }
         public static string fuF0FFoR() { return nameof(fuF0FFoR); }
         public static string fv8_F06m() { return nameof(fv8_F06m); }
+        public static string fvX3JqT1() { return nameof(fvX3JqT1); }
         public static string fvXC2VyR() { return nameof(fvXC2VyR); }
         public static string fwx4QTdU() { return nameof(fwx4QTdU); }
         public static string fwyB0NZD() { return nameof(fwyB0NZD); }
@@ -1580,6 +1591,7 @@ namespace c
         public static string gMupu1r1() { return nameof(gMupu1r1); }
         public static string gNpk7e5Z() { return nameof(gNpk7e5Z); }
         public static string gPOo3sSI() { return nameof(gPOo3sSI); }
+        public static string gRW6w_55() { return nameof(gRW6w_55); }
         public static string gVOoqW5A() { return nameof(gVOoqW5A); }
         public static string gVqWyhrX() { return nameof(gVqWyhrX); }
         public static string gXUlwZx9() { return nameof(gXUlwZx9); }
@@ -1690,11 +1702,13 @@ namespace c
         public static string jdYUrKLy() { return nameof(jdYUrKLy); }
         public static string jetbxHPE() { return nameof(jetbxHPE); }
         public static string jfRW993F() { return nameof(jfRW993F); }
+        public static string jfuJCU6w() { return nameof(jfuJCU6w); }
         public static string jhwoic1v() { return nameof(jhwoic1v); }
         public static string jiKC0sOm() { return nameof(jiKC0sOm); }
         public static string jjASJqWX() { return nameof(jjASJqWX); }
         public static string jjPQRfkT() { return nameof(jjPQRfkT); }
         public static string jkgzSp1H() { return nameof(jkgzSp1H); }
+        public static string jmbqQl_m() { return nameof(jmbqQl_m); }
         public static string jqCLjPNs() { return nameof(jqCLjPNs); }
         public static string jqZPnsz1() { return nameof(jqZPnsz1); }
         public static string jzTKRmxg() { return nameof(jzTKRmxg); }
@@ -1723,6 +1737,7 @@ namespace c
         public static string kNVyGSpD() { return nameof(kNVyGSpD); }
         public static string kSOkZmb4() { return nameof(kSOkZmb4); }
         public static string kV6h9sGB() { return nameof(kV6h9sGB); }
+        public static string kWz1LL_u() { return nameof(kWz1LL_u); }
         public static string kXDLNltg() { return nameof(kXDLNltg); }
         public static string kYjdl287() { return nameof(kYjdl287); }
         public static string k_CurWi0() { return nameof(k_CurWi0); }
@@ -1941,6 +1956,7 @@ namespace c
         public static string qdVNbBQC() { return nameof(qdVNbBQC); }
         public static string qduZn15e() { return nameof(qduZn15e); }
         public static string qeU4qX4J() { return nameof(qeU4qX4J); }
+        public static string qfQZB9rG() { return nameof(qfQZB9rG); }
         public static string qgLOCmTg() { return nameof(qgLOCmTg); }
         public static string qlFBuPPe() { return nameof(qlFBuPPe); }
         public static string qlh2jYqi() { return nameof(qlh2jYqi); }
@@ -2047,6 +2063,7 @@ namespace c
         public static string u3k7mR4Z() { return nameof(u3k7mR4Z); }
         public static string u68pm33d() { return nameof(u68pm33d); }
         public static string u6A6zk_k() { return nameof(u6A6zk_k); }
+        public static string uACzvAbF() { return nameof(uACzvAbF); }
         public static string uE1gRYBs() { return nameof(uE1gRYBs); }
         public static string uFZVbcZg() { return nameof(uFZVbcZg); }
         public static string uHMt_xW7() { return nameof(uHMt_xW7); }
@@ -2164,6 +2181,7 @@ namespace c
         public static string xkT4S0aF() { return nameof(xkT4S0aF); }
         public static string xlTtKLWL() { return nameof(xlTtKLWL); }
         public static string xnsOb2PF() { return nameof(xnsOb2PF); }
+        public static string xwDFcmCd() { return nameof(xwDFcmCd); }
         public static string xxyq7FyS() { return nameof(xxyq7FyS); }
         public static string xzDc2zDC() { return nameof(xzDc2zDC); }
         public static string y1INzj_J() { return nameof(y1INzj_J); }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using System.IO;
 using UnityEngine;
 using VelreTix;
 using Xunit;
@@ -50,21 +49,14 @@ namespace VelreTix.Tests
         [Fact]
         public void CrashlyticsTesterThrowsOnFirstFrameThenEverySixtyFirst()
         {
-            var log = new StringWriter();
-            TextWriter console = Console.Out;
-            Console.SetOut(log);
             GameObject host = new GameObject("crash");
-            try
+            using (var log = new ConsoleCapture())
             {
                 host.AddComponent<CrashlyticsTester>();
                 for (int i = 0; i < 62; i++) Engine.Update();
-            }
-            finally
-            {
                 UnityEngine.Object.Destroy(host);
-                Console.SetOut(console);
+                Assert.Equal(2, log.Count("[Exception]"));
             }
-            Assert.Equal(2, log.ToString().Split("[Exception]").Length - 1);
         }
     }
 }
