@@ -76,8 +76,8 @@ namespace VelreTix
             return RequestAsync(url, method, data, null, callback, timeout, headers);
         }
 
-        public string RequestAsync(string url, RequestMethod method = RequestMethod.GET,
-            byte[] content = null, Action<bool, byte[]> callback = null, Action<bool, string> OnStringCallback = null,
+        public string RequestAsync(string url, RequestMethod method,
+            byte[] content, Action<bool, byte[]> callback = null, Action<bool, string> OnStringCallback = null,
             float? timeout = null, Dictionary<string, string> headers = null)
         {
             RequestInfo info = new RequestInfo

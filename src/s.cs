@@ -1,11 +1,130 @@
+using System;
+using System.Collections.Generic;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using OPS.Obfuscator.Attribute;
+using VelreTix_COMPONENT.Common;
 namespace VelreTix
 {
+    /// <summary>
+    /// Remote config and withdraw. The remote config (ServiceEndpoints' primary URL) is one JSON
+    /// object: the SDK's settings, the mediation settings (Jok2RmfI's keys), the ARPU list, the
+    /// withdraw configs and the game's configs by name. Withdraw orders are listed (GET) and created
+    /// (POST) at the secondary URL.
+    /// </summary>
     public partial class s
     {
+        private const string GroupKey = "group";
+        private const string ArpuKey = "arpu";
+        private const string WithDrawKey = "withdraw";
+
+        /// <summary>The remote config's entries, raised when it arrives.</summary>
+        public static event Action<Dictionary<string, object>> K4BI0LoU;
+
+        /// <summary>
+        /// The mediation settings, raised when the remote config arrives, and with null when the
+        /// request fails (the handler starts the mediation then).
+        /// </summary>
+        public static event Action<Jok2RmfI> MediationSettingsReceived;
+
+        /// <summary>The remote config's group, sent with every event.</summary>
+        public static string c8i6k3wW = string.Empty;
+
+        /// <summary>
+        /// Fetches the remote config and hands its parts on; the callback gets the game config
+        /// named gameConfigName, or false when the request fails or the config has no such entry.
+        /// </summary>
+        public static void W0bXjgpa(string gameConfigName, Action<bool, string> gameConfig)
+        {
+            u result = new u { afa = gameConfig };
+            Request(ServiceEndpoints.GetPrimaryUrlA(), null, text =>
+            {
+                Dictionary<string, object> config = JsonConvert.DeserializeObject<Dictionary<string, object>>(text);
+                if (config.TryGetValue(GroupKey, out object group))
+                {
+                    c8i6k3wW = group.ToString();
+                }
+                K4BI0LoU?.Invoke(config);
+                MediationSettingsReceived?.Invoke(JsonConvert.DeserializeObject<Jok2RmfI>(text));
+                if (gameConfigName != null && config.TryGetValue(gameConfigName, out object game))
+                {
+                    result.zh9wM3jK(game.ToString());
+                }
+                else
+                {
+                    result.BdWZdIZJ();
+                }
+            }, () =>
+            {
+                MediationSettingsReceived?.Invoke(null);
+                result.afe();
+            });
+        }
+
+        /// <summary>Fetches the remote config and hands on its ARPU list; nothing on failure.</summary>
+        public static void xET6g4DX(Action<List<ArpuInfo>> onConfig)
+        {
+            Request(ServiceEndpoints.GetPrimaryUrlA(), null, text =>
+            {
+                List<ArpuInfo> configs = JObject.Parse(text)[ArpuKey]?.ToObject<List<ArpuInfo>>();
+                if (configs != null)
+                {
+                    onConfig?.Invoke(configs);
+                }
+            }, null);
+        }
+
+        /// <summary>The withdraw configs of the remote config, as JSON text.</summary>
+        public static void ONVDZfbp(Action<bool, string> resultAction)
+        {
+            u result = new u { afa = resultAction };
+            Request(ServiceEndpoints.GetPrimaryUrlA(), null,
+                text => result.zh9wM3jK(JObject.Parse(text)[WithDrawKey]?.ToString(Formatting.None)), result.afe);
+        }
+
+        /// <summary>The withdraw orders, as JSON text.</summary>
+        public static void mOjcTa8z(Action<bool, string> resultAction)
+        {
+            u result = new u { afa = resultAction };
+            Request(ServiceEndpoints.GetSecondaryUrlA(), null, result.zh9wM3jK, result.afe);
+        }
+
+        /// <summary>Creates a withdraw order; the callback gets whether the server took it.</summary>
+        public static void LKJatTEy(string sceneId, PaymentTypeCode paymentTypeCode, string paymentAccount, string accountType, string payeeName, string taxNo, Action<bool> resultAction)
+        {
+            string order = JsonConvert.SerializeObject(new Dictionary<string, string>
+            {
+                { nameof(sceneId), sceneId },
+                { nameof(paymentTypeCode), ((int)paymentTypeCode).ToString() },
+                { nameof(paymentAccount), paymentAccount },
+                { nameof(accountType), accountType },
+                { nameof(payeeName), payeeName },
+                { nameof(taxNo), taxNo }
+            });
+            Request(ServiceEndpoints.GetSecondaryUrlA(), order, text => resultAction?.Invoke(true), () => resultAction?.Invoke(false));
+        }
+
+        /// <summary>GET, or POST when there is a body; the answer's text on success.</summary>
+        private static void Request(string url, string body, Action<string> onSuccess, Action onFailure)
+        {
+            HttpRequestTool.RequestMethod method = body == null ? HttpRequestTool.RequestMethod.GET : HttpRequestTool.RequestMethod.POST;
+            HttpRequestTool.Instance.RequestAsync(url, method, body, (success, text) =>
+            {
+                if (success)
+                {
+                    onSuccess(text);
+                }
+                else
+                {
+                    onFailure?.Invoke();
+                }
+            });
+        }
+
         private sealed partial class u
         {
+            internal Action<bool, string> afa;
+
             /// <summary>
             /// Forwards a success result: the waiting callback gets true plus the message
             /// unchanged. Nothing runs when no callback is set, because of the null-conditional

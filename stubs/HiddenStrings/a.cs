@@ -1038,7 +1038,9 @@ namespace c
         public static string bWeygK5F() { return nameof(bWeygK5F); }
         public static string bZ921DD8() { return nameof(bZ921DD8); }
         public static string b_NrweHm() { return nameof(b_NrweHm); }
-        public static string bbUepT0K() { return nameof(bbUepT0K); }
+        // The one exception: every caller passes it to Guid.ToString(format), which throws on a name.
+        // Empty is Guid's default layout (as with no format); it is not the hidden text.
+        public static string bbUepT0K() { return string.Empty; }
         public static string bcCDrXCj() { return nameof(bcCDrXCj); }
         public static string bfKAuMHo() { return nameof(bfKAuMHo); }
         public static string bgMe1rIZ() { return nameof(bgMe1rIZ); }

@@ -10,6 +10,7 @@ namespace UnityEngine
     public class Object
     {
         public string name;
+        public HideFlags hideFlags;
         internal bool destroyed;
 
         public static void DontDestroyOnLoad(Object target) { }
@@ -41,6 +42,8 @@ namespace UnityEngine
         public override bool Equals(object other) { return other is Object o ? this == o : other == null && destroyed; }
         public override int GetHashCode() { return base.GetHashCode(); }
     }
+
+    public enum HideFlags { None = 0, HideAndDontSave = 61 }
 
     public class GameObject : Object
     {
