@@ -8,6 +8,7 @@ using System.Collections.Generic;
 using System.Globalization;
 
 using LogOutOps = VelreTix.zZwcIEHV;
+using Y_TMyDpI = VelreTix.ArpuInfo;
 
 
 namespace  VelreTix {

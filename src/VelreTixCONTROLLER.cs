@@ -27,7 +27,7 @@ namespace VelreTix
             {
                 // This ShowH5 overload takes a RectTransform for placement; the other overload
                 // takes close and failure callbacks, both null by default.
-                eVei42W9.rT6rK6mV.fTes5qcS(rectTransform);
+                ArpuReporter.Instance.SetView(rectTransform);
             }
 
             /// <summary>
@@ -37,7 +37,7 @@ namespace VelreTix
             /// </summary>
             public void LoadAndShowUrl(RectTransform rectTransform, string url)
             {
-                eVei42W9.rT6rK6mV.ahc(rectTransform, url);
+                ArpuReporter.Instance.SetPlacedView(rectTransform, url);
             }
 
             /// <summary>
@@ -47,7 +47,7 @@ namespace VelreTix
             public void ShowH5(
                 System.Action onHideCallback = null, System.Action onFailedCallback = null)
             {
-                eVei42W9.rT6rK6mV.KRwpw95g(onHideCallback, onFailedCallback);
+                ArpuReporter.Instance.RequestWithCallbacks(onHideCallback, onFailedCallback);
             }
 
             /// <summary>
@@ -55,7 +55,7 @@ namespace VelreTix
             /// </summary>
             public bool IsShowH5()
             {
-                return eVei42W9.rT6rK6mV._bO9nMfK();
+                return ArpuReporter.Instance.IsReady();
             }
 
             /// <summary>
@@ -63,7 +63,7 @@ namespace VelreTix
             /// </summary>
             public void HideUrl(string url)
             {
-                eVei42W9.rT6rK6mV.vRxuaGnG(url);
+                ArpuReporter.Instance.LoadUnit(url);
             }
 
             /// <summary>
@@ -71,7 +71,7 @@ namespace VelreTix
             /// </summary>
             public void HideH5()
             {
-                eVei42W9.rT6rK6mV.IbcQAWY8();
+                ArpuReporter.Instance.Clear();
             }
         }
 
@@ -118,7 +118,7 @@ namespace VelreTix
 
             VelreTix_AD_COMPONENT.mRDT73Ft();
 
-            eVei42W9.rT6rK6mV.hGCe3086();
+            ArpuReporter.Instance.RequestConfig();
 
             // gameConfigName and gameConfig are passed on as given, including null, which is the
             // default for both.
