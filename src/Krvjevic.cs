@@ -1,0 +1,14 @@
+using System;
+
+namespace VelreTix
+{
+    /// <summary>
+    /// A rewarded ad slot: shows its ad for a placement, answers whether the reward was earned,
+    /// then calls back on close.
+    /// </summary>
+    public interface Krvjevic : CW6CQ9FV
+    {
+        void FBxnZ78C(string placement, Action<bool> onResult, Action onClosed);
+        void F8GO4tRz(Action<bool> onResult);
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace VelreTix
+{
+    /// <summary>
+    /// An interstitial ad slot: shows its ad for a placement and calls back on close.
+    /// </summary>
+    public interface VUiiRBBT : CW6CQ9FV
+    {
+        void d0O4zVwA(string placement, Action onClosed);
+    }
+}

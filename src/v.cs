@@ -1,0 +1,12 @@
+using System;
+
+namespace VelreTix
+{
+    /// <summary>
+    /// A splash ad slot: shows its ad and calls back when it is gone (at once when none is ready).
+    /// </summary>
+    public interface v : CW6CQ9FV
+    {
+        void RiSzVvfH(Action callback);
+    }
+}
