@@ -252,7 +252,9 @@ namespace VelreTix
                 currentList =>
                 {
                     // 使用 Union 获取新增的不重复项
-                    currentList = currentList.Union(items, comparer).ToList();
+                    var union = currentList.Union(items, comparer).ToList();
+                    currentList.Clear();
+                    currentList.AddRange(union);
                     return currentList;
                 });
         }
@@ -642,8 +644,9 @@ namespace VelreTix
             UpdateList(key,
                 list =>
                 {
-                    list = ascending ? list.OrderBy(keySelector).ToList() : list.OrderByDescending(keySelector).ToList();
-
+                    var sorted = ascending ? list.OrderBy(keySelector).ToList() : list.OrderByDescending(keySelector).ToList();
+                    list.Clear();
+                    list.AddRange(sorted);
                     return list;
                 });
         }
