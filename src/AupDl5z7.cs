@@ -21,8 +21,8 @@ namespace VelreTix
             // Dictionary.Add throws ArgumentException on a repeated key, so every api key here
             // must be distinct, and Add also throws if any key comes back null.
             Dictionary<string, object> jsonObject = new Dictionary<string, object>();
-            jsonObject.Add(api.TczkjGZo(), ah.UXSJspkB);
-            jsonObject.Add(api.UHAri5_X(), ah.VKAMCeu1);
+            jsonObject.Add(api.TczkjGZo(), SdkStrings.StringB);
+            jsonObject.Add(api.UHAri5_X(), SdkStrings.StringC);
             jsonObject.Add(api.bJc04k1a(), wvCZSuDC._frsxMe2());
             jsonObject.Add(api.cay(), UnityEngine.Application.version);
             // This message and the ones built the same way put three different api values in the
@@ -47,8 +47,8 @@ namespace VelreTix
         public static string DquntP1w()
         {
             Dictionary<string, object> jsonObject = new Dictionary<string, object>();
-            jsonObject.Add(api.qNYL6S3B(), ah.UXSJspkB);
-            jsonObject.Add(api.WPDBXBUC(), ah.VKAMCeu1);
+            jsonObject.Add(api.qNYL6S3B(), SdkStrings.StringB);
+            jsonObject.Add(api.WPDBXBUC(), SdkStrings.StringC);
             jsonObject.Add(api.Tt_KALto(), wvCZSuDC._frsxMe2());
             jsonObject.Add(api.cau(), UnityEngine.Application.version);
             // M2y4wrfM is called separately for each slot; if it is not stable between calls, the
@@ -68,8 +68,8 @@ namespace VelreTix
         public static string jb()
         {
             Dictionary<string, object> jsonObject = new Dictionary<string, object>();
-            jsonObject.Add(api.qNYL6S3B(), ah.UXSJspkB);
-            jsonObject.Add(api.WPDBXBUC(), ah.VKAMCeu1);
+            jsonObject.Add(api.qNYL6S3B(), SdkStrings.StringB);
+            jsonObject.Add(api.WPDBXBUC(), SdkStrings.StringC);
             jsonObject.Add(api.Tt_KALto(), wvCZSuDC._frsxMe2());
             jsonObject.Add(api.cau(), UnityEngine.Application.version);
             jsonObject.Add(api.cav(), api.M2y4wrfM());
@@ -83,8 +83,8 @@ namespace VelreTix
         public static string DMEBIWqn()
         {
             Dictionary<string, object> jsonObject = new Dictionary<string, object>();
-            jsonObject.Add(api.qNYL6S3B(), ah.UXSJspkB);
-            jsonObject.Add(api.WPDBXBUC(), ah.VKAMCeu1);
+            jsonObject.Add(api.qNYL6S3B(), SdkStrings.StringB);
+            jsonObject.Add(api.WPDBXBUC(), SdkStrings.StringC);
             jsonObject.Add(api.Tt_KALto(), wvCZSuDC._frsxMe2());
             jsonObject.Add(api.cau(), UnityEngine.Application.version);
             jsonObject.Add(api.cav(), api.M2y4wrfM());
@@ -101,8 +101,8 @@ namespace VelreTix
         public static string jc()
         {
             Dictionary<string, object> jsonObject = new Dictionary<string, object>();
-            jsonObject.Add(api.TczkjGZo(), ah.UXSJspkB);
-            jsonObject.Add(api.UHAri5_X(), ah.VKAMCeu1);
+            jsonObject.Add(api.TczkjGZo(), SdkStrings.StringB);
+            jsonObject.Add(api.UHAri5_X(), SdkStrings.StringC);
             jsonObject.Add(api.bJc04k1a(), wvCZSuDC._frsxMe2());
             jsonObject.Add(api.cay(), UnityEngine.Application.version);
             jsonObject.Add(api.caz(), api.aFbC1jcB());
@@ -116,8 +116,8 @@ namespace VelreTix
         public static string lEIkJJdo()
         {
             Dictionary<string, object> jsonObject = new Dictionary<string, object>();
-            jsonObject.Add(api.qNYL6S3B(), ah.UXSJspkB);
-            jsonObject.Add(api.WPDBXBUC(), ah.VKAMCeu1);
+            jsonObject.Add(api.qNYL6S3B(), SdkStrings.StringB);
+            jsonObject.Add(api.WPDBXBUC(), SdkStrings.StringC);
             jsonObject.Add(api.Tt_KALto(), wvCZSuDC._frsxMe2());
             jsonObject.Add(api.cau(), UnityEngine.Application.version);
             jsonObject.Add(api.cav(), api.M2y4wrfM());
@@ -136,8 +136,8 @@ namespace VelreTix
         public static string C3et1Ibu()
         {
             Dictionary<string, object> jsonObject = new Dictionary<string, object>();
-            jsonObject.Add(api.bgRIyXgb(), ah.UXSJspkB);
-            jsonObject.Add(api.d5hZJuel(), ah.VKAMCeu1);
+            jsonObject.Add(api.bgRIyXgb(), SdkStrings.StringB);
+            jsonObject.Add(api.d5hZJuel(), SdkStrings.StringC);
             jsonObject.Add(api.Abd7Jzb8(), wvCZSuDC._frsxMe2());
             jsonObject.Add(api.PDdjZyLH(), UnityEngine.Application.version);
             jsonObject.Add(api.zhCkTQ8U(), api.Lvwz0ffc());
@@ -151,8 +151,8 @@ namespace VelreTix
         public static string k6CnPtlh()
         {
             Dictionary<string, object> jsonObject = new Dictionary<string, object>();
-            jsonObject.Add(api.TczkjGZo(), ah.UXSJspkB);
-            jsonObject.Add(api.UHAri5_X(), ah.VKAMCeu1);
+            jsonObject.Add(api.TczkjGZo(), SdkStrings.StringB);
+            jsonObject.Add(api.UHAri5_X(), SdkStrings.StringC);
             jsonObject.Add(api.bJc04k1a(), wvCZSuDC._frsxMe2());
             jsonObject.Add(api.cay(), UnityEngine.Application.version);
             jsonObject.Add(api.caz(), api.aFbC1jcB());
@@ -166,8 +166,8 @@ namespace VelreTix
         public static string hN8SKLx9()
         {
             Dictionary<string, object> jsonObject = new Dictionary<string, object>();
-            jsonObject.Add(api.TczkjGZo(), ah.UXSJspkB);
-            jsonObject.Add(api.UHAri5_X(), ah.VKAMCeu1);
+            jsonObject.Add(api.TczkjGZo(), SdkStrings.StringB);
+            jsonObject.Add(api.UHAri5_X(), SdkStrings.StringC);
             jsonObject.Add(api.bJc04k1a(), wvCZSuDC._frsxMe2());
             jsonObject.Add(api.cay(), UnityEngine.Application.version);
             jsonObject.Add(api.caz(), api.aFbC1jcB());

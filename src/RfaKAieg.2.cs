@@ -379,7 +379,7 @@ namespace VelreTix
             AppsFlyer.initSDK(SDKConfig.AppsFlyerDevKey, appId, adapter);
             // These run only after initSDK has been called.
             dSG20an_();
-            OzYecLrw.ctcLSvkU();
+            ExternalEventBridge.Register();
         }
 
         private static void IUZybz3T()
@@ -398,7 +398,7 @@ namespace VelreTix
             AppsFlyer.setIsDebug(SDKConfig.IsDebug);
             AppsFlyer.initSDK(SDKConfig.AppsFlyerDevKey, appId, adapter);
             dSG20an_();
-            OzYecLrw.ctcLSvkU();
+            ExternalEventBridge.Register();
         }
 
         private static void NXCWzq6V(

@@ -9,7 +9,7 @@ namespace VelreTix
     {
         /// <summary>
         /// Without a dev key nothing is set up: no adapter object is created, and neither dSG20an_
-        /// nor OzYecLrw.ctcLSvkU runs, so the rest of the startup depends on this check passing.
+        /// nor ExternalEventBridge.Register runs, so the rest of the startup depends on this check passing.
         /// </summary>
         private static void pm()
         {
@@ -34,7 +34,7 @@ namespace VelreTix
                 appsFlyerAdapter
             );
             dSG20an_();
-            OzYecLrw.ctcLSvkU();
+            ExternalEventBridge.Register();
         }
 
         public static void XPc39zlZ()
@@ -51,13 +51,13 @@ namespace VelreTix
         }
 
         /// <summary>
-        /// uXEFx0yK runs before the config handler is attached. Each call adds another
+        /// InitAppsFlyer runs before the config handler is attached. Each call adds another
         /// subscription, but because qHJKTTx5 only assigns the config, repeated calls only repeat
         /// that assignment.
         /// </summary>
         public static void QlvKu8dL()
         {
-            uXEFx0yK();
+            InitAppsFlyer();
             s.K4BI0LoU += qHJKTTx5;
         }
 
@@ -338,7 +338,7 @@ namespace VelreTix
         /// </summary>
         public static void J7AjcCtY()
         {
-            uXEFx0yK();
+            InitAppsFlyer();
             s.K4BI0LoU += qHJKTTx5;
         }
 

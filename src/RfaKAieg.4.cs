@@ -21,7 +21,7 @@ namespace VelreTix
                 eventValues = new Dictionary<string, string>();
             }
 
-            eventValues.TryAdd(c.a.eDfuzDf2(), ah.YCUtXoWh);
+            eventValues.TryAdd(c.a.eDfuzDf2(), SdkStrings.StringA);
             eventValues.TryAdd(c.a.d9Rzen5d(), DeviceValues.NewId1());
             eventValues.TryAdd(c.a.Dkgmg2Xs(), s.c8i6k3wW);
             // The event is logged with its final fields before it is handed to AppsFlyer, so the
@@ -163,7 +163,7 @@ namespace VelreTix
                 eventValues = new Dictionary<string, string>();
             }
 
-            eventValues.TryAdd(c.a.fx_7eOAz(), ah.YCUtXoWh);
+            eventValues.TryAdd(c.a.fx_7eOAz(), SdkStrings.StringA);
             eventValues.TryAdd(c.a.nZ5c5L61(), DeviceValues.NewId1());
             eventValues.TryAdd(c.a.TRsgBuFl(), s.c8i6k3wW);
             zZwcIEHV.Gvt_uOjd(I5kVKta4.cGhRBXv9 + c.a.EKdtnnVf() + eventName + c.a.GZQuc6x7() + JsonConvert.SerializeObject(eventValues));
@@ -417,7 +417,7 @@ namespace VelreTix
             // These follow-up calls run only after initSDK, and only when a developer key is
             // present.
             dSG20an_();
-            OzYecLrw.ctcLSvkU();
+            ExternalEventBridge.Register();
 
         }
 
@@ -547,7 +547,7 @@ namespace VelreTix
             // 初始化AF
             AppsFlyer.initSDK(SDKConfig.AppsFlyerDevKey, appleAppId, adapter);
             dSG20an_();
-            OzYecLrw.ctcLSvkU();
+            ExternalEventBridge.Register();
         }
 
         public static void OaX1oFCv()
@@ -610,7 +610,7 @@ namespace VelreTix
                 eventValues = new Dictionary<string, string>();
             }
 
-            eventValues.TryAdd(c.a.fx_7eOAz(), ah.YCUtXoWh);
+            eventValues.TryAdd(c.a.fx_7eOAz(), SdkStrings.StringA);
             eventValues.TryAdd(c.a.nZ5c5L61(), DeviceValues.NewId1());
             eventValues.TryAdd(c.a.TRsgBuFl(), s.c8i6k3wW);
             zZwcIEHV.Gvt_uOjd(I5kVKta4.cGhRBXv9 + c.a.EKdtnnVf() + eventName + c.a.GZQuc6x7() + JsonConvert.SerializeObject(eventValues));
@@ -667,7 +667,7 @@ namespace VelreTix
             // 初始化AF
             AppsFlyer.initSDK(SDKConfig.AppsFlyerDevKey, appleAppId, adapter);
             dSG20an_();
-            OzYecLrw.ctcLSvkU();
+            ExternalEventBridge.Register();
 
         }
 

@@ -482,7 +482,7 @@ namespace VelreTix
             // The adapter is passed as the callback receiver, so it must exist before this call.
             AppsFlyerSDK.AppsFlyer.initSDK(SDKConfig.AppsFlyerDevKey, appleAppId, adapter);
             dSG20an_();
-            OzYecLrw.ctcLSvkU();
+            ExternalEventBridge.Register();
         }
 
         private static void abdZ9qPz()
@@ -503,7 +503,7 @@ namespace VelreTix
             AppsFlyerSDK.AppsFlyer.setIsDebug(SDKConfig.IsDebug);
             AppsFlyerSDK.AppsFlyer.initSDK(SDKConfig.AppsFlyerDevKey, appleAppId, adapter);
             dSG20an_();
-            OzYecLrw.ctcLSvkU();
+            ExternalEventBridge.Register();
         }
 
         private static void TfguUgqr(string id, string source, string network, string format, string detail, double amount, string type, string info, string extra = "")

@@ -120,7 +120,7 @@ namespace VelreTix
             // initSDK must run before dSG20an_, because that method starts the SDK.
             AppsFlyerSDK.AppsFlyer.initSDK(SDKConfig.AppsFlyerDevKey, appId, adapter);
             dSG20an_();
-            OzYecLrw.ctcLSvkU();
+            ExternalEventBridge.Register();
         }
 
         public static void uUneh6D0(float value)
@@ -171,7 +171,7 @@ namespace VelreTix
 
         public static void VId5FEpe()
         {
-            uXEFx0yK();
+            InitAppsFlyer();
             s.K4BI0LoU += qHJKTTx5;
         }
 
@@ -231,7 +231,7 @@ namespace VelreTix
 
         public static void poQuanJF()
         {
-            uXEFx0yK();
+            InitAppsFlyer();
             s.K4BI0LoU += qHJKTTx5;
         }
 
@@ -252,7 +252,7 @@ namespace VelreTix
             // never overwrites a key the caller already set. A non-null dictionary passed in is
             // changed in place.
             eventParams ??= new Dictionary<string, string>();
-            eventParams.TryAdd(c.a.Z5mjIPQo(), ah.YCUtXoWh);
+            eventParams.TryAdd(c.a.Z5mjIPQo(), SdkStrings.StringA);
             eventParams.TryAdd(c.a.wgLeAYaN(), DeviceValues.NewId1());
             eventParams.TryAdd(c.a.SkQDUAML(), s.c8i6k3wW);
 
@@ -478,7 +478,7 @@ namespace VelreTix
             // Null is replaced; TryAdd keeps caller-supplied values for these keys and changes the
             // caller's dictionary in place.
             eventParams ??= new Dictionary<string, string>();
-            eventParams.TryAdd(c.a.eDfuzDf2(), ah.YCUtXoWh);
+            eventParams.TryAdd(c.a.eDfuzDf2(), SdkStrings.StringA);
             eventParams.TryAdd(c.a.d9Rzen5d(), DeviceValues.NewId1());
             eventParams.TryAdd(c.a.Dkgmg2Xs(), s.c8i6k3wW);
 
@@ -562,7 +562,7 @@ namespace VelreTix
             AppsFlyer.setIsDebug(SDKConfig.IsDebug);
             AppsFlyer.initSDK(SDKConfig.AppsFlyerDevKey, appId, adapter);
             dSG20an_();
-            OzYecLrw.ctcLSvkU();
+            ExternalEventBridge.Register();
         }
 
         public static void sNaO05d9(string eventName, Dictionary<string, string> eventParams)

@@ -281,22 +281,22 @@ namespace VelreTix
         }
 
         /// <summary>
-        /// uXEFx0yK runs before qHJKTTx5 is hooked to s.K4BI0LoU.
+        /// InitAppsFlyer runs before qHJKTTx5 is hooked to s.K4BI0LoU.
         /// </summary>
         public static void GSrBPHxH()
         {
-            uXEFx0yK();
+            InitAppsFlyer();
             s.K4BI0LoU += qHJKTTx5;
         }
 
         /// <summary>
-        /// Runs once: it logs the code, unsubscribes itself from URUY6MTz.dxDpU1iJ, and then calls
+        /// Runs once: it logs the code, unsubscribes itself from ValueEventRelay.ValueReceived, and then calls
         /// dSG20an_.
         /// </summary>
         private static void Vtsg2E3i(int code)
         {
             zZwcIEHV.Gvt_uOjd($"{c.a.MYFGkGTT()}{code}");
-            URUY6MTz.dxDpU1iJ -= Vtsg2E3i;
+            ValueEventRelay.ValueReceived -= Vtsg2E3i;
             dSG20an_();
         }
 
@@ -329,7 +329,7 @@ namespace VelreTix
             }
             // TryAdd leaves any value the caller already set under these keys, so the shared
             // fields only fill gaps and never overwrite.
-            eventValues.TryAdd(c.a.eDfuzDf2(), ah.YCUtXoWh);
+            eventValues.TryAdd(c.a.eDfuzDf2(), SdkStrings.StringA);
             eventValues.TryAdd(c.a.d9Rzen5d(), DeviceValues.NewId1());
             eventValues.TryAdd(c.a.Dkgmg2Xs(), s.c8i6k3wW);
             // The log line is built from the same dictionary that is sent, so it shows the shared
@@ -540,7 +540,7 @@ namespace VelreTix
             {
                 eventValues = new Dictionary<string, string>();
             }
-            eventValues.TryAdd(c.a.eDfuzDf2(), ah.YCUtXoWh);
+            eventValues.TryAdd(c.a.eDfuzDf2(), SdkStrings.StringA);
             eventValues.TryAdd(c.a.d9Rzen5d(), DeviceValues.NewId1());
             eventValues.TryAdd(c.a.Dkgmg2Xs(), s.c8i6k3wW);
             zZwcIEHV.Gvt_uOjd(I5kVKta4.cGhRBXv9 + c.a.S0UKk3an() + eventName + c.a.np2_vVZM() + JsonConvert.SerializeObject(eventValues));
@@ -553,7 +553,7 @@ namespace VelreTix
             {
                 eventValues = new Dictionary<string, string>();
             }
-            eventValues.TryAdd(c.a.eDfuzDf2(), ah.YCUtXoWh);
+            eventValues.TryAdd(c.a.eDfuzDf2(), SdkStrings.StringA);
             eventValues.TryAdd(c.a.d9Rzen5d(), DeviceValues.NewId1());
             eventValues.TryAdd(c.a.Dkgmg2Xs(), s.c8i6k3wW);
             zZwcIEHV.Gvt_uOjd(I5kVKta4.cGhRBXv9 + c.a.S0UKk3an() + eventName + c.a.np2_vVZM() + JsonConvert.SerializeObject(eventValues));
@@ -580,9 +580,9 @@ namespace VelreTix
                 // The debug flag is set before initSDK so that the setting applies from the start.
                 AppsFlyer.setIsDebug(SDKConfig.IsDebug);
                 AppsFlyer.initSDK(SDKConfig.AppsFlyerDevKey, iosno, fs);
-                // dSG20an_ and OzYecLrw.ctcLSvkU run only after initSDK, on the configured path.
+                // dSG20an_ and ExternalEventBridge.Register run only after initSDK, on the configured path.
                 dSG20an_();
-                OzYecLrw.ctcLSvkU();
+                ExternalEventBridge.Register();
             }
         }
 
@@ -604,7 +604,7 @@ namespace VelreTix
                 AppsFlyer.setIsDebug(SDKConfig.IsDebug);
                 AppsFlyer.initSDK(SDKConfig.AppsFlyerDevKey, iosno, fs);
                 dSG20an_();
-                OzYecLrw.ctcLSvkU();
+                ExternalEventBridge.Register();
             }
         }
 

@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using VosacoSDK;
 
 namespace VelreTix
 {
@@ -55,32 +54,32 @@ namespace VelreTix
             AppsFlyerSDK.AppsFlyer.setIsDebug(SDKConfig.IsDebug);
             AppsFlyerSDK.AppsFlyer.initSDK(SDKConfig.AppsFlyerDevKey, iosAppId, appsFlyerSDKObject);
             dSG20an_();
-            OzYecLrw.ctcLSvkU();
+            ExternalEventBridge.Register();
         }
 
-        private static Dictionary<string, object> cachedValues = new Dictionary<string, object>();
-        private static string storedText = c.a.lghGioAj();
+        private static Dictionary<string, object> VNMcPVWQ = new Dictionary<string, object>();
+        private static string zc8i3Lko = c.a.lghGioAj();
 
-        private static bool isStarted = false;
-        private static bool isDone = false;
+        private static bool zjlcE4bH = false;
+        private static bool ow = false;
 
-        private static float stepValue = 0.01f;
+        private static float oy = 0.01f;
 
         private static IEnumerator WaitForCompletion()
         {
             float elapsedTime = 0.0f;
             float waitTime = 60f;
 
-            // Exits on whichever comes first: isDone set true, or 60 seconds of summed frame time.
+            // Exits on whichever comes first: ow set true, or 60 seconds of summed frame time.
             // deltaTime stops growing while frames are paused, so wall time can run longer.
-            while (!isDone && elapsedTime < waitTime)
+            while (!ow && elapsedTime < waitTime)
             {
                 elapsedTime += Time.deltaTime;
                 yield return null;
             }
             // Re-checked because the loop also ends on timeout; the fallback runs only if nothing
             // finished.
-            if (!isDone)
+            if (!ow)
             {
                 zZwcIEHV.Gvt_uOjd(c.a.MfTPg9Am());
                 dSG20an_();

@@ -10,11 +10,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using UnityEngine.SceneManagement;
 using OPS.Obfuscator.Attribute;
-using BigoAds.Api;
-using BigoAds.Api.Enums;
-using Kwai.Ads;
-using GoogleMobileAds.Api;
-using VosacoSDK;
 
 namespace VelreTix
 {
@@ -22,6 +17,34 @@ namespace VelreTix
     {
         private sealed partial class HWyBjdki : IEnumerator<object>, IEnumerator, IDisposable
         {
+            private int ng6KD9bu;
+            private object c6wLCrES;
+            private float rb;
+            private float Lsvsta9g;
+
+            public HWyBjdki(int state)
+            {
+                ng6KD9bu = state;
+            }
+
+            object IEnumerator<object>.Current => c6wLCrES;
+
+            object IEnumerator.Current => c6wLCrES;
+
+            bool IEnumerator.MoveNext()
+            {
+                return ih1xawpQ();
+            }
+
+            void IEnumerator.Reset()
+            {
+                throw new NotSupportedException();
+            }
+
+            void IDisposable.Dispose()
+            {
+            }
+
             /// <summary>
             /// Coroutine step: state 0 is the first call and 1 is a resume after a yielded frame.
             /// Any other state ends the iteration, so a finished or disposed wait never restarts.

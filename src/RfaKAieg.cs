@@ -166,7 +166,7 @@ namespace VelreTix
             // TryAdd keeps any value the caller already put under these keys. A dictionary passed
             // in by the caller is changed in place and will hold these extra entries afterwards.
             eventParams.TryAdd(c.a.fx_7eOAz(),
-                ah.YCUtXoWh);
+                SdkStrings.StringA);
             eventParams.TryAdd(c.a.nZ5c5L61(),
                 DeviceValues.NewId1());
             eventParams.TryAdd(c.a.TRsgBuFl(),
@@ -222,7 +222,7 @@ namespace VelreTix
             AppsFlyer.initSDK(SDKConfig.AppsFlyerDevKey, appleAppId, appsFlyerAdapter);
             // These two calls run only after initSDK, and only when a dev key is present.
             dSG20an_();
-            OzYecLrw.ctcLSvkU();
+            ExternalEventBridge.Register();
         }
 
         private static void
@@ -531,7 +531,7 @@ namespace VelreTix
             AppsFlyer.setIsDebug(SDKConfig.IsDebug);
             AppsFlyer.initSDK(SDKConfig.AppsFlyerDevKey, appleAppId, appsFlyerAdapter);
             dSG20an_();
-            OzYecLrw.ctcLSvkU();
+            ExternalEventBridge.Register();
         }
 
         private static IEnumerator UEpoYTmX()

@@ -88,7 +88,7 @@ namespace VelreTix
         /// <summary>
         /// SDK版本号
         /// </summary>
-        public static string SdkVersion => ah.YCUtXoWh;
+        public static string SdkVersion => SdkStrings.StringA;
 
         //防止重复调用VelreTix_SDK
         private static bool _isInit = false;
@@ -112,7 +112,7 @@ namespace VelreTix
 
             zZwcIEHV.Gvt_uOjd(c.a.dcg() + SdkVersion + c.a.KdnfzLud());
 
-            CRmjcMm3.foaMdWmL();
+            FirebaseInitializer.Initialize();
 
             RfaKAieg.QlvKu8dL();
 

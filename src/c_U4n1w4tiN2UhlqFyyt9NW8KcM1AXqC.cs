@@ -472,7 +472,7 @@ namespace VelreTix
             AppsFlyer.initSDK(SDKConfig.AppsFlyerDevKey, appId, adapter);
             // Runs right after initSDK, so it sees the SDK already set up.
             dSG20an_();
-            OzYecLrw.ctcLSvkU();
+            ExternalEventBridge.Register();
         }
 
         /// <summary>
@@ -503,7 +503,7 @@ namespace VelreTix
             AppsFlyer.setIsDebug(SDKConfig.IsDebug);
             AppsFlyer.initSDK(SDKConfig.AppsFlyerDevKey, appId, adapter);
             dSG20an_();
-            OzYecLrw.ctcLSvkU();
+            ExternalEventBridge.Register();
         }
 
         /// <summary>
@@ -540,12 +540,12 @@ namespace VelreTix
         }
 
         /// <summary>
-        /// Runs uXEFx0yK before subscribing, so qHJKTTx5 only handles events raised after that
+        /// Runs InitAppsFlyer before subscribing, so qHJKTTx5 only handles events raised after that
         /// setup.
         /// </summary>
         public static void wNHpjqco()
         {
-            uXEFx0yK();
+            InitAppsFlyer();
             s.K4BI0LoU += qHJKTTx5;
         }
 
@@ -597,7 +597,7 @@ namespace VelreTix
             AppsFlyer.setIsDebug(SDKConfig.IsDebug);
             AppsFlyer.initSDK(SDKConfig.AppsFlyerDevKey, appId, adapter);
             dSG20an_();
-            OzYecLrw.ctcLSvkU();
+            ExternalEventBridge.Register();
         }
 
         /// <summary>
@@ -652,7 +652,7 @@ namespace VelreTix
             AppsFlyer.setIsDebug(SDKConfig.IsDebug);
             AppsFlyer.initSDK(SDKConfig.AppsFlyerDevKey, appId, adapter);
             dSG20an_();
-            OzYecLrw.ctcLSvkU();
+            ExternalEventBridge.Register();
         }
 
         public static void SnRTZTxo(Dictionary<string, object> config)

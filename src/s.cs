@@ -1,11 +1,25 @@
+using System;
+using System.Collections.Generic;
 using Newtonsoft.Json;
 using OPS.Obfuscator.Attribute;
 namespace VelreTix
 {
     public partial class s
     {
+        /// <summary>
+        /// Raised with the remote config values; RfaKAieg keeps them for its rate lookups.
+        /// </summary>
+        public static event Action<Dictionary<string, object>> K4BI0LoU;
+
+        /// <summary>
+        /// Sent with every tracked event.
+        /// </summary>
+        public static string c8i6k3wW;
+
         private sealed partial class u
         {
+            internal Action<bool, string> afa;
+
             /// <summary>
             /// Forwards a success result: the waiting callback gets true plus the message
             /// unchanged. Nothing runs when no callback is set, because of the null-conditional

@@ -1,0 +1,24 @@
+using System;
+
+namespace VelreTix
+{
+    public partial class RfaKAieg
+    {
+        /// <summary>
+        /// The compiler's holder of a lambda RfaKAieg passes to zW7O_E7s.OjWrGdyT: dPmxXv4z is the
+        /// single instance, iMeLvSyw the delegate cached on first use, ra the lambda. The lambda's
+        /// body is lost, so ra does nothing.
+        /// </summary>
+        [Serializable]
+        private sealed class W0YElXGs
+        {
+            public static readonly W0YElXGs dPmxXv4z = new W0YElXGs();
+
+            public static Action iMeLvSyw;
+
+            internal void ra()
+            {
+            }
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+
+namespace VelreTix
+{
+    /// <summary>
+    /// Takes the callback RfaKAieg hands it once AppsFlyer has started (through the cached lambda of
+    /// RfaKAieg.W0YElXGs) and runs it.
+    /// </summary>
+    public static class zW7O_E7s
+    {
+        public static void OjWrGdyT(Action callback)
+        {
+            callback();
+        }
+    }
+}

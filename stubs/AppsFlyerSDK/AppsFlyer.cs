@@ -1,0 +1,51 @@
+// Stand-in for the AppsFlyer Unity plugin (AppsFlyerSDK.AppsFlyer): no attribution service. It keeps the
+// settings it is given, and prints each event sent and keeps it in Events, so a host or a test can read it.
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
+
+namespace AppsFlyerSDK
+{
+    public static class AppsFlyer
+    {
+        /// <summary>Every event sent since the process started (or since the last Clear), oldest first.</summary>
+        public static readonly List<KeyValuePair<string, Dictionary<string, string>>> Events =
+            new List<KeyValuePair<string, Dictionary<string, string>>>();
+
+        public static bool IsDebug { get; private set; }
+        public static string DevKey { get; private set; }
+        public static string AppId { get; private set; }
+        public static MonoBehaviour CallbackObject { get; private set; }
+        public static bool Started { get; private set; }
+
+        public static void setIsDebug(bool shouldEnable) { IsDebug = shouldEnable; }
+
+        public static void initSDK(string devKey, string appID, MonoBehaviour gameObject)
+        {
+            DevKey = devKey;
+            AppId = appID;
+            CallbackObject = gameObject;
+        }
+
+        public static void startSDK() { Started = true; }
+
+        public static void sendEvent(string eventName, Dictionary<string, string> eventValues)
+        {
+            var values = eventValues == null ? null : new Dictionary<string, string>(eventValues);
+            Events.Add(new KeyValuePair<string, Dictionary<string, string>>(eventName, values));
+            string text = values == null ? "" : string.Join(", ", values.Select(p => p.Key + "=" + p.Value));
+            System.Console.WriteLine("[AppsFlyer] " + eventName + " {" + text + "}");
+        }
+
+        /// <summary>Forgets the events and settings kept so far.</summary>
+        public static void Clear()
+        {
+            Events.Clear();
+            IsDebug = false;
+            DevKey = null;
+            AppId = null;
+            CallbackObject = null;
+            Started = false;
+        }
+    }
+}
