@@ -16,6 +16,7 @@ namespace AppsFlyerSDK
         public static string DevKey { get; private set; }
         public static string AppId { get; private set; }
         public static MonoBehaviour CallbackObject { get; private set; }
+        /// <summary>Whether startSDK has been called in this process (Clear keeps it).</summary>
         public static bool Started { get; private set; }
 
         public static void setIsDebug(bool shouldEnable) { IsDebug = shouldEnable; }
@@ -37,7 +38,7 @@ namespace AppsFlyerSDK
             System.Console.WriteLine("[AppsFlyer] " + eventName + " {" + text + "}");
         }
 
-        /// <summary>Forgets the events and settings kept so far.</summary>
+        /// <summary>Forgets the events and the init settings kept so far.</summary>
         public static void Clear()
         {
             Events.Clear();
@@ -45,7 +46,6 @@ namespace AppsFlyerSDK
             DevKey = null;
             AppId = null;
             CallbackObject = null;
-            Started = false;
         }
     }
 }

@@ -1,0 +1,94 @@
+using System.Collections.Generic;
+using System.Linq;
+using AppsFlyerSDK;
+using UnityEngine;
+using VelreTix;
+using Xunit;
+
+namespace VelreTix.Tests
+{
+    public class TrackingTests
+    {
+        static List<KeyValuePair<string, Dictionary<string, string>>> Sent(string name)
+        {
+            return AppsFlyer.Events.Where(e => e.Key == name).ToList();
+        }
+
+        [Fact]
+        public void TrackingInitRefusesWithoutADevKeyAndStartsAppsFlyerWithOne()
+        {
+            AppsFlyer.Clear();
+            try
+            {
+                using (var log = new ConsoleCapture())
+                {
+                    SDKConfig.IsPrintLog = true;
+                    SDKConfig.AppsFlyerDevKey = "";
+                    RfaKAieg.QlvKu8dL();
+                    Assert.Equal(1, log.Count("[Error] " + nameof(c.a.afAsPZP1) + nameof(c.a.jjASJqWX)));
+                    Assert.Null(AppsFlyer.DevKey);
+                    Assert.Empty(AppsFlyer.Events);
+
+                    SDKConfig.AppsFlyerDevKey = "dev-key";
+                    RfaKAieg.QlvKu8dL();
+                }
+                Assert.Equal("dev-key", AppsFlyer.DevKey);
+                Assert.IsType<AppsFlyerAdapter>(AppsFlyer.CallbackObject);
+                Assert.True(AppsFlyer.Started);
+            }
+            finally
+            {
+                SDKConfig.IsPrintLog = false;
+                SDKConfig.AppsFlyerDevKey = null;
+            }
+        }
+
+        [Fact]
+        public void TrackSendsTheCallersValuesWithTheCommonFieldsAndKeepsTheCallersOwn()
+        {
+            AppsFlyer.Clear();
+            RfaKAieg.TcUeIAJ3("level_done", new Dictionary<string, string> { ["stars"] = "3", [nameof(c.a.Z5mjIPQo)] = "mine" });
+            RfaKAieg.TcUeIAJ3("opened", null);
+
+            var values = Sent("level_done").Single().Value;
+            Assert.Equal("3", values["stars"]);
+            Assert.Equal("mine", values[nameof(c.a.Z5mjIPQo)]);
+            Assert.Equal(36, values[nameof(c.a.wgLeAYaN)].Length);
+            Assert.True(values.ContainsKey(nameof(c.a.SkQDUAML)));
+            var common = Sent("opened").Single().Value;
+            Assert.Equal(SdkStrings.StringA, common[nameof(c.a.Z5mjIPQo)]);
+            Assert.Equal(3, common.Count);
+        }
+
+        [Fact]
+        public void TrackLevelUpSendsOncePerNewLevel()
+        {
+            AppsFlyer.Clear();
+            PlayerPrefs.DeleteAll();
+            // A missing stored level counts as -1, so -1 on a fresh install sends nothing.
+            RfaKAieg.HU8quNIf(-1);
+            RfaKAieg.HU8quNIf(4);
+            RfaKAieg.HU8quNIf(4);
+            Assert.Single(Sent(nameof(c.a.GOoVNREW)));
+            RfaKAieg.HU8quNIf(5);
+            Assert.Equal(2, Sent(nameof(c.a.GOoVNREW)).Count);
+            Assert.Equal(5, PlayerPrefs.GetInt(nameof(c.a.yAFBRN9U)));
+        }
+
+        [Fact]
+        public void CountryCodeIsTheDevicesAndIsLogged()
+        {
+            try
+            {
+                using (var log = new ConsoleCapture())
+                {
+                    SDKConfig.IsPrintLog = true;
+                    // The device stand-in answers empty, so the code is empty here.
+                    Assert.Equal("", DeviceValues.ValueB);
+                    Assert.Equal(1, log.Count(nameof(c.a.iZP5_dZp)));
+                }
+            }
+            finally { SDKConfig.IsPrintLog = false; }
+        }
+    }
+}
