@@ -1070,7 +1070,6 @@ namespace c
         public static string cBwu2Soy() { return nameof(cBwu2Soy); }
         public static string cBxkLxu0() { return nameof(cBxkLxu0); }
         public static string cCrf71B8() { return nameof(cCrf71B8); }
-        public static string cGhRBXv9() { return nameof(cGhRBXv9); }
         public static string cH_oA8v5() { return nameof(cH_oA8v5); }
         public static string cIZJRsjO() { return nameof(cIZJRsjO); }
         public static string cJUBGNDa() { return nameof(cJUBGNDa); }
