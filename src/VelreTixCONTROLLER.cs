@@ -236,7 +236,7 @@ namespace VelreTix
         {
             // Handlers are added with +=, so registering the same action twice adds it twice, and
             // there is no method here to remove one.
-            s.oZn_DE7y += paramAction;
+            ValueEventRelay.ValueReceived += paramAction;
         }
 
         public void GetWithDrawConfigs(System.Action<bool, string> resultAction)

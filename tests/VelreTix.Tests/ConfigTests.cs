@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using AppsFlyerSDK;
 using Newtonsoft.Json;
 using Stubs;
 using UnityEngine;
@@ -9,7 +11,7 @@ using Xunit;
 
 namespace VelreTix.Tests
 {
-    /// <summary>Remote config and withdraw (class s) against the server stand-in.</summary>
+    /// <summary>Remote config, withdraw (class s) and ARPU reporting against the server stand-in.</summary>
     public class ConfigTests : IDisposable
     {
         readonly GameServer server = GameServer.Start();
@@ -111,6 +113,42 @@ namespace VelreTix.Tests
             {
                 s.MediationSettingsReceived -= onSettings;
             }
+        }
+
+        [Fact]
+        public void ArpuIsReportedWhenAConfigEntryMatchesCountryAndNetwork()
+        {
+            string network = RfaKAieg.ddl;
+            RfaKAieg.ddl = "facebook";
+            AppsFlyer.Clear();
+            try
+            {
+                ArpuReporter.Instance.RequestConfig();
+                Assert.True(Engine.RunUntil(() => AppsFlyer.Events.Any(e => e.Key == nameof(c.a.ceh)), 90f));
+                Dictionary<string, string> values = AppsFlyer.Events.First(e => e.Key == nameof(c.a.ceh)).Value;
+                Assert.Equal("0.05", values[nameof(c.a.Mv6y7d4h)]);
+                Assert.Equal("facebook", values[nameof(c.a._kxlXYN_)]);
+            }
+            finally
+            {
+                RfaKAieg.ddl = network;
+            }
+        }
+
+        [Fact]
+        public void ArpuLookupTriesTheCountryThenTheDefaultCountryButNeverAnotherNetwork()
+        {
+            var configs = new List<ArpuInfo>
+            {
+                new ArpuInfo { country = "BR", networkNameStr = "facebook", arpu = 1 },
+                new ArpuInfo { country = c.a.cop(), networkNameStr = "facebook", arpu = 2 },
+                new ArpuInfo { country = c.a.cop(), networkNameStr = "tiktok", arpu = 3 }
+            };
+            ArpuReporter reporter = ArpuReporter.Instance;
+            Assert.Equal(1, reporter.FindConfig(configs, " b r", "FaceBook").arpu);
+            Assert.Equal(2, reporter.FindConfig(configs, "US", "facebook").arpu);
+            Assert.Equal(3, reporter.FindConfig(configs, "BR", "tiktok").arpu);
+            Assert.Null(reporter.FindConfig(configs, "BR", "other"));
         }
     }
 }
