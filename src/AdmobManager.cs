@@ -1023,19 +1023,19 @@ namespace VelreTix
         public static void ApplyConfig1(Dictionary<string, object> config)
         {
             object value;
-            if (l1CcKDXz.pxPZYg7O(config, c.a.DSrVEvaa(), out value))
+            if (DictionaryExtensions.TryGetValueIgnoreCase(config, c.a.DSrVEvaa(), out value))
             {
                 SDKConfig.AdmobAppId = value.ToString();
             }
-            if (l1CcKDXz.pxPZYg7O(config, c.a.rzPMkF8W(), out value))
+            if (DictionaryExtensions.TryGetValueIgnoreCase(config, c.a.rzPMkF8W(), out value))
             {
                 SDKConfig.AdmobVideoUnitId = value.ToString();
             }
-            if (l1CcKDXz.pxPZYg7O(config, c.a.knG4i1Pv(), out value))
+            if (DictionaryExtensions.TryGetValueIgnoreCase(config, c.a.knG4i1Pv(), out value))
             {
                 SDKConfig.AdmobInterUnitId = value.ToString();
             }
-            if (l1CcKDXz.pxPZYg7O(config, c.a.cPBiHDB7(), out value))
+            if (DictionaryExtensions.TryGetValueIgnoreCase(config, c.a.cPBiHDB7(), out value))
             {
                 string text = value.ToString();
                 int number;
@@ -1051,13 +1051,13 @@ namespace VelreTix
                     zZwcIEHV.Gvt_uOjd(c.a.jqZPnsz1() + text);
                 }
             }
-            if (l1CcKDXz.pxPZYg7O(config, c.a.fgV9amGc(), out value))
+            if (DictionaryExtensions.TryGetValueIgnoreCase(config, c.a.fgV9amGc(), out value))
             {
                 // This is an exact, case-sensitive string match. Any other value, including one
                 // that differs only in case, turns ads off.
                 Enabled = value.ToString().Equals(c.a.g2rzMs7W());
             }
-            if (l1CcKDXz.pxPZYg7O(config, c.a.l2RYayEp(), out value))
+            if (DictionaryExtensions.TryGetValueIgnoreCase(config, c.a.l2RYayEp(), out value))
             {
                 // The previous list is replaced, not merged, so each config supplies the complete
                 // set of allowed devices.
@@ -1068,19 +1068,19 @@ namespace VelreTix
         public static void ApplyConfig2(Dictionary<string, object> config)
         {
             object value;
-            if (l1CcKDXz.pxPZYg7O(config, c.a.qytaLlrO(), out value))
+            if (DictionaryExtensions.TryGetValueIgnoreCase(config, c.a.qytaLlrO(), out value))
             {
                 SDKConfig.AdmobAppId = value.ToString();
             }
-            if (l1CcKDXz.pxPZYg7O(config, c.a.WlgfvVpA(), out value))
+            if (DictionaryExtensions.TryGetValueIgnoreCase(config, c.a.WlgfvVpA(), out value))
             {
                 SDKConfig.AdmobVideoUnitId = value.ToString();
             }
-            if (l1CcKDXz.pxPZYg7O(config, c.a.So2J5aK8(), out value))
+            if (DictionaryExtensions.TryGetValueIgnoreCase(config, c.a.So2J5aK8(), out value))
             {
                 SDKConfig.AdmobInterUnitId = value.ToString();
             }
-            if (l1CcKDXz.pxPZYg7O(config, c.a.zYF3C0DC(), out value))
+            if (DictionaryExtensions.TryGetValueIgnoreCase(config, c.a.zYF3C0DC(), out value))
             {
                 string text = value.ToString();
                 int number;
@@ -1093,11 +1093,11 @@ namespace VelreTix
                     zZwcIEHV.Gvt_uOjd(c.a.ZswmotPM() + text);
                 }
             }
-            if (l1CcKDXz.pxPZYg7O(config, c.a.U3VyuxIG(), out value))
+            if (DictionaryExtensions.TryGetValueIgnoreCase(config, c.a.U3VyuxIG(), out value))
             {
                 Enabled = value.ToString().Equals(c.a.bzk());
             }
-            if (l1CcKDXz.pxPZYg7O(config, c.a.PRby5c_R(), out value))
+            if (DictionaryExtensions.TryGetValueIgnoreCase(config, c.a.PRby5c_R(), out value))
             {
                 allowedDevices = ParseDeviceList(value, c.a.eqHA6eOc(), c.a.elGzXCgm());
             }
@@ -1106,19 +1106,19 @@ namespace VelreTix
         public static void ApplyConfig3(Dictionary<string, object> config)
         {
             object value;
-            if (l1CcKDXz.pxPZYg7O(config, c.a.DSrVEvaa(), out value))
+            if (DictionaryExtensions.TryGetValueIgnoreCase(config, c.a.DSrVEvaa(), out value))
             {
                 SDKConfig.AdmobAppId = value.ToString();
             }
-            if (l1CcKDXz.pxPZYg7O(config, c.a.rzPMkF8W(), out value))
+            if (DictionaryExtensions.TryGetValueIgnoreCase(config, c.a.rzPMkF8W(), out value))
             {
                 SDKConfig.AdmobVideoUnitId = value.ToString();
             }
-            if (l1CcKDXz.pxPZYg7O(config, c.a.knG4i1Pv(), out value))
+            if (DictionaryExtensions.TryGetValueIgnoreCase(config, c.a.knG4i1Pv(), out value))
             {
                 SDKConfig.AdmobInterUnitId = value.ToString();
             }
-            if (l1CcKDXz.pxPZYg7O(config, c.a.cPBiHDB7(), out value))
+            if (DictionaryExtensions.TryGetValueIgnoreCase(config, c.a.cPBiHDB7(), out value))
             {
                 string text = value.ToString();
                 int number;
@@ -1131,11 +1131,11 @@ namespace VelreTix
                     zZwcIEHV.Gvt_uOjd(c.a.jqZPnsz1() + text);
                 }
             }
-            if (l1CcKDXz.pxPZYg7O(config, c.a.fgV9amGc(), out value))
+            if (DictionaryExtensions.TryGetValueIgnoreCase(config, c.a.fgV9amGc(), out value))
             {
                 Enabled = value.ToString().Equals(c.a.g2rzMs7W());
             }
-            if (l1CcKDXz.pxPZYg7O(config, c.a.l2RYayEp(), out value))
+            if (DictionaryExtensions.TryGetValueIgnoreCase(config, c.a.l2RYayEp(), out value))
             {
                 allowedDevices = ParseDeviceList(value, c.a.wJc5lFcK(), c.a.lMEYWxgm());
             }
@@ -1144,19 +1144,19 @@ namespace VelreTix
         public static void ApplyConfig4(Dictionary<string, object> config)
         {
             object value;
-            if (l1CcKDXz.pxPZYg7O(config, c.a.mTL_ocQ_(), out value))
+            if (DictionaryExtensions.TryGetValueIgnoreCase(config, c.a.mTL_ocQ_(), out value))
             {
                 SDKConfig.AdmobAppId = value.ToString();
             }
-            if (l1CcKDXz.pxPZYg7O(config, c.a.W_L0Hx1I(), out value))
+            if (DictionaryExtensions.TryGetValueIgnoreCase(config, c.a.W_L0Hx1I(), out value))
             {
                 SDKConfig.AdmobVideoUnitId = value.ToString();
             }
-            if (l1CcKDXz.pxPZYg7O(config, c.a.bzl(), out value))
+            if (DictionaryExtensions.TryGetValueIgnoreCase(config, c.a.bzl(), out value))
             {
                 SDKConfig.AdmobInterUnitId = value.ToString();
             }
-            if (l1CcKDXz.pxPZYg7O(config, c.a.GuQjYZg7(), out value))
+            if (DictionaryExtensions.TryGetValueIgnoreCase(config, c.a.GuQjYZg7(), out value))
             {
                 string text = value.ToString();
                 int number;
@@ -1169,11 +1169,11 @@ namespace VelreTix
                     zZwcIEHV.Gvt_uOjd(c.a.qU0EC_Op() + text);
                 }
             }
-            if (l1CcKDXz.pxPZYg7O(config, c.a.k212JRAA(), out value))
+            if (DictionaryExtensions.TryGetValueIgnoreCase(config, c.a.k212JRAA(), out value))
             {
                 Enabled = value.ToString().Equals(c.a.xHKL1Bw3());
             }
-            if (l1CcKDXz.pxPZYg7O(config, c.a.inG53V34(), out value))
+            if (DictionaryExtensions.TryGetValueIgnoreCase(config, c.a.inG53V34(), out value))
             {
                 allowedDevices = ParseDeviceList(value, c.a.cT_16H0e(), c.a.M2y4wrfM());
             }
@@ -1182,19 +1182,19 @@ namespace VelreTix
         public static void ApplyConfig5(Dictionary<string, object> config)
         {
             object value;
-            if (l1CcKDXz.pxPZYg7O(config, c.a.mTL_ocQ_(), out value))
+            if (DictionaryExtensions.TryGetValueIgnoreCase(config, c.a.mTL_ocQ_(), out value))
             {
                 SDKConfig.AdmobAppId = value.ToString();
             }
-            if (l1CcKDXz.pxPZYg7O(config, c.a.W_L0Hx1I(), out value))
+            if (DictionaryExtensions.TryGetValueIgnoreCase(config, c.a.W_L0Hx1I(), out value))
             {
                 SDKConfig.AdmobVideoUnitId = value.ToString();
             }
-            if (l1CcKDXz.pxPZYg7O(config, c.a.bzl(), out value))
+            if (DictionaryExtensions.TryGetValueIgnoreCase(config, c.a.bzl(), out value))
             {
                 SDKConfig.AdmobInterUnitId = value.ToString();
             }
-            if (l1CcKDXz.pxPZYg7O(config, c.a.GuQjYZg7(), out value))
+            if (DictionaryExtensions.TryGetValueIgnoreCase(config, c.a.GuQjYZg7(), out value))
             {
                 string text = value.ToString();
                 int number;
@@ -1207,11 +1207,11 @@ namespace VelreTix
                     zZwcIEHV.Gvt_uOjd(c.a.qU0EC_Op() + text);
                 }
             }
-            if (l1CcKDXz.pxPZYg7O(config, c.a.k212JRAA(), out value))
+            if (DictionaryExtensions.TryGetValueIgnoreCase(config, c.a.k212JRAA(), out value))
             {
                 Enabled = value.ToString().Equals(c.a.xHKL1Bw3());
             }
-            if (l1CcKDXz.pxPZYg7O(config, c.a.inG53V34(), out value))
+            if (DictionaryExtensions.TryGetValueIgnoreCase(config, c.a.inG53V34(), out value))
             {
                 allowedDevices = ParseDeviceList(value, c.a.cT_16H0e(), c.a.M2y4wrfM());
             }
@@ -1220,19 +1220,19 @@ namespace VelreTix
         public static void ApplyConfig6(Dictionary<string, object> config)
         {
             object value;
-            if (l1CcKDXz.pxPZYg7O(config, c.a.DSrVEvaa(), out value))
+            if (DictionaryExtensions.TryGetValueIgnoreCase(config, c.a.DSrVEvaa(), out value))
             {
                 SDKConfig.AdmobAppId = value.ToString();
             }
-            if (l1CcKDXz.pxPZYg7O(config, c.a.rzPMkF8W(), out value))
+            if (DictionaryExtensions.TryGetValueIgnoreCase(config, c.a.rzPMkF8W(), out value))
             {
                 SDKConfig.AdmobVideoUnitId = value.ToString();
             }
-            if (l1CcKDXz.pxPZYg7O(config, c.a.knG4i1Pv(), out value))
+            if (DictionaryExtensions.TryGetValueIgnoreCase(config, c.a.knG4i1Pv(), out value))
             {
                 SDKConfig.AdmobInterUnitId = value.ToString();
             }
-            if (l1CcKDXz.pxPZYg7O(config, c.a.cPBiHDB7(), out value))
+            if (DictionaryExtensions.TryGetValueIgnoreCase(config, c.a.cPBiHDB7(), out value))
             {
                 string text = value.ToString();
                 int number;
@@ -1245,11 +1245,11 @@ namespace VelreTix
                     zZwcIEHV.Gvt_uOjd(c.a.jqZPnsz1() + text);
                 }
             }
-            if (l1CcKDXz.pxPZYg7O(config, c.a.fgV9amGc(), out value))
+            if (DictionaryExtensions.TryGetValueIgnoreCase(config, c.a.fgV9amGc(), out value))
             {
                 Enabled = value.ToString().Equals(c.a.g2rzMs7W());
             }
-            if (l1CcKDXz.pxPZYg7O(config, c.a.l2RYayEp(), out value))
+            if (DictionaryExtensions.TryGetValueIgnoreCase(config, c.a.l2RYayEp(), out value))
             {
                 allowedDevices = ParseDeviceList(value, c.a.wJc5lFcK(), c.a.lMEYWxgm());
             }
@@ -1258,19 +1258,19 @@ namespace VelreTix
         public static void ApplyConfig7(Dictionary<string, object> config)
         {
             object value;
-            if (l1CcKDXz.pxPZYg7O(config, c.a.DSrVEvaa(), out value))
+            if (DictionaryExtensions.TryGetValueIgnoreCase(config, c.a.DSrVEvaa(), out value))
             {
                 SDKConfig.AdmobAppId = value.ToString();
             }
-            if (l1CcKDXz.pxPZYg7O(config, c.a.rzPMkF8W(), out value))
+            if (DictionaryExtensions.TryGetValueIgnoreCase(config, c.a.rzPMkF8W(), out value))
             {
                 SDKConfig.AdmobVideoUnitId = value.ToString();
             }
-            if (l1CcKDXz.pxPZYg7O(config, c.a.knG4i1Pv(), out value))
+            if (DictionaryExtensions.TryGetValueIgnoreCase(config, c.a.knG4i1Pv(), out value))
             {
                 SDKConfig.AdmobInterUnitId = value.ToString();
             }
-            if (l1CcKDXz.pxPZYg7O(config, c.a.cPBiHDB7(), out value))
+            if (DictionaryExtensions.TryGetValueIgnoreCase(config, c.a.cPBiHDB7(), out value))
             {
                 string text = value.ToString();
                 int number;
@@ -1283,11 +1283,11 @@ namespace VelreTix
                     zZwcIEHV.Gvt_uOjd(c.a.jqZPnsz1() + text);
                 }
             }
-            if (l1CcKDXz.pxPZYg7O(config, c.a.fgV9amGc(), out value))
+            if (DictionaryExtensions.TryGetValueIgnoreCase(config, c.a.fgV9amGc(), out value))
             {
                 Enabled = value.ToString().Equals(c.a.g2rzMs7W());
             }
-            if (l1CcKDXz.pxPZYg7O(config, c.a.l2RYayEp(), out value))
+            if (DictionaryExtensions.TryGetValueIgnoreCase(config, c.a.l2RYayEp(), out value))
             {
                 allowedDevices = ParseDeviceList(value, c.a.wJc5lFcK(), c.a.lMEYWxgm());
             }
