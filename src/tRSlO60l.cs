@@ -1,0 +1,15 @@
+namespace VelreTix
+{
+    /// <summary>
+    /// Revenue sink for the networks whose slots hand over their ad info when an ad is paid (AdMob,
+    /// Vosaco): it reports the paid ad through RfaKAieg as the adapters do on show. The record carries
+    /// no placement, so that goes empty.
+    /// </summary>
+    public static class tRSlO60l
+    {
+        public static void GCUqZwyK(Tf0hwmfP adInfo)
+        {
+            RfaKAieg.wq352bxd(adInfo.ghWlcSjp, string.Empty, adInfo.n0YDig3V, adInfo.kQimI3Us, adInfo.Q4sPBO__, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq);
+        }
+    }
+}
