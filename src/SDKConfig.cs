@@ -13,6 +13,9 @@ namespace VelreTix
         public static string AdmobSplashUnitId = string.Empty;
         public static string AdmobInterUnitId = string.Empty;
         public static string AdmobVideoUnitId = string.Empty;
+        public static string KwaiInterUnitId = string.Empty;
+        public static string KwaiVideoUnitId = string.Empty;
+        public static string BigoSplashUnitId = string.Empty;
         public static bool IsDebug;
         public static bool IsPrintLog;
     }
