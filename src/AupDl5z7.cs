@@ -4,6 +4,7 @@ using System;
 using Object = UnityEngine.Object;
 using OPS.Obfuscator.Attribute;
 using Random = System.Random;
+using api = c.a;
 
 namespace VelreTix
 {

@@ -59,10 +59,10 @@ cI7eLIlN.rDJKkNj7(eventName,json);}
 public static void HGRo30xV(){}
 
 /// <summary>
-/// Reporting counts as on only when MobileData.NMTdZwJM() equals c.a.lghGioAj(). Any other value
-/// turns it off, so every gated send below is dropped.
+/// Reporting is off while MobileData.NMTdZwJM() gives c.a.lghGioAj(), the value for no network, and
+/// every gated send below is dropped then.
 /// </summary>
-private static bool IsReportingDisabled(){return !MobileData.NMTdZwJM().Equals(c.a.lghGioAj());}
+private static bool IsReportingDisabled(){return MobileData.NMTdZwJM().Equals(c.a.lghGioAj());}
 public static void NCxTf9GM(){Dictionary<string,object> fields = new Dictionary<string,object>();fields.Add(c.a.R2zKN93M(),8); fields.Add(c.a.XVpTElad(),1); Dictionary<string,object> payload=fields;eoDHw2XN(c.a.TtxXcb2p(),payload); startStamp=MobileData.RT6qt886().ToString(); flushRoutineId=IEnumeratorTool.AA9bVLXb(FlushLoop());}
 
 [OPS.Obfuscator.Attribute.NotObfuscatedCauseAttribute("Because of compatibility component: Unity - Compatibility : Has RuntimeInitializeOnLoadMethodAttribute.")]

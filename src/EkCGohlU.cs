@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Globalization;
 using Newtonsoft.Json;
-using Unity.Scripts;
 using UnityEngine;
 
 namespace VelreTix

@@ -12,6 +12,26 @@ namespace VelreTix
     {
         private sealed partial class XBClyRiE : IEnumerator<object>, IEnumerator, IDisposable
         {
+            private int H2uKN8FL;
+            private object axe;
+            public HRnh9Nmw wtFDBuhP;
+
+            [DebuggerHidden]
+            public XBClyRiE(int state)
+            {
+                H2uKN8FL = state;
+            }
+
+            bool IEnumerator.MoveNext() { return MoveNextPrimary(); }
+
+            object IEnumerator<object>.Current { [DebuggerHidden] get { return GetCurrent(); } }
+
+            [DebuggerHidden]
+            void IEnumerator.Reset() { ResetState(); }
+
+            [DebuggerHidden]
+            void IDisposable.Dispose() { DisposeState(); }
+
             [NotObfuscatedCauseAttribute("Because of compatibility component: .Net Framework - Compatibility : Is Special.")]
             private bool MoveNextPrimary()
             {

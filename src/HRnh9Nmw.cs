@@ -9,6 +9,59 @@ namespace VelreTix
 {
     public partial class HRnh9Nmw
     {
+        private string UWVE9Y9R;
+        private string QGGuQ4VS;
+        private string TaIE03wv;
+        private nSMYt9QJ O3Tvhmsl;
+        private kO7MVji2 CAz5oSJv;
+        private yXtpQfvi i3JHla7w;
+        private Queue<ac.PUSUD3o5> aue;
+        private int auf = 3;
+        private Queue<string> lsSNk1OZ;
+        private ac.PUSUD3o5 HpVI3gDV;
+        private mQpuzb0S GhQs9lJf;
+        private bool sbA3LPot;
+        private bool aug;
+        private bool WvImjlrr;
+        private Action<bool> kWVA6NY4;
+        private readonly WaitForSeconds cPaKJYtz = new WaitForSeconds(1f);
+
+        public event Action Fpk2M7zU;
+        public event Action<long, string> wk2IEPJP;
+        public event Action s8gQURrz;
+        public event Action ePXhK5ao;
+        public event Action dcouGsIF;
+        public event Action<string> Njfg5_Bp;
+        public event Action VQSVpF_I;
+
+        /// <summary>
+        /// Ready: an ad is loaded and the view has loaded its page (njZO0Naj).
+        /// </summary>
+        public bool h3sXfl_G => njZO0Naj();
+        public double tjgFRutx() { return avm(); }
+        public void drmhSxwI() { ni1vNhmq(); }
+        public void ZYOgCycj(Action<bool> a) { U6e7fphF(a); }
+        private void qS5U78mG(Action<bool> a) { U6e7fphF(a); }
+        private void Siuditnf() { tEYCkxpe(); }
+        // The first load starts with the unit.
+        private void aws() { drmhSxwI(); }
+        private void avj(ac.PUSUD3o5 a) { I_IEUe32(a); }
+        private void csvQ0RHa() { ykC2gXea(); }
+        private void boakISa5(Action a) { ePXhK5ao += a; }
+        private IEnumerator jWPyqyD5() { return new XBClyRiE(0) { wtFDBuhP = this }; }
+        // The bid answer: a body goes to avn, a failed request to the load-failed event.
+        private void w2i7gvwF(bool ok, string body, int code) { if (ok) { avn(body); } else { wk2IEPJP?.Invoke(code, body); } }
+        private string DTUYevEx(string a) { return a; }
+        private string lMJBjq2G(string a) { return a; }
+        // The view's events that have no handler above: shown, the cug trackers, finished, the
+        // page's error text; the other two are ignored.
+        private void rULAs3cG() { ddr?.Invoke(); }
+        private void bgqzE1et() { Pbnqv7al(); }
+        private void BB92kT6k() { B8AjF07W(); }
+        private void oacykFUM() { }
+        private void huRIgayq() { }
+        private void swIKuAJN(string a) { Njfg5_Bp?.Invoke(a); }
+
         /// <summary>
         /// Sets up the three id fields, the request sender, the response history queue and the view
         /// controller. The view's events are wired before aws() runs, so nothing the view raises
@@ -157,7 +210,7 @@ namespace VelreTix
                 for (int i = 0; i < urls.Count; i++)
                 {
                     var url = lMJBjq2G(urls[i]);
-                    rHG8uP6X.sKKK_oM_(url);
+                    UrlPinger.SendRequest(url);
                     m5tn1KmT.SeK9H3nn(c.a.zsLdintN() + url);
                 }
             }
@@ -344,7 +397,7 @@ namespace VelreTix
             if (aue.Count > auf) { aue.Dequeue(); }
             // The raw text is stored exactly as received, not re-serialized. This keeps the saved
             // copy identical to what the server sent.
-            UnityEngine.PlayerPrefs.SetString(alxo4K2D, ecYyVLfo);
+            UnityEngine.PlayerPrefs.SetString(QGGuQ4VS, ecYyVLfo);
         }
 
         public void CI1UlttO(Action UhnTcT6S) { dcouGsIF -= UhnTcT6S; }
@@ -367,7 +420,7 @@ namespace VelreTix
                 foreach (var item in trackers)
                 {
                     var url = lMJBjq2G(item);
-                    rHG8uP6X.sKKK_oM_(url);
+                    UrlPinger.SendRequest(url);
                     m5tn1KmT.SeK9H3nn(c.a.TyU0KVw9() + url);
                 }
 
@@ -377,7 +430,7 @@ namespace VelreTix
                     foreach (var item in extraTrackers)
                     {
                         var extraUrl = lMJBjq2G(item);
-                        rHG8uP6X.sKKK_oM_(extraUrl);
+                        UrlPinger.SendRequest(extraUrl);
                         m5tn1KmT.SeK9H3nn(c.a._5Vla1eX() + extraUrl);
                     }
                 }
@@ -600,7 +653,7 @@ namespace VelreTix
             }
             ePXhK5ao?.Invoke();
             s8gQURrz?.Invoke();
-            CoroutineManager.rHE8kplW.s8CMfUoz(jWPyqyD5());
+            CoroutineManager.Instance.StartCoroutine(jWPyqyD5());
         }
 
         private void SCsoHEtx(float EDurV8d0) { }
@@ -631,7 +684,7 @@ namespace VelreTix
                 foreach (var item in trackers)
                 {
                     var url = lMJBjq2G(item);
-                    rHG8uP6X.sKKK_oM_(url);
+                    UrlPinger.SendRequest(url);
                     m5tn1KmT.SeK9H3nn(c.a.ctt() + url);
                 }
 
@@ -641,7 +694,7 @@ namespace VelreTix
                     foreach (var item in extraTrackers)
                     {
                         var extraUrl = lMJBjq2G(item);
-                        rHG8uP6X.sKKK_oM_(extraUrl);
+                        UrlPinger.SendRequest(extraUrl);
                         m5tn1KmT.SeK9H3nn(c.a.bNBVMKtE() + extraUrl);
                     }
                 }
@@ -797,7 +850,7 @@ namespace VelreTix
             }
             ePXhK5ao?.Invoke();
             s8gQURrz?.Invoke();
-            CoroutineManager.rHE8kplW.s8CMfUoz(jWPyqyD5());
+            CoroutineManager.Instance.StartCoroutine(jWPyqyD5());
         }
 
         public void JKD_EIBl(Action a) { Fpk2M7zU -= a; }
@@ -822,7 +875,7 @@ namespace VelreTix
                 foreach (var item in trackers)
                 {
                     var url = lMJBjq2G(item);
-                    rHG8uP6X.sKKK_oM_(url);
+                    UrlPinger.SendRequest(url);
                     m5tn1KmT.SeK9H3nn(c.a.TyU0KVw9() + url);
                 }
 
@@ -832,7 +885,7 @@ namespace VelreTix
                     foreach (var item in extraTrackers)
                     {
                         var extraUrl = lMJBjq2G(item);
-                        rHG8uP6X.sKKK_oM_(extraUrl);
+                        UrlPinger.SendRequest(extraUrl);
                         m5tn1KmT.SeK9H3nn(c.a._5Vla1eX() + extraUrl);
                     }
                 }
@@ -851,7 +904,7 @@ namespace VelreTix
                 for (int i = 0; i < urls.Count; i++)
                 {
                     var url = lMJBjq2G(urls[i]);
-                    rHG8uP6X.sKKK_oM_(url);
+                    UrlPinger.SendRequest(url);
                     m5tn1KmT.SeK9H3nn(c.a.pvAeTiqq() + url);
                 }
             }
@@ -872,7 +925,7 @@ namespace VelreTix
                 for (int i = 0; i < urls.Count; i++)
                 {
                     var url = lMJBjq2G(urls[i]);
-                    rHG8uP6X.sKKK_oM_(url);
+                    UrlPinger.SendRequest(url);
                     m5tn1KmT.SeK9H3nn(c.a.cRKRDBRS() + url);
                 }
 
@@ -902,7 +955,7 @@ namespace VelreTix
                 for (int i = 0; i < urls.Count; i++)
                 {
                     var url = lMJBjq2G(urls[i]);
-                    rHG8uP6X.sKKK_oM_(url);
+                    UrlPinger.SendRequest(url);
                     m5tn1KmT.SeK9H3nn(c.a.GsPM0P0F() + url);
                 }
             }

@@ -1,7 +1,14 @@
 using System;
+using System.Collections.Generic;
 
 namespace VelreTix
 {
+    public enum ServerEvent { GET, JSON }
+    public delegate void OnPreInteractive();
+    public delegate void OnPostInteractive();
+    public delegate void OnGetResultAction(float progress);
+    public delegate void OnPostResultAction();
+
     [OPS.Obfuscator.Attribute.NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
     [OPS.Obfuscator.Attribute.NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
     public class ag {
@@ -16,12 +23,12 @@ namespace VelreTix
         
         private bool _isDone;
         
-        protected _fD4903q progressEventType;
-        protected raX9X_5G nextDelegate;
-        protected SLKcg9wb iTweenDelegate;
-        protected Kolv1f70 onProgress;
-        protected SUZaGoSJ failDelegate;
-        protected CwBFLrlZ adFailType;
+        protected ServerEvent progressEventType;
+        protected OnPreInteractive nextDelegate;
+        protected OnPostInteractive iTweenDelegate;
+        protected OnGetResultAction onProgress;
+        protected OnPostResultAction failDelegate;
+        protected Dictionary<string, string> adFailType;
         
         /// <summary>
         /// Every assignment calls onProgress, even when the value is unchanged; setting it before
@@ -52,6 +59,20 @@ namespace VelreTix
         protected int adMultiplyValue = 100000;
         protected string NoAdMsg = c.a.PQLCu8LK();
 
+        // The download and HTTP state kO7MVji2 reads: the address and file are the two names LpnbQIEU sets.
+        protected string url => adId;
+        protected string fileName => adGroupId;
+        protected int timeout = 20000;
+        protected long allLength;
+        protected long downloadedLength;
+        protected float processLength;
+        public bool isStopDownLoad;
+        public Action onRespone;
+        public Action<string> onError;
+        public Action onOverDownLoad;
+        public Action<bool, string, int> OnHTTPResponse;
+        public string bfa;
+
         public ag() {
         }
 
@@ -61,13 +82,13 @@ namespace VelreTix
         public virtual void ShowAd() {
         }
 
-        public virtual void Release() {
+        public virtual void no6PQHO4() {
         }
 
         /// <summary>
         /// Omitting adFailType resets it to null, dropping any value set earlier.
         /// </summary>
-        public virtual void SetAdId(string adId, CwBFLrlZ adFailType = null) {
+        public virtual void _QUNsSZV(string adId, Dictionary<string, string> adFailType = null) {
             this.adId = adId;
             this.adFailType = adFailType;
         }
@@ -75,7 +96,7 @@ namespace VelreTix
         /// <summary>
         /// Leaves adGroupId and the callbacks as they were, unlike Init.
         /// </summary>
-        public virtual void SetAdInfo(string adId, string adMob, CwBFLrlZ adFailType = null) {
+        public virtual void GSBKisip(string adId, string adMob, Dictionary<string, string> adFailType = null) {
             this.adId = adId;
             this.adMob = adMob;
             this.adFailType = adFailType;
@@ -85,7 +106,7 @@ namespace VelreTix
         /// Overwrites every callback; any argument left out becomes null or default, clearing
         /// earlier values.
         /// </summary>
-        public virtual void Init(string adId, string adGroupId, _fD4903q progressEventType = default(_fD4903q), raX9X_5G nextDelegate = null, SLKcg9wb iTweenDelegate = null, Kolv1f70 onProgress = null, SUZaGoSJ failDelegate = null) {
+        public virtual void LpnbQIEU(string adId, string adGroupId, ServerEvent progressEventType = default(ServerEvent), OnPreInteractive nextDelegate = null, OnPostInteractive iTweenDelegate = null, OnGetResultAction onProgress = null, OnPostResultAction failDelegate = null) {
             this.adId = adId;
             this.adGroupId = adGroupId;
             this.progressEventType = progressEventType;

@@ -142,7 +142,7 @@ namespace VelreTix
 
 		public static string xA8JjT6H(string first, string second)
 		{
-			return fq9OEDKz.SCbRvuDX(SignPrefix + first + second);
+			return FileChecksum.GetMd5Hex(SignPrefix + first + second);
 		}
 
 		public static void YPcJCeUL(string first, string second, string third, string fourth)
@@ -576,7 +576,7 @@ namespace VelreTix
 
 		public static string Bajn3P4u(string first, string second)
 		{
-			return fq9OEDKz.SCbRvuDX(SignPrefix + first + second);
+			return FileChecksum.GetMd5Hex(SignPrefix + first + second);
 		}
 
 		public static string M7QQXXm_()
@@ -900,7 +900,7 @@ namespace VelreTix
 
 		public static string VGShnMD6(string first, string second)
 		{
-			return fq9OEDKz.SCbRvuDX(SignPrefix + first + second);
+			return FileChecksum.GetMd5Hex(SignPrefix + first + second);
 		}
 
 		public static void cbHrEoqw(params string[] evtDatas)
@@ -985,7 +985,7 @@ namespace VelreTix
 
 		public static string dXBtkPcy(string first, string second)
 		{
-			return fq9OEDKz.SCbRvuDX(SignPrefix + first + second);
+			return FileChecksum.GetMd5Hex(SignPrefix + first + second);
 		}
 
 		public static string Bb5Z9d5b()
@@ -1236,7 +1236,7 @@ namespace VelreTix
 
 		public static string hr2Nr_FB(string first, string second)
 		{
-			return fq9OEDKz.SCbRvuDX(SignPrefix + first + second);
+			return FileChecksum.GetMd5Hex(SignPrefix + first + second);
 		}
 
 		public static string GRxMdTXM()
@@ -1266,7 +1266,7 @@ namespace VelreTix
 
 		public static string EluVe5ey(string first, string second)
 		{
-			return fq9OEDKz.SCbRvuDX(SignPrefix + first + second);
+			return FileChecksum.GetMd5Hex(SignPrefix + first + second);
 		}
 
 		public static string sx()
@@ -1464,7 +1464,7 @@ namespace VelreTix
 
 		public static string VjmQV4Ma(string first, string second)
 		{
-			return fq9OEDKz.SCbRvuDX(SignPrefix + first + second);
+			return FileChecksum.GetMd5Hex(SignPrefix + first + second);
 		}
 
 		public static void VNHWdfeA()
@@ -1477,7 +1477,7 @@ namespace VelreTix
 		
 		public static string sy(string first, string second)
 		{
-			return fq9OEDKz.SCbRvuDX(SignPrefix + first + second);
+			return FileChecksum.GetMd5Hex(SignPrefix + first + second);
 		}
 
 		public static string xrOByToS()

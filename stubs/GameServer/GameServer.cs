@@ -3,7 +3,8 @@
 // JSON; one with a body to a file that holds a list adds the posted object to that list (with an id, a
 // status and a time) and answers it, so the next request lists it. The method is not looked at: the
 // SDK's method names come from the string table. What is added is kept in memory for the server's
-// life. Unknown paths answer 404.
+// life. Unknown paths answer 404. "{server}" in a file stands for the server's own URL (its port is
+// chosen at start). Each request is recorded (path with query, and body) for the tests to read.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -19,6 +20,7 @@ namespace Stubs
     {
         readonly HttpListener listener = new HttpListener();
         readonly Dictionary<string, JToken> files = new Dictionary<string, JToken>();
+        readonly List<(string path, string body)> requests = new List<(string path, string body)>();
 
         /// <summary>The base URL to put in VELRETIX_SERVER_URL.</summary>
         public string Url { get; }
@@ -43,6 +45,12 @@ namespace Stubs
             return new GameServer(folder ?? Path.Combine(AppContext.BaseDirectory, "GameServer"));
         }
 
+        /// <summary>The requests answered so far, in order.</summary>
+        public (string path, string body)[] Requests()
+        {
+            lock (files) return requests.ToArray();
+        }
+
         async Task Serve()
         {
             while (listener.IsListening)
@@ -61,6 +69,7 @@ namespace Stubs
             JToken answer;
             lock (files)
             {
+                requests.Add((context.Request.Url.PathAndQuery, body));
                 files.TryGetValue(name, out answer);
                 if (answer is JArray list && body.Length > 0)
                 {
@@ -73,7 +82,7 @@ namespace Stubs
                 }
                 answer = answer?.DeepClone();
             }
-            byte[] bytes = Encoding.UTF8.GetBytes(answer == null ? "{}" : answer.ToString());
+            byte[] bytes = Encoding.UTF8.GetBytes(answer == null ? "{}" : answer.ToString().Replace("{server}", Url));
             context.Response.StatusCode = answer == null ? 404 : 200;
             context.Response.ContentType = "application/json";
             context.Response.OutputStream.Write(bytes, 0, bytes.Length);

@@ -1,0 +1,21 @@
+namespace VelreTix
+{
+    /// <summary>
+    /// Body of the own server's init and event posts: the app and device info (AupDl5z7) and the
+    /// event's data (none for the init post).
+    /// </summary>
+    public class T8c598KK
+    {
+        public string info = AupDl5z7.SbBIGDNU();
+        public string[] data;
+
+        public T8c598KK()
+        {
+        }
+
+        public T8c598KK(params string[] evtDatas)
+        {
+            data = evtDatas;
+        }
+    }
+}
