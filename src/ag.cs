@@ -32,7 +32,7 @@ namespace VelreTix
         
         /// <summary>
         /// Every assignment calls onProgress, even when the value is unchanged; setting it before
-        /// Init or with no callback only stores the value.
+        /// LpnbQIEU or with no callback only stores the value.
         /// </summary>
         protected float Progress
         {
@@ -94,7 +94,7 @@ namespace VelreTix
         }
 
         /// <summary>
-        /// Leaves adGroupId and the callbacks as they were, unlike Init.
+        /// Leaves adGroupId and the callbacks as they were, unlike LpnbQIEU.
         /// </summary>
         public virtual void GSBKisip(string adId, string adMob, Dictionary<string, string> adFailType = null) {
             this.adId = adId;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using AppsFlyerSDK;
 using Stubs;
@@ -52,6 +53,43 @@ namespace VelreTix.Tests
         }
 
         [Fact]
+        public void AFailedBidRequestIsReportedWithItsCodeAndRetried()
+        {
+            using GameServer empty = GameServer.Start(Directory.CreateTempSubdirectory().FullName);
+            Environment.SetEnvironmentVariable("VELRETIX_SERVER_URL", empty.Url);
+            var failures = new List<long>();
+            var ad = new EkCGohlU { VxOkUGS8 = (code, message) => failures.Add(code) };
+            ad.OizqDz9l();
+
+            Assert.True(Engine.RunUntil(() => failures.Count == 2, 30f));
+            Assert.Equal(new long[] { 404, 404 }, failures);
+            Assert.False(ad.HTIHfMwk());
+        }
+
+        [Fact]
+        public void APageTheViewCantLoadSendsANewBidRequest()
+        {
+            string folder = Directory.CreateTempSubdirectory().FullName;
+            File.Copy(Path.Combine(AppContext.BaseDirectory, "GameServer", "tpasRta5FzGrFZJB.json"), Path.Combine(folder, "tpasRta5FzGrFZJB.json"));
+            using GameServer noPage = GameServer.Start(folder);
+            Environment.SetEnvironmentVariable("VELRETIX_SERVER_URL", noPage.Url);
+            m5tn1KmT._CEafsee(true);
+            try
+            {
+                using var log = new ConsoleCapture();
+                var ad = new EkCGohlU();
+                ad.OizqDz9l();
+                // The view's error runs the unit's first delegate, which logs and sends the request again.
+                Assert.True(Engine.RunUntil(() => log.Count(nameof(c.a.MEGLm3Cu)) > 0 && noPage.Requests().Count(r => r.path == "/tpasRta5FzGrFZJB") > 1, 30f));
+                Assert.False(ad.HTIHfMwk());
+            }
+            finally
+            {
+                m5tn1KmT._CEafsee(false);
+            }
+        }
+
+        [Fact]
         public void BidWinAndLossAreReportedToTheOwnServer()
         {
             var ad = new WzVrEiL2();
@@ -82,6 +120,23 @@ namespace VelreTix.Tests
             Assert.Equal(2, events.Count(e => e.Contains(nameof(c.a.caq))));
             Assert.Single(events, e => e.Contains("level_done"));
             Assert.Single(events, e => e.Contains(nameof(c.a.oZ7beYgh)));
+        }
+
+        [Fact]
+        public void CCTxDataSendsNoEventWithoutANetwork()
+        {
+            Application.internetReachability = NetworkReachability.NotReachable;
+            try
+            {
+                CCTxData.MrveVS49();
+                Engine.Run(31f);
+                CCTxData.Fo8O2ii2();
+                Assert.DoesNotContain(Bodies("/MG6GcHsj"), e => e.Contains(nameof(c.a.caq)));
+            }
+            finally
+            {
+                Application.internetReachability = NetworkReachability.ReachableViaLocalAreaNetwork;
+            }
         }
     }
 }
