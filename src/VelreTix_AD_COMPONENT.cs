@@ -1,10 +1,143 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 
 namespace VelreTix
 {
     public partial class VelreTix_AD_COMPONENT : MonoBehaviour
     {
+        /// <summary>
+        /// The ads each network hands on, by slot: splash, interstitial, rewarded, banner.
+        /// </summary>
+        private static readonly List<v> MpNTzsuP = new List<v>();
+        private static readonly List<VUiiRBBT> yOJfpQ9E = new List<VUiiRBBT>();
+        private static readonly List<Krvjevic> NvfADNvy = new List<Krvjevic>();
+        private static readonly List<ZFYpRU1D> bvg = new List<ZFYpRU1D>();
+
+        private static VelreTix_AD_COMPONENT instance;
+
+        /// <summary>
+        /// Creates the component on a persistent GameObject; the mediation starts once the remote
+        /// config hands its settings to B0qtwr3a.
+        /// </summary>
+        public static void mRDT73Ft()
+        {
+            if (instance != null)
+            {
+                return;
+            }
+            GameObject obj = new GameObject(nameof(VelreTix_AD_COMPONENT));
+            DontDestroyOnLoad(obj);
+            instance = obj.AddComponent<VelreTix_AD_COMPONENT>();
+            s.MediationSettingsReceived += jcH1Avyy.Tnm_TZhN.B0qtwr3a;
+        }
+
+        /// <summary>
+        /// Starts each network's initializer; each hands its ads to the registries.
+        /// </summary>
+        private static void foV36DB1()
+        {
+            AdmobManager.InitializeSplash1(jcH1Avyy.Tnm_TZhN.s87nfutL);
+            AdmobManager.InitializeAds1(jcH1Avyy.Tnm_TZhN.Vb07w8p3);
+            j6C8atiF.p2qeXgoz(jcH1Avyy.Tnm_TZhN.q7sQCcle, jcH1Avyy.Tnm_TZhN.zNuOZEoy);
+            KwaiBigoManager.InitializeAds(jcH1Avyy.Tnm_TZhN.L3IrwW_r);
+        }
+
+        /// <summary>
+        /// The ready ads of a slot, highest price first.
+        /// </summary>
+        private static List<T> ReadyAds<T>(IEnumerable<T> ads) where T : class, CW6CQ9FV
+        {
+            return ads.Where(ad => ad != null && ad.HTIHfMwk()).OrderByDescending(ad => ad.xMLdJ8Vv()).ToList();
+        }
+
+        /// <summary>
+        /// Picks the highest-priced ready ad, tells it the win at the runner-up's price and the others
+        /// the loss at its price; null when none is ready.
+        /// </summary>
+        private static T Auction<T>(IEnumerable<T> ads) where T : class, CW6CQ9FV
+        {
+            List<T> ready = ReadyAds(ads);
+            if (ready.Count == 0)
+            {
+                return null;
+            }
+            T winner = ready[0];
+            T second = ready.Count > 1 ? ready[1] : winner;
+            hopUZXhB result = new hopUZXhB
+            {
+                oh2eN_Bi = second.xMLdJ8Vv(),
+                AFH5O451 = second.jXTB7eYP(),
+                bnw = winner.xMLdJ8Vv(),
+                yNyoOl35 = winner.jXTB7eYP()
+            };
+            winner.rZdPjBfi(result);
+            foreach (T loser in ready.Skip(1))
+            {
+                loser.zbyoEpAW(result);
+            }
+            return winner;
+        }
+
+        public static void ShowSplash(Action hide)
+        {
+            v ad = Auction(MpNTzsuP);
+            if (ad == null)
+            {
+                hide?.Invoke();
+                return;
+            }
+            ad.RiSzVvfH(hide);
+        }
+
+        public static bool JVtNuPib()
+        {
+            return ReadyAds(MpNTzsuP).Count > 0;
+        }
+
+        public static void MTHRDT4n(string placement, Action<bool> reward, Action close)
+        {
+            Krvjevic ad = Auction(NvfADNvy);
+            if (ad == null)
+            {
+                reward?.Invoke(false);
+                return;
+            }
+            ad.FBxnZ78C(placement, reward, close);
+        }
+
+        public static bool MsqJf0hG()
+        {
+            return ReadyAds(NvfADNvy).Count > 0;
+        }
+
+        public static void ShowAdmobInter(string placement, Action hide)
+        {
+            ShowInter(yOJfpQ9E.OfType<E6E02u_K>(), placement, hide);
+        }
+
+        public static void ckbCERt8(string placement, Action hide)
+        {
+            ShowInter(yOJfpQ9E, placement, hide);
+        }
+
+        private static void ShowInter(IEnumerable<VUiiRBBT> ads, string placement, Action hide)
+        {
+            VUiiRBBT ad = Auction(ads);
+            if (ad == null)
+            {
+                hide?.Invoke();
+                return;
+            }
+            ad.d0O4zVwA(placement, hide);
+        }
+
+        public static bool bvi()
+        {
+            return ReadyAds(yOJfpQ9E).Count > 0;
+        }
+
         private sealed partial class jcH1Avyy
         {
             /// <summary>
