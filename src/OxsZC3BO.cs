@@ -153,28 +153,28 @@ namespace VelreTix
 
                 // Creation and the first load run before the request id is taken, so the id
                 // belongs to this creation.
-                ADtRAw8M.anw(m_data.AqMsJmct, MaxSdkBase.BannerPosition.BottomCenter);
-                ADtRAw8M.BooHftMF(m_data.AqMsJmct);
+                MaxSdkAndroidBridge.CreateBanner(m_data.AqMsJmct, MaxSdkBase.BannerPosition.BottomCenter);
+                MaxSdkAndroidBridge.LoadBanner(m_data.AqMsJmct);
                 _requestId = DeviceValues.NewId1();
             }
 
             // The show call runs on every call, including repeat calls on an already created
             // banner.
-            ADtRAw8M.Rpw4CfNw(m_data.AqMsJmct);
+            MaxSdkAndroidBridge.ShowBanner(m_data.AqMsJmct);
             zZwcIEHV.Gvt_uOjd(string.Format(c.a.YQi4Fjln(), position));
         }
 
         /// <summary>
-        /// True and false map to the two ADtRAw8M calls on the same ad unit. m_data must be set
+        /// True and false map to the two MaxSdkAndroidBridge calls on the same ad unit. m_data must be set
         /// first, or this throws.
         /// </summary>
         public void UezrgNzD(bool enable) {
             if (enable) {
-                ADtRAw8M.anc(m_data.AqMsJmct);
+                MaxSdkAndroidBridge.StartBannerAutoRefresh(m_data.AqMsJmct);
                 return;
             }
 
-            ADtRAw8M.BL9jKU1B(m_data.AqMsJmct);
+            MaxSdkAndroidBridge.StopBannerAutoRefresh(m_data.AqMsJmct);
         }
 
         /// <summary>
@@ -238,7 +238,7 @@ namespace VelreTix
         /// This acts on the ad unit and leaves _isAdLoaded unchanged.
         /// </summary>
         public void Tn0Vgl67() {
-            ADtRAw8M.RQoVFikx(m_data.AqMsJmct);
+            MaxSdkAndroidBridge.HideBanner(m_data.AqMsJmct);
 
             zZwcIEHV.Gvt_uOjd(c.a.OQlz2zzT() + m_data.AqMsJmct);
         }
@@ -261,11 +261,11 @@ namespace VelreTix
 
         public void x5OzCyX_(bool enable) {
             if (enable) {
-                ADtRAw8M.anc(m_data.AqMsJmct);
+                MaxSdkAndroidBridge.StartBannerAutoRefresh(m_data.AqMsJmct);
                 return;
             }
 
-            ADtRAw8M.BL9jKU1B(m_data.AqMsJmct);
+            MaxSdkAndroidBridge.StopBannerAutoRefresh(m_data.AqMsJmct);
         }
 
         public void __nfccb9812c9ac4fe55df5e0b3(hopUZXhB settings) {
@@ -277,7 +277,7 @@ namespace VelreTix
         /// later sets it back to true.
         /// </summary>
         public void aoh() {
-            ADtRAw8M.ank(m_data.AqMsJmct);
+            MaxSdkAndroidBridge.DestroyBanner(m_data.AqMsJmct);
             _isAdLoaded = false;
 
             zZwcIEHV.Gvt_uOjd(c.a.Jd8SF1LL() + m_data.AqMsJmct);
@@ -298,12 +298,12 @@ namespace VelreTix
                     return;
                 }
 
-                ADtRAw8M.anw(m_data.AqMsJmct, MaxSdkBase.BannerPosition.BottomCenter);
-                ADtRAw8M.BooHftMF(m_data.AqMsJmct);
+                MaxSdkAndroidBridge.CreateBanner(m_data.AqMsJmct, MaxSdkBase.BannerPosition.BottomCenter);
+                MaxSdkAndroidBridge.LoadBanner(m_data.AqMsJmct);
                 _requestId = DeviceValues.NewId1();
             }
 
-            ADtRAw8M.Rpw4CfNw(m_data.AqMsJmct);
+            MaxSdkAndroidBridge.ShowBanner(m_data.AqMsJmct);
             zZwcIEHV.Gvt_uOjd(string.Format(c.a.F8VTFtqV(), position));
         }
 
@@ -311,7 +311,7 @@ namespace VelreTix
         /// Same steps as aoh. Only the log prefix differs.
         /// </summary>
         public void dZWhcQ7W() {
-            ADtRAw8M.ank(m_data.AqMsJmct);
+            MaxSdkAndroidBridge.DestroyBanner(m_data.AqMsJmct);
             _isAdLoaded = false;
 
             zZwcIEHV.Gvt_uOjd(c.a.KEHHA8Rd() + m_data.AqMsJmct);
@@ -330,7 +330,7 @@ namespace VelreTix
         }
 
         public void LKkv5Qzs() {
-            ADtRAw8M.ank(m_data.AqMsJmct);
+            MaxSdkAndroidBridge.DestroyBanner(m_data.AqMsJmct);
             _isAdLoaded = false;
 
             zZwcIEHV.Gvt_uOjd(c.a.ITftYmvT() + m_data.AqMsJmct);
@@ -381,7 +381,7 @@ namespace VelreTix
         }
 
         public void PigYE0cp() {
-            ADtRAw8M.ank(m_data.AqMsJmct);
+            MaxSdkAndroidBridge.DestroyBanner(m_data.AqMsJmct);
             _isAdLoaded = false;
 
             zZwcIEHV.Gvt_uOjd(c.a.ITftYmvT() + m_data.AqMsJmct);
@@ -396,7 +396,7 @@ namespace VelreTix
         }
 
         public void Rw8PVcbl() {
-            ADtRAw8M.ank(m_data.AqMsJmct);
+            MaxSdkAndroidBridge.DestroyBanner(m_data.AqMsJmct);
             _isAdLoaded = false;
 
             zZwcIEHV.Gvt_uOjd(c.a.Jd8SF1LL() + m_data.AqMsJmct);
@@ -412,12 +412,12 @@ namespace VelreTix
                     return;
                 }
 
-                ADtRAw8M.anw(m_data.AqMsJmct, MaxSdkBase.BannerPosition.BottomCenter);
-                ADtRAw8M.BooHftMF(m_data.AqMsJmct);
+                MaxSdkAndroidBridge.CreateBanner(m_data.AqMsJmct, MaxSdkBase.BannerPosition.BottomCenter);
+                MaxSdkAndroidBridge.LoadBanner(m_data.AqMsJmct);
                 _requestId = DeviceValues.NewId1();
             }
 
-            ADtRAw8M.Rpw4CfNw(m_data.AqMsJmct);
+            MaxSdkAndroidBridge.ShowBanner(m_data.AqMsJmct);
             zZwcIEHV.Gvt_uOjd(string.Format(c.a.YQi4Fjln(), position));
         }
 
@@ -426,11 +426,11 @@ namespace VelreTix
         }
 
         /// <summary>
-        /// This makes the same ADtRAw8M call as Tn0Vgl67, with a different log prefix. It leaves
+        /// This makes the same MaxSdkAndroidBridge call as Tn0Vgl67, with a different log prefix. It leaves
         /// the load flag alone.
         /// </summary>
         public void pq3kJoC5() {
-            ADtRAw8M.RQoVFikx(m_data.AqMsJmct);
+            MaxSdkAndroidBridge.HideBanner(m_data.AqMsJmct);
 
             zZwcIEHV.Gvt_uOjd(c.a.aEy3RiK9() + m_data.AqMsJmct);
         }
@@ -453,11 +453,11 @@ namespace VelreTix
 
         public void jTiKDaOs(bool enable) {
             if (enable) {
-                ADtRAw8M.anc(m_data.AqMsJmct);
+                MaxSdkAndroidBridge.StartBannerAutoRefresh(m_data.AqMsJmct);
                 return;
             }
 
-            ADtRAw8M.BL9jKU1B(m_data.AqMsJmct);
+            MaxSdkAndroidBridge.StopBannerAutoRefresh(m_data.AqMsJmct);
         }
 
         public void th_zf02W() {
@@ -474,12 +474,12 @@ namespace VelreTix
                     return;
                 }
 
-                ADtRAw8M.anw(m_data.AqMsJmct, MaxSdkBase.BannerPosition.BottomCenter);
-                ADtRAw8M.BooHftMF(m_data.AqMsJmct);
+                MaxSdkAndroidBridge.CreateBanner(m_data.AqMsJmct, MaxSdkBase.BannerPosition.BottomCenter);
+                MaxSdkAndroidBridge.LoadBanner(m_data.AqMsJmct);
                 _requestId = DeviceValues.NewId1();
             }
 
-            ADtRAw8M.Rpw4CfNw(m_data.AqMsJmct);
+            MaxSdkAndroidBridge.ShowBanner(m_data.AqMsJmct);
             zZwcIEHV.Gvt_uOjd(string.Format(c.a.YQi4Fjln(), position));
         }
 
@@ -511,18 +511,18 @@ namespace VelreTix
         }
 
         public void ypGNPfGQ() {
-            ADtRAw8M.RQoVFikx(m_data.AqMsJmct);
+            MaxSdkAndroidBridge.HideBanner(m_data.AqMsJmct);
 
             zZwcIEHV.Gvt_uOjd(c.a.h71KEsFu() + m_data.AqMsJmct);
         }
 
         public void K_pkPceg(bool enable) {
             if (enable) {
-                ADtRAw8M.anc(m_data.AqMsJmct);
+                MaxSdkAndroidBridge.StartBannerAutoRefresh(m_data.AqMsJmct);
                 return;
             }
 
-            ADtRAw8M.BL9jKU1B(m_data.AqMsJmct);
+            MaxSdkAndroidBridge.StopBannerAutoRefresh(m_data.AqMsJmct);
         }
 
         /// <summary>
@@ -535,12 +535,12 @@ namespace VelreTix
                     return;
                 }
 
-                ADtRAw8M.anw(m_data.AqMsJmct, MaxSdkBase.BannerPosition.BottomCenter);
-                ADtRAw8M.BooHftMF(m_data.AqMsJmct);
+                MaxSdkAndroidBridge.CreateBanner(m_data.AqMsJmct, MaxSdkBase.BannerPosition.BottomCenter);
+                MaxSdkAndroidBridge.LoadBanner(m_data.AqMsJmct);
                 _requestId = DeviceValues.NewId1();
             }
 
-            ADtRAw8M.Rpw4CfNw(m_data.AqMsJmct);
+            MaxSdkAndroidBridge.ShowBanner(m_data.AqMsJmct);
             zZwcIEHV.Gvt_uOjd(string.Format(c.a.F8VTFtqV(), position));
         }
 
@@ -597,7 +597,7 @@ namespace VelreTix
         }
 
         public void w9XaiAmx() {
-            ADtRAw8M.RQoVFikx(m_data.AqMsJmct);
+            MaxSdkAndroidBridge.HideBanner(m_data.AqMsJmct);
 
             zZwcIEHV.Gvt_uOjd(c.a.aEy3RiK9() + m_data.AqMsJmct);
         }
@@ -612,12 +612,12 @@ namespace VelreTix
                     return;
                 }
 
-                ADtRAw8M.anw(m_data.AqMsJmct, MaxSdkBase.BannerPosition.BottomCenter);
-                ADtRAw8M.BooHftMF(m_data.AqMsJmct);
+                MaxSdkAndroidBridge.CreateBanner(m_data.AqMsJmct, MaxSdkBase.BannerPosition.BottomCenter);
+                MaxSdkAndroidBridge.LoadBanner(m_data.AqMsJmct);
                 _requestId = DeviceValues.NewId1();
             }
 
-            ADtRAw8M.Rpw4CfNw(m_data.AqMsJmct);
+            MaxSdkAndroidBridge.ShowBanner(m_data.AqMsJmct);
             zZwcIEHV.Gvt_uOjd(string.Format(c.a.F8VTFtqV(), position));
         }
 
@@ -665,7 +665,7 @@ namespace VelreTix
         }
 
         public void DnVV6ctj() {
-            ADtRAw8M.RQoVFikx(m_data.AqMsJmct);
+            MaxSdkAndroidBridge.HideBanner(m_data.AqMsJmct);
 
             zZwcIEHV.Gvt_uOjd(c.a.IgBy_Zj8() + m_data.AqMsJmct);
         }
@@ -703,11 +703,11 @@ namespace VelreTix
 
         public void H6NKJDe7(bool enable) {
             if (enable) {
-                ADtRAw8M.anc(m_data.AqMsJmct);
+                MaxSdkAndroidBridge.StartBannerAutoRefresh(m_data.AqMsJmct);
                 return;
             }
 
-            ADtRAw8M.BL9jKU1B(m_data.AqMsJmct);
+            MaxSdkAndroidBridge.StopBannerAutoRefresh(m_data.AqMsJmct);
         }
 
         public void y9zM0p0f(T0VBGHFZ data) {
@@ -747,11 +747,11 @@ namespace VelreTix
 
         public void UDb2mPj4(bool enable) {
             if (enable) {
-                ADtRAw8M.anc(m_data.AqMsJmct);
+                MaxSdkAndroidBridge.StartBannerAutoRefresh(m_data.AqMsJmct);
                 return;
             }
 
-            ADtRAw8M.BL9jKU1B(m_data.AqMsJmct);
+            MaxSdkAndroidBridge.StopBannerAutoRefresh(m_data.AqMsJmct);
         }
 
         public Tf0hwmfP jaEqb1fn() {
@@ -782,14 +782,14 @@ namespace VelreTix
         /// This destroys the banner and clears the load flag. It requires m_data to be set.
         /// </summary>
         public void yKCxsvVc() {
-            ADtRAw8M.ank(m_data.AqMsJmct);
+            MaxSdkAndroidBridge.DestroyBanner(m_data.AqMsJmct);
             _isAdLoaded = false;
 
             zZwcIEHV.Gvt_uOjd(c.a.ITftYmvT() + m_data.AqMsJmct);
         }
 
         public void tzDNU4rx() {
-            ADtRAw8M.ank(m_data.AqMsJmct);
+            MaxSdkAndroidBridge.DestroyBanner(m_data.AqMsJmct);
             _isAdLoaded = false;
 
             zZwcIEHV.Gvt_uOjd(c.a.Jd8SF1LL() + m_data.AqMsJmct);
@@ -809,12 +809,12 @@ namespace VelreTix
                     return;
                 }
 
-                ADtRAw8M.anw(m_data.AqMsJmct, MaxSdkBase.BannerPosition.BottomCenter);
-                ADtRAw8M.BooHftMF(m_data.AqMsJmct);
+                MaxSdkAndroidBridge.CreateBanner(m_data.AqMsJmct, MaxSdkBase.BannerPosition.BottomCenter);
+                MaxSdkAndroidBridge.LoadBanner(m_data.AqMsJmct);
                 _requestId = DeviceValues.NewId1();
             }
 
-            ADtRAw8M.Rpw4CfNw(m_data.AqMsJmct);
+            MaxSdkAndroidBridge.ShowBanner(m_data.AqMsJmct);
             zZwcIEHV.Gvt_uOjd(string.Format(c.a.UpzAB401(), position));
         }
 
@@ -824,11 +824,11 @@ namespace VelreTix
 
         public void iQbRV7nA(bool enable) {
             if (enable) {
-                ADtRAw8M.anc(m_data.AqMsJmct);
+                MaxSdkAndroidBridge.StartBannerAutoRefresh(m_data.AqMsJmct);
                 return;
             }
 
-            ADtRAw8M.BL9jKU1B(m_data.AqMsJmct);
+            MaxSdkAndroidBridge.StopBannerAutoRefresh(m_data.AqMsJmct);
         }
 
         public void OizqDz9l() {
@@ -861,12 +861,12 @@ namespace VelreTix
                     return;
                 }
 
-                ADtRAw8M.anw(m_data.AqMsJmct, MaxSdkBase.BannerPosition.BottomCenter);
-                ADtRAw8M.BooHftMF(m_data.AqMsJmct);
+                MaxSdkAndroidBridge.CreateBanner(m_data.AqMsJmct, MaxSdkBase.BannerPosition.BottomCenter);
+                MaxSdkAndroidBridge.LoadBanner(m_data.AqMsJmct);
                 _requestId = DeviceValues.NewId1();
             }
 
-            ADtRAw8M.Rpw4CfNw(m_data.AqMsJmct);
+            MaxSdkAndroidBridge.ShowBanner(m_data.AqMsJmct);
             zZwcIEHV.Gvt_uOjd(string.Format(c.a.UpzAB401(), position));
         }
 
@@ -932,11 +932,11 @@ namespace VelreTix
 
         public void VK3UAdQD(bool enable) {
             if (enable) {
-                ADtRAw8M.anc(m_data.AqMsJmct);
+                MaxSdkAndroidBridge.StartBannerAutoRefresh(m_data.AqMsJmct);
                 return;
             }
 
-            ADtRAw8M.BL9jKU1B(m_data.AqMsJmct);
+            MaxSdkAndroidBridge.StopBannerAutoRefresh(m_data.AqMsJmct);
         }
 
         public void JEut_YVX(hopUZXhB settings) {
@@ -953,20 +953,20 @@ namespace VelreTix
 
         public void yBfPQ8qK(bool enable) {
             if (enable) {
-                ADtRAw8M.anc(m_data.AqMsJmct);
+                MaxSdkAndroidBridge.StartBannerAutoRefresh(m_data.AqMsJmct);
                 return;
             }
 
-            ADtRAw8M.BL9jKU1B(m_data.AqMsJmct);
+            MaxSdkAndroidBridge.StopBannerAutoRefresh(m_data.AqMsJmct);
         }
 
         public void HykawpxE(bool enable) {
             if (enable) {
-                ADtRAw8M.anc(m_data.AqMsJmct);
+                MaxSdkAndroidBridge.StartBannerAutoRefresh(m_data.AqMsJmct);
                 return;
             }
 
-            ADtRAw8M.BL9jKU1B(m_data.AqMsJmct);
+            MaxSdkAndroidBridge.StopBannerAutoRefresh(m_data.AqMsJmct);
         }
 
         public void __nbb15d6514d631282dd0950f3(T0VBGHFZ data) {
@@ -999,11 +999,11 @@ namespace VelreTix
 
         public void Naoh5wnO(bool enable) {
             if (enable) {
-                ADtRAw8M.anc(m_data.AqMsJmct);
+                MaxSdkAndroidBridge.StartBannerAutoRefresh(m_data.AqMsJmct);
                 return;
             }
 
-            ADtRAw8M.BL9jKU1B(m_data.AqMsJmct);
+            MaxSdkAndroidBridge.StopBannerAutoRefresh(m_data.AqMsJmct);
         }
 
         public string G3MDg6vk() {
@@ -1020,12 +1020,12 @@ namespace VelreTix
                     return;
                 }
 
-                ADtRAw8M.anw(m_data.AqMsJmct, MaxSdkBase.BannerPosition.BottomCenter);
-                ADtRAw8M.BooHftMF(m_data.AqMsJmct);
+                MaxSdkAndroidBridge.CreateBanner(m_data.AqMsJmct, MaxSdkBase.BannerPosition.BottomCenter);
+                MaxSdkAndroidBridge.LoadBanner(m_data.AqMsJmct);
                 _requestId = DeviceValues.NewId1();
             }
 
-            ADtRAw8M.Rpw4CfNw(m_data.AqMsJmct);
+            MaxSdkAndroidBridge.ShowBanner(m_data.AqMsJmct);
             zZwcIEHV.Gvt_uOjd(string.Format(c.a.UpzAB401(), position));
         }
 
@@ -1033,18 +1033,18 @@ namespace VelreTix
         /// Same call as Tn0Vgl67. It requires m_data to be set.
         /// </summary>
         public void aou() {
-            ADtRAw8M.RQoVFikx(m_data.AqMsJmct);
+            MaxSdkAndroidBridge.HideBanner(m_data.AqMsJmct);
 
             zZwcIEHV.Gvt_uOjd(c.a.PRCfdGN0() + m_data.AqMsJmct);
         }
 
         public void zxj6Xd3l(bool enable) {
             if (enable) {
-                ADtRAw8M.anc(m_data.AqMsJmct);
+                MaxSdkAndroidBridge.StartBannerAutoRefresh(m_data.AqMsJmct);
                 return;
             }
 
-            ADtRAw8M.BL9jKU1B(m_data.AqMsJmct);
+            MaxSdkAndroidBridge.StopBannerAutoRefresh(m_data.AqMsJmct);
         }
     }
 }
