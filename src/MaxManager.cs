@@ -5,16 +5,10 @@ namespace VelreTix
     /// <summary>
     /// AppLovin MAX start-up: sets the SDK key, starts MAX through MaxSdkAndroidBridge and hands the
     /// app-open, banner, interstitial and rewarded slots to the callback, each configured and loading
-    /// (null where its unit id is empty). The game sets the key and the ids before Init.
+    /// (null where its unit id is empty), from the key and unit ids in SDKConfig.
     /// </summary>
     public static class MaxManager
     {
-        public static string SdkKey = string.Empty;
-        public static string AppOpenUnitId = string.Empty;
-        public static string BannerUnitId = string.Empty;
-        public static string InterUnitId = string.Empty;
-        public static string VideoUnitId = string.Empty;
-
         /// <summary>
         /// Set once MAX is started, so a repeat call neither starts it again nor hands on a second set.
         /// </summary>
@@ -26,23 +20,23 @@ namespace VelreTix
             {
                 return;
             }
-            if (string.IsNullOrEmpty(SdkKey))
+            if (string.IsNullOrEmpty(SDKConfig.MaxSdkKey))
             {
-                zZwcIEHV.EYZDmKUv(nameof(MaxManager) + nameof(SdkKey));
+                zZwcIEHV.EYZDmKUv(nameof(MaxManager) + nameof(SDKConfig.MaxSdkKey));
                 return;
             }
             initialized = true;
             MaxSdkAndroidBridge.SetVerboseLogging(SDKConfig.IsDebug);
-            MaxSdkAndroidBridge.SetSdkKey(SdkKey);
+            MaxSdkAndroidBridge.SetSdkKey(SDKConfig.MaxSdkKey);
             MaxSdkAndroidBridge.InitializeSdk();
             T0VBGHFZ config = new T0VBGHFZ
             {
-                JKj8BcRD = AppOpenUnitId,
-                AqMsJmct = BannerUnitId,
-                dzVijZhI = InterUnitId,
-                TsC4fvhj = VideoUnitId
+                JKj8BcRD = SDKConfig.MaxAppOpenUnitId,
+                AqMsJmct = SDKConfig.MaxBannerUnitId,
+                dzVijZhI = SDKConfig.MaxInterUnitId,
+                TsC4fvhj = SDKConfig.MaxVideoUnitId
             };
-            callback?.Invoke(Create<i25nl_jC>(AppOpenUnitId, config), Create<OxsZC3BO>(BannerUnitId, config), Create<y>(InterUnitId, config), Create<p4hn_DV5>(VideoUnitId, config));
+            callback?.Invoke(Create<i25nl_jC>(config.JKj8BcRD, config), Create<OxsZC3BO>(config.AqMsJmct, config), Create<y>(config.dzVijZhI, config), Create<p4hn_DV5>(config.TsC4fvhj, config));
         }
 
         /// <summary>

@@ -15,11 +15,11 @@ namespace VelreTix.Tests
 
         static (i25nl_jC, OxsZC3BO, y, p4hn_DV5) Start()
         {
-            MaxManager.SdkKey = "max-key";
-            MaxManager.AppOpenUnitId = "open-unit";
-            MaxManager.BannerUnitId = "banner-unit";
-            MaxManager.InterUnitId = "inter-unit";
-            MaxManager.VideoUnitId = "video-unit";
+            SDKConfig.MaxSdkKey = "max-key";
+            SDKConfig.MaxAppOpenUnitId = "open-unit";
+            SDKConfig.MaxBannerUnitId = "banner-unit";
+            SDKConfig.MaxInterUnitId = "inter-unit";
+            SDKConfig.MaxVideoUnitId = "video-unit";
             (i25nl_jC, OxsZC3BO, y, p4hn_DV5) got = default;
             MaxManager.InitializeAds((a, b, c, d) => got = (a, b, c, d));
             return got;
