@@ -42,6 +42,7 @@ namespace VelreTix
             AdmobManager.InitializeAds1(jcH1Avyy.Tnm_TZhN.Vb07w8p3);
             j6C8atiF.p2qeXgoz(jcH1Avyy.Tnm_TZhN.q7sQCcle, jcH1Avyy.Tnm_TZhN.zNuOZEoy);
             KwaiBigoManager.InitializeAds(jcH1Avyy.Tnm_TZhN.L3IrwW_r);
+            MaxManager.InitializeAds(jcH1Avyy.Tnm_TZhN.T3kQOdBp);
         }
 
         /// <summary>
