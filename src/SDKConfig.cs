@@ -16,6 +16,11 @@ namespace VelreTix
         public static string KwaiInterUnitId = string.Empty;
         public static string KwaiVideoUnitId = string.Empty;
         public static string BigoSplashUnitId = string.Empty;
+        public static string MaxSdkKey = string.Empty;
+        public static string MaxAppOpenUnitId = string.Empty;
+        public static string MaxBannerUnitId = string.Empty;
+        public static string MaxInterUnitId = string.Empty;
+        public static string MaxVideoUnitId = string.Empty;
         public static bool IsDebug;
         public static bool IsPrintLog;
     }
