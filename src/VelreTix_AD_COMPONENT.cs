@@ -18,8 +18,8 @@ namespace VelreTix
         private static VelreTix_AD_COMPONENT instance;
 
         /// <summary>
-        /// Creates the component on a persistent GameObject; the mediation starts once the remote
-        /// config hands its settings to B0qtwr3a.
+        /// Creates the component on a persistent GameObject; the remote config's entries go to the
+        /// networks' config handlers, and the mediation starts once it hands its settings to B0qtwr3a.
         /// </summary>
         public static void mRDT73Ft()
         {
@@ -30,6 +30,9 @@ namespace VelreTix
             GameObject obj = new GameObject(nameof(VelreTix_AD_COMPONENT));
             DontDestroyOnLoad(obj);
             instance = obj.AddComponent<VelreTix_AD_COMPONENT>();
+            s.K4BI0LoU += AdmobManager.ApplyConfig1;
+            s.K4BI0LoU += j6C8atiF.KIJW6vz0;
+            s.K4BI0LoU += Co7a_d6_.fHYtj73S;
             s.MediationSettingsReceived += jcH1Avyy.Tnm_TZhN.B0qtwr3a;
         }
 
@@ -43,6 +46,7 @@ namespace VelreTix
             j6C8atiF.p2qeXgoz(jcH1Avyy.Tnm_TZhN.q7sQCcle, jcH1Avyy.Tnm_TZhN.zNuOZEoy);
             KwaiBigoManager.InitializeAds(jcH1Avyy.Tnm_TZhN.L3IrwW_r);
             MaxManager.InitializeAds(jcH1Avyy.Tnm_TZhN.T3kQOdBp);
+            Co7a_d6_._oYFomN7(jcH1Avyy.Tnm_TZhN.dXjUILtA);
         }
 
         /// <summary>

@@ -1,0 +1,84 @@
+// The example host: it does the Unity player's part (load hooks, frames) and calls the SDK as a game would.
+using System;
+using System.Collections.Generic;
+using Stubs;
+using UnityEngine;
+using VelreTix;
+using VelreTix_COMPONENT.Common;
+
+static class Program
+{
+    static void Main()
+    {
+        using GameServer server = GameServer.Start();
+        Environment.SetEnvironmentVariable("VELRETIX_SERVER_URL", server.Url);
+        SDKConfig.AppsFlyerDevKey = "example-dev-key";
+        SDKConfig.AdmobAppId = "example-admob-app";
+        SDKConfig.AdmobSplashUnitId = "admob-splash";
+        SDKConfig.AdmobInterUnitId = "admob-inter";
+        SDKConfig.AdmobVideoUnitId = "admob-video";
+        SDKConfig.KwaiInterUnitId = "kwai-inter";
+        SDKConfig.KwaiVideoUnitId = "kwai-video";
+        SDKConfig.BigoSplashUnitId = "bigo-splash";
+        Engine.Start(typeof(VelreTixCONTROLLER).Assembly);
+
+        VelreTixCONTROLLER sdk = VelreTixCONTROLLER.Instance;
+        bool? initResult = null;
+        string gameConfig = null;
+        sdk.Init(ok => initResult = ok, "game_config", (ok, json) => gameConfig = $"{ok} {json}");
+        Engine.RunUntil(() => gameConfig != null, 30f);
+        Print("Init", initResult);
+        Print("game config", gameConfig);
+        Engine.RunUntil(() => sdk.IsSplashReady() && sdk.IsVideoReady() && sdk.IsInterReady(), 30f);
+
+        Print("IsSplashReady", sdk.IsSplashReady());
+        bool splashClosed = false;
+        sdk.ShowSplash(() => splashClosed = true);
+        Engine.RunUntil(() => splashClosed, 10f);
+        Print("ShowSplash closed", splashClosed);
+
+        Print("IsVideoReady", sdk.IsVideoReady());
+        bool? rewarded = null;
+        bool videoClosed = false;
+        sdk.ShowRewardVideo("example_reward", r => rewarded = r, () => videoClosed = true);
+        Engine.RunUntil(() => videoClosed, 10f);
+        Print("ShowRewardVideo reward", rewarded);
+        Print("ShowRewardVideo closed", videoClosed);
+
+        Print("IsInterReady", sdk.IsInterReady());
+        bool interClosed = false;
+        sdk.ShowInter("example_inter", () => interClosed = true);
+        Engine.RunUntil(() => interClosed, 10f);
+        Print("ShowInter closed", interClosed);
+
+        bool admobClosed = false;
+        sdk.ShowAdmobInter("example_admob_inter", () => admobClosed = true);
+        Engine.RunUntil(() => admobClosed, 10f);
+        Print("ShowAdmobInter closed", admobClosed);
+
+        sdk.Track("example_event", new Dictionary<string, string> { ["score"] = "42" });
+        sdk.TrackLevelUp(2);
+        Print("events sent to AppsFlyer", AppsFlyerSDK.AppsFlyer.Events.Count);
+        Print("GetCountryCode", sdk.GetCountryCode());
+        Print("SdkVersion", VelreTixCONTROLLER.SdkVersion);
+        sdk.RegistIosParam(code => Print("iOS param", code));
+        Print("RegistIosParam", "registered");
+
+        Print("GetWithDrawConfigs", Await<string>(done => sdk.GetWithDrawConfigs((ok, json) => done($"{ok} {json}"))));
+        Print("CreateWithDrawOrder", Await<string>(done => sdk.CreateWithDrawOrder("1", (PaymentTypeCode)1, "account", "email", "Payee", "tax", ok => done(ok.ToString()))));
+        Print("GetWithDrawOrders", Await<string>(done => sdk.GetWithDrawOrders((ok, json) => done($"{ok} {json}"))));
+    }
+
+    static T Await<T>(Action<Action<T>> call) where T : class
+    {
+        T result = null;
+        call(r => result = r);
+        Engine.RunUntil(() => result != null, 30f);
+        return result;
+    }
+
+    static void Print(string job, object result)
+    {
+        Console.WriteLine($"==> {job}: {result}");
+    }
+}

@@ -1,0 +1,107 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using AppsFlyerSDK;
+using Stubs;
+using UnityEngine;
+using VelreTix;
+using VelreTix_COMPONENT.Common;
+using Xunit;
+
+namespace VelreTix.Tests
+{
+    /// <summary>Starts the SDK once, as a game does, against the server stand-in.</summary>
+    public sealed class SdkFixture : IDisposable
+    {
+        public readonly GameServer Server = GameServer.Start();
+        public int InitCalls;
+        public string GameConfig;
+        public bool AdsReady;
+
+        public SdkFixture()
+        {
+            Environment.SetEnvironmentVariable("VELRETIX_SERVER_URL", Server.Url);
+            SDKConfig.AppsFlyerDevKey = "dev-key";
+            SDKConfig.KwaiInterUnitId = "kwai-inter";
+            SDKConfig.KwaiVideoUnitId = "kwai-video";
+            SDKConfig.BigoSplashUnitId = "bigo-splash";
+            SDKConfig.AdmobAppId = "admob-app";
+            SDKConfig.AdmobInterUnitId = "admob-inter";
+            SDKConfig.AdmobVideoUnitId = "admob-video";
+            VelreTixCONTROLLER.Instance.Init(ok => InitCalls++, "game_config", (ok, json) => GameConfig = json);
+            VelreTixCONTROLLER.Instance.Init(ok => InitCalls++, "game_config", null);
+            AdsReady = Engine.RunUntil(() => GameConfig != null && VelreTixCONTROLLER.Instance.IsVideoReady()
+                && VelreTixCONTROLLER.Instance.IsInterReady() && VelreTixCONTROLLER.Instance.IsSplashReady(), 30f);
+        }
+
+        public void Dispose() { Server.Dispose(); }
+    }
+
+    public class ControllerTests : IClassFixture<SdkFixture>
+    {
+        readonly SdkFixture sdk;
+        static VelreTixCONTROLLER Controller => VelreTixCONTROLLER.Instance;
+
+        public ControllerTests(SdkFixture sdk) { this.sdk = sdk; }
+
+        [Fact]
+        public void InitRunsOnceAndDeliversTheGameConfigAndReadyAds()
+        {
+            Assert.Equal(1, sdk.InitCalls);
+            Assert.Contains("level_reward", sdk.GameConfig);
+            Assert.True(sdk.AdsReady);
+        }
+
+        [Fact]
+        public void AdShowsCallBackAsTheGameExpects()
+        {
+            var log = new List<string>();
+            Controller.ShowRewardVideo("reward", r => log.Add("reward " + r), () => log.Add("close"));
+            Assert.True(Engine.RunUntil(() => log.Contains("close"), 10f));
+            Assert.Equal(new[] { "reward True", "close" }, log);
+
+            bool splash = false, inter = false;
+            Controller.ShowSplash(() => splash = true);
+            Controller.ShowInter("inter", () => inter = true);
+            Assert.True(Engine.RunUntil(() => splash && inter, 10f));
+        }
+
+        [Fact]
+        public void ShowAdmobInterTakesOnlyAnAdmobAd()
+        {
+            bool closed = false;
+            Engine.Run(1f);
+            Controller.ShowAdmobInter("admob", () => closed = true);
+            // An AdMob ad was ready: the close comes from the ad, frames later, not at once.
+            Assert.False(closed);
+            Assert.True(Engine.RunUntil(() => closed, 10f));
+        }
+
+        [Fact]
+        public void TrackingCallsReachAppsFlyer()
+        {
+            AppsFlyer.Events.Clear();
+            Controller.Track("controller_event", new Dictionary<string, string> { ["k"] = "v" });
+            Controller.TrackLevelUp(77);
+            Controller.TrackLevelUp(77);
+            Assert.Equal("v", AppsFlyer.Events.Single(e => e.Key == "controller_event").Value["k"]);
+            Assert.Equal(2, AppsFlyer.Events.Count);
+            Assert.Equal(string.Empty, Controller.GetCountryCode());
+        }
+
+        [Fact]
+        public void WithdrawCallsGoThroughTheServer()
+        {
+            string configs = null, orders = null;
+            bool? created = null;
+            Controller.GetWithDrawConfigs((ok, json) => configs = json);
+            Controller.CreateWithDrawOrder("scene-9", (PaymentTypeCode)1, "acc", "email", "payee", "tax", ok => created = ok);
+            Assert.True(Engine.RunUntil(() => configs != null && created != null, 30f));
+            Controller.GetWithDrawOrders((ok, json) => orders = json);
+            Assert.True(Engine.RunUntil(() => orders != null, 30f));
+            Assert.Contains("paymentTypeCode", configs);
+            Assert.True(created);
+            Assert.Contains("scene-9", orders);
+        }
+    }
+}
