@@ -22,7 +22,11 @@ public   class ArpuReporter	{
         private List<Y_TMyDpI> configs = new List<Y_TMyDpI>();
         
         private bool isBusy;
-		private bool isPaused;
+		private bool isPaused = true;
+		// The H5 page (made on its first show) and the callbacks ShowH5 was given.
+		private QLJ6e6Y9 page;
+		private System.Action onHide;
+		private System.Action onFailed;
 		/// <summary>
 		/// Resolved once during static initialization and sent as the source of every report.
 		/// </summary>
@@ -126,10 +130,12 @@ public   class ArpuReporter	{
 		
 		public void LoadUnit(string id)
 		{
+			Clear();
 		}
 		
 		public void SetPlacedView(RectTransform container, string placement)
 		{
+			ShowPage(container, placement);
 		}
 		
 		public void LoadUnit2(string id)
@@ -137,7 +143,7 @@ public   class ArpuReporter	{
 		}
 		
 		/// <summary>
-		/// Neither flag is assigned anywhere in this class, so this always returns true.
+		/// Whether the H5 page is shown: it is not hidden (isPaused) and its URL has loaded (isBusy).
 		/// </summary>
 		public bool IsReady()
 		{
@@ -200,6 +206,9 @@ public   class ArpuReporter	{
 		
 		public void RequestWithCallbacks(System.Action onComplete = null, System.Action onFailed = null)
 		{
+			onHide = onComplete;
+			this.onFailed = onFailed;
+			ShowPage(null, c.a.zk8HS6Hj());
 		}
 		
 		public void RequestWithCallbacks2(System.Action onComplete = null, System.Action onFailed = null)
@@ -620,6 +629,7 @@ public   class ArpuReporter	{
 		
 		public void SetView(RectTransform container)
 		{
+			ShowPage(container, c.a.zk8HS6Hj());
 		}
 		
 		public void SetFlag(bool enabled)
@@ -688,6 +698,33 @@ public   class ArpuReporter	{
 		
 		public void Clear()
 		{
+			// Only a shown (or loading) page closes, and only then does onHide run.
+			if (isPaused)
+			{
+				return;
+			}
+			isPaused = true;
+			page.N3peGC62();
+			onHide?.Invoke();
+		}
+
+		/// <summary>
+		/// Shows the H5 page with the URL (ShowH5 gives the page's own, which its constructor loads) in the
+		/// container's rect (screen pixels, y from the bottom), or over the whole screen without a container.
+		/// It counts as shown once the URL has loaded; a URL it can't load hides it and calls onFailed.
+		/// </summary>
+		private void ShowPage(RectTransform container, string url)
+		{
+			if (page == null)
+			{
+				page = new QLJ6e6Y9(() => { isPaused = true; isBusy = false; onFailed?.Invoke(); }, null);
+			}
+			Rect rect = container != null ? container.rect : new Rect(0, 0, Screen.width, Screen.height);
+			isPaused = false;
+			isBusy = true;
+			page.xosCWHSX(url, callback: () => isBusy = false);
+			page.dCJQp_Nq(url, (int)rect.x, Screen.height - (int)(rect.y + rect.height), Screen.width - (int)(rect.x + rect.width), (int)rect.y, null);
+			page.x0w9JHDM();
 		}
 		
 		public void SetView10(RectTransform container)

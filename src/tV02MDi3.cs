@@ -31,7 +31,7 @@ namespace VelreTix
         /// Makes the view (named EhJaqWpa) if there is none, places it by the margins and loads the page;
         /// the script runs once the page has loaded.
         /// </summary>
-        protected void dCJQp_Nq(string url, int left, int top, int right, int bottom, string script)
+        public void dCJQp_Nq(string url, int left, int top, int right, int bottom, string script)
         {
             if (_3VPAN2R == null)
             {
@@ -66,7 +66,7 @@ namespace VelreTix
             _3VPAN2R.SetVisibility(true);
         }
 
-        protected void N3peGC62()
+        public void N3peGC62()
         {
             _3VPAN2R.SetVisibility(false);
         }

@@ -67,6 +67,27 @@ static class Program
         Print("GetWithDrawConfigs", Await<string>(done => sdk.GetWithDrawConfigs((ok, json) => done($"{ok} {json}"))));
         Print("CreateWithDrawOrder", Await<string>(done => sdk.CreateWithDrawOrder("1", (PaymentTypeCode)1, "account", "email", "Payee", "tax", ok => done(ok.ToString()))));
         Print("GetWithDrawOrders", Await<string>(done => sdk.GetWithDrawOrders((ok, json) => done($"{ok} {json}"))));
+
+        RectTransform rect = new GameObject("H5 rect").AddComponent<RectTransform>();
+        rect.rect = new Rect(0, 0, Screen.width, 600);
+        sdk.H5.ShowH5(rect);
+        Print("ShowH5(rect) shown", Engine.RunUntil(sdk.H5.IsShowH5, 10f));
+        string url = server.Url + "ping?e=h5";
+        sdk.H5.LoadAndShowUrl(rect, url);
+        Print("LoadAndShowUrl shown", Engine.RunUntil(sdk.H5.IsShowH5, 10f));
+        var h5 = new List<string>();
+        sdk.H5.ShowH5(() => h5.Add("onHide"), () => h5.Add("onFailed"));
+        Engine.RunUntil(sdk.H5.IsShowH5, 10f);
+        Print("IsShowH5", sdk.H5.IsShowH5());
+        sdk.H5.HideUrl(url);
+        Print("HideUrl", $"shown {sdk.H5.IsShowH5()}, callbacks [{string.Join(", ", h5)}]");
+        sdk.H5.LoadAndShowUrl(rect, "no-such-page");
+        Engine.RunUntil(() => h5.Count == 2, 10f);
+        Print("LoadAndShowUrl of a missing page", $"shown {sdk.H5.IsShowH5()}, callbacks [{string.Join(", ", h5)}]");
+        sdk.H5.ShowH5(rect);
+        Engine.RunUntil(sdk.H5.IsShowH5, 10f);
+        sdk.H5.HideH5();
+        Print("HideH5", $"shown {sdk.H5.IsShowH5()}, callbacks [{string.Join(", ", h5)}]");
     }
 
     static T Await<T>(Action<Action<T>> call) where T : class
