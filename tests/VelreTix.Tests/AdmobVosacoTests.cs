@@ -17,7 +17,7 @@ namespace VelreTix.Tests
         static readonly string Apps = nameof(c.a.l2RYayEp), Switch = nameof(c.a.fgV9amGc), On = nameof(c.a.g2rzMs7W);
 
         /// <summary>AdmobManager starts the SDK once per process; a test that needs a fresh start clears that.</summary>
-        static void FreshAdmob()
+        internal static void FreshAdmob()
         {
             foreach (string name in new[] { "initialized", "adsPreloaded" })
                 typeof(AdmobManager).GetField(name, BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, false);

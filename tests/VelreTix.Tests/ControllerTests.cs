@@ -26,8 +26,8 @@ namespace VelreTix.Tests
             SDKConfig.KwaiVideoUnitId = "kwai-video";
             SDKConfig.BigoSplashUnitId = "bigo-splash";
             SDKConfig.AdmobAppId = "admob-app";
-            SDKConfig.AdmobInterUnitId = "admob-inter";
-            SDKConfig.AdmobVideoUnitId = "admob-video";
+            // AdMob starts once per process: the AdMob tests may have started it already.
+            AdmobVosacoTests.FreshAdmob();
             VelreTixCONTROLLER.Instance.Init(ok => InitCalls++, "game_config", (ok, json) => GameConfig = json);
             VelreTixCONTROLLER.Instance.Init(ok => InitCalls++, "game_config", null);
             AdsReady = Engine.RunUntil(() => GameConfig != null && VelreTixCONTROLLER.Instance.IsVideoReady()
