@@ -100,6 +100,7 @@ static class Program
 
     static void Print(string job, object result)
     {
-        Console.WriteLine($"==> {job}: {result}");
+        // Results that are JSON print on one line.
+        Console.WriteLine($"==> {job}: {System.Text.RegularExpressions.Regex.Replace($"{result}", @"\s*\n\s*", " ")}");
     }
 }
