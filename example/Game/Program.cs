@@ -1,6 +1,8 @@
 // The example host: it does the Unity player's part (load hooks, frames) and calls the SDK as a game would.
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using AppsFlyerSDK;
 using Stubs;
 using UnityEngine;
 using VelreTix;
@@ -20,6 +22,10 @@ static class Program
         SDKConfig.KwaiInterUnitId = "kwai-inter";
         SDKConfig.KwaiVideoUnitId = "kwai-video";
         SDKConfig.BigoSplashUnitId = "bigo-splash";
+        // The device's country (what the Java call that DeviceValues.ValueB makes answers), and a
+        // non-organic install whose media source the server's ARPU config names.
+        AndroidJavaObject.Answers[c.a.O62eKNon()] = "BR";
+        AppsFlyer.ConversionData = "{\"af_status\":\"Non-organic\",\"media_source\":\"facebook\"}";
         Engine.Start(typeof(VelreTixCONTROLLER).Assembly);
 
         VelreTixCONTROLLER sdk = VelreTixCONTROLLER.Instance;
@@ -58,8 +64,12 @@ static class Program
 
         sdk.Track("example_event", new Dictionary<string, string> { ["score"] = "42" });
         sdk.TrackLevelUp(2);
-        Print("events sent to AppsFlyer", AppsFlyerSDK.AppsFlyer.Events.Count);
+        Print("events sent to AppsFlyer", AppsFlyer.Events.Count);
         Print("GetCountryCode", sdk.GetCountryCode());
+        // The ARPU report comes a timer's interval (60 s) after Init.
+        Func<KeyValuePair<string, Dictionary<string, string>>, bool> isArpu = e => e.Key == c.a.ceh() && e.Value.TryGetValue(c.a._kxlXYN_(), out string network) && network == "facebook";
+        Engine.RunUntil(() => AppsFlyer.Events.Any(isArpu), 70f);
+        Print("ARPU event", string.Join(", ", AppsFlyer.Events.FirstOrDefault(isArpu).Value ?? new Dictionary<string, string>()));
         Print("SdkVersion", VelreTixCONTROLLER.SdkVersion);
         sdk.RegistIosParam(code => Print("iOS param", code));
         Print("RegistIosParam", "registered");

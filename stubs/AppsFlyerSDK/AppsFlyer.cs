@@ -1,11 +1,20 @@
 // Stand-in for the AppsFlyer Unity plugin (AppsFlyerSDK.AppsFlyer): no attribution service. It keeps the
 // settings it is given, and prints each event sent and keeps it in Events, so a host or a test can read it.
+// A frame after startSDK it delivers the conversion data the host has set to the object given to initSDK.
+using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 
 namespace AppsFlyerSDK
 {
+    /// <summary>The plug-in's conversion-data callbacks, as far as the SDK implements them.</summary>
+    public interface IAppsFlyerConversionData
+    {
+        void onConversionDataSuccess(string conversionData);
+        void onConversionDataFail(string error);
+    }
+
     public static class AppsFlyer
     {
         /// <summary>Every event sent since the process started (or since the last Clear), oldest first.</summary>
@@ -28,7 +37,22 @@ namespace AppsFlyerSDK
             CallbackObject = gameObject;
         }
 
-        public static void startSDK() { Started = true; }
+        /// <summary>The install's conversion data (JSON), delivered a frame after startSDK; null delivers a
+        /// failure. By default an organic install, with no media source.</summary>
+        public static string ConversionData = "{\"af_status\":\"Organic\"}";
+
+        public static void startSDK()
+        {
+            Started = true;
+            if (CallbackObject is IAppsFlyerConversionData receiver) CallbackObject.StartCoroutine(Deliver(receiver));
+        }
+
+        static IEnumerator Deliver(IAppsFlyerConversionData receiver)
+        {
+            yield return null;
+            if (ConversionData == null) receiver.onConversionDataFail("no conversion data");
+            else receiver.onConversionDataSuccess(ConversionData);
+        }
 
         public static void sendEvent(string eventName, Dictionary<string, string> eventValues)
         {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using AppsFlyerSDK;
 using Newtonsoft.Json;
 using Stubs;
 using UnityEngine;
@@ -112,26 +111,6 @@ namespace VelreTix.Tests
             finally
             {
                 s.MediationSettingsReceived -= onSettings;
-            }
-        }
-
-        [Fact]
-        public void ArpuIsReportedWhenAConfigEntryMatchesCountryAndNetwork()
-        {
-            string network = RfaKAieg.ddl;
-            RfaKAieg.ddl = "facebook";
-            AppsFlyer.Clear();
-            try
-            {
-                ArpuReporter.Instance.RequestConfig();
-                Assert.True(Engine.RunUntil(() => AppsFlyer.Events.Any(e => e.Key == nameof(c.a.ceh)), 90f));
-                Dictionary<string, string> values = AppsFlyer.Events.First(e => e.Key == nameof(c.a.ceh)).Value;
-                Assert.Equal("0.05", values[nameof(c.a.Mv6y7d4h)]);
-                Assert.Equal("facebook", values[nameof(c.a._kxlXYN_)]);
-            }
-            finally
-            {
-                RfaKAieg.ddl = network;
             }
         }
 

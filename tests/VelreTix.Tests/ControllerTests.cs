@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using AppsFlyerSDK;
 using Stubs;
 using UnityEngine;
@@ -14,6 +15,7 @@ namespace VelreTix.Tests
     public sealed class SdkFixture : IDisposable
     {
         public readonly GameServer Server = GameServer.Start();
+        readonly string network = RfaKAieg.ddl;
         public int InitCalls;
         public string GameConfig;
         public bool AdsReady;
@@ -28,13 +30,24 @@ namespace VelreTix.Tests
             SDKConfig.AdmobAppId = "admob-app";
             // AdMob starts once per process: the AdMob tests may have started it already.
             AdmobVosacoTests.FreshAdmob();
+            // The device's country, and an install from a network that the server's ARPU config names.
+            AndroidJavaObject.Answers[c.a.O62eKNon()] = "BR";
+            AppsFlyer.ConversionData = "{\"af_status\":\"Non-organic\",\"media_source\":\"facebook\"}";
+            // AppsFlyer starts once per process: the tracking tests may have started it already.
+            typeof(RfaKAieg).GetField("ow", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, false);
             VelreTixCONTROLLER.Instance.Init(ok => InitCalls++, "game_config", (ok, json) => GameConfig = json);
             VelreTixCONTROLLER.Instance.Init(ok => InitCalls++, "game_config", null);
             AdsReady = Engine.RunUntil(() => GameConfig != null && VelreTixCONTROLLER.Instance.IsVideoReady()
                 && VelreTixCONTROLLER.Instance.IsInterReady() && VelreTixCONTROLLER.Instance.IsSplashReady(), 30f);
         }
 
-        public void Dispose() { Server.Dispose(); }
+        public void Dispose()
+        {
+            Server.Dispose();
+            // The other tests see no country and no network, so the ARPU reports stop.
+            AndroidJavaObject.Answers.Clear();
+            RfaKAieg.ddl = network;
+        }
     }
 
     public class ControllerTests : IClassFixture<SdkFixture>
@@ -86,7 +99,18 @@ namespace VelreTix.Tests
             Controller.TrackLevelUp(77);
             Assert.Equal("v", AppsFlyer.Events.Single(e => e.Key == "controller_event").Value["k"]);
             Assert.Equal(2, AppsFlyer.Events.Count);
-            Assert.Equal(string.Empty, Controller.GetCountryCode());
+            Assert.Equal("BR", Controller.GetCountryCode());
+        }
+
+        [Fact]
+        public void ArpuIsReportedForTheInstallsNetworkAndCountry()
+        {
+            Func<KeyValuePair<string, Dictionary<string, string>>, bool> arpu =
+                e => e.Key == nameof(c.a.ceh) && e.Value.TryGetValue(nameof(c.a._kxlXYN_), out string n) && n == "facebook";
+            Assert.True(Engine.RunUntil(() => AppsFlyer.Events.Any(arpu), 90f));
+            Dictionary<string, string> values = AppsFlyer.Events.First(arpu).Value;
+            Assert.Equal("0.05", values[nameof(c.a.Mv6y7d4h)]);
+            Assert.Equal("BR", values[nameof(c.a.nXuGIMZz)]);
         }
 
         [Fact]

@@ -83,12 +83,16 @@ namespace VelreTix.Tests
                 using (var log = new ConsoleCapture())
                 {
                     SDKConfig.IsPrintLog = true;
-                    // The device stand-in answers empty, so the code is empty here.
-                    Assert.Equal("", DeviceValues.ValueB);
-                    Assert.Equal(1, log.Count(nameof(c.a.iZP5_dZp)));
+                    AndroidJavaObject.Answers[c.a.O62eKNon()] = "MX";
+                    Assert.Equal("MX", DeviceValues.ValueB);
+                    Assert.Equal(1, log.Count(nameof(c.a.iZP5_dZp) + "MX"));
                 }
             }
-            finally { SDKConfig.IsPrintLog = false; }
+            finally
+            {
+                SDKConfig.IsPrintLog = false;
+                AndroidJavaObject.Answers.Clear();
+            }
         }
     }
 }
