@@ -64,6 +64,9 @@ static class Program
 
         sdk.Track("example_event", new Dictionary<string, string> { ["score"] = "42" });
         sdk.TrackLevelUp(2);
+        Print("TrackLevelUp(2) event", AppsFlyer.Events.Last().Key);
+        sdk.TrackLevelUp(3);
+        Print("TrackLevelUp(3) event", AppsFlyer.Events.Last().Key);
         Print("events sent to AppsFlyer", AppsFlyer.Events.Count);
         Print("GetCountryCode", sdk.GetCountryCode());
         // The ARPU report comes a timer's interval (60 s) after Init.

@@ -21,19 +21,16 @@ namespace AppsFlyerSDK
         public static readonly List<KeyValuePair<string, Dictionary<string, string>>> Events =
             new List<KeyValuePair<string, Dictionary<string, string>>>();
 
-        public static bool IsDebug { get; private set; }
         public static string DevKey { get; private set; }
-        public static string AppId { get; private set; }
         public static MonoBehaviour CallbackObject { get; private set; }
         /// <summary>Whether startSDK has been called in this process (Clear keeps it).</summary>
         public static bool Started { get; private set; }
 
-        public static void setIsDebug(bool shouldEnable) { IsDebug = shouldEnable; }
+        public static void setIsDebug(bool shouldEnable) { }
 
         public static void initSDK(string devKey, string appID, MonoBehaviour gameObject)
         {
             DevKey = devKey;
-            AppId = appID;
             CallbackObject = gameObject;
         }
 
@@ -66,9 +63,7 @@ namespace AppsFlyerSDK
         public static void Clear()
         {
             Events.Clear();
-            IsDebug = false;
             DevKey = null;
-            AppId = null;
             CallbackObject = null;
         }
     }

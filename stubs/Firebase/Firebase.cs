@@ -5,7 +5,7 @@ using System.Threading.Tasks;
 
 namespace Firebase
 {
-    public enum DependencyStatus { Available, UnavailableOther }
+    public enum DependencyStatus { Available }
 
     public sealed class FirebaseApp
     {
@@ -35,13 +35,11 @@ namespace Firebase.Messaging
 
     public sealed class MessageReceivedEventArgs : EventArgs
     {
-        public MessageReceivedEventArgs(FirebaseMessage message) { Message = message; }
         public FirebaseMessage Message { get; }
     }
 
     public sealed class TokenReceivedEventArgs : EventArgs
     {
-        public TokenReceivedEventArgs(string token) { Token = token; }
         public string Token { get; }
     }
 

@@ -9,7 +9,7 @@ using UnityEngine;
 
 namespace GoogleMobileAds.Api
 {
-    public enum AdapterState { NotReady, Ready }
+    public enum AdapterState { Ready }
 
     public class AdapterStatus
     {

@@ -1,5 +1,8 @@
 // Stand-in for the hidden-string table c.a: each member returns its own name, so keys stay distinct.
-// It decodes nothing and holds no guessed text.
+// It decodes nothing and holds no guessed text. A member that src passes as the format of string.Format or
+// Debug.LogFormat returns its name followed by {0}..{n-1}, n the most arguments its callers pass, so a
+// formatted result carries its arguments. A member passed as a Guid or number format (ToString(member),
+// ToString(member, culture)) returns "", the default format.
 namespace c
 {
     public static class a
@@ -9,7 +12,7 @@ namespace c
         public static string A2UteTw1() { return nameof(A2UteTw1); }
         public static string A4E1Vz0J() { return nameof(A4E1Vz0J); }
         public static string A4Vw1zfG() { return nameof(A4Vw1zfG); }
-        public static string A7SiI3mK() { return nameof(A7SiI3mK); }
+        public static string A7SiI3mK() { return nameof(A7SiI3mK) + "{0}{1}{2}"; }
         public static string A9VNeq4B() { return nameof(A9VNeq4B); }
         public static string ACMSd12B() { return nameof(ACMSd12B); }
         public static string ADFkOLfx() { return nameof(ADFkOLfx); }
@@ -19,14 +22,14 @@ namespace c
         public static string AJRNqE32() { return nameof(AJRNqE32); }
         public static string AJt7uQCx() { return nameof(AJt7uQCx); }
         public static string AMDvkVqP() { return nameof(AMDvkVqP); }
-        public static string AMRIvgEl() { return nameof(AMRIvgEl); }
+        public static string AMRIvgEl() { return nameof(AMRIvgEl) + "{0}"; }
         public static string AMlX86ZF() { return nameof(AMlX86ZF); }
         public static string APgnhT8Q() { return nameof(APgnhT8Q); }
         public static string AQYlpY2y() { return nameof(AQYlpY2y); }
-        public static string AQa0sq2_() { return nameof(AQa0sq2_); }
+        public static string AQa0sq2_() { return nameof(AQa0sq2_) + "{0}{1}"; }
         public static string ASO2CTor() { return nameof(ASO2CTor); }
         public static string AT0aImeX() { return nameof(AT0aImeX); }
-        public static string AUq2wFtL() { return nameof(AUq2wFtL); }
+        public static string AUq2wFtL() { return nameof(AUq2wFtL) + "{0}{1}"; }
         public static string AV9WFmLA() { return nameof(AV9WFmLA); }
         public static string AW4ZqMJc() { return nameof(AW4ZqMJc); }
         public static string AWII3VVX() { return nameof(AWII3VVX); }
@@ -42,13 +45,13 @@ namespace c
         public static string Ap8msrVe() { return nameof(Ap8msrVe); }
         public static string AsTGIERB() { return nameof(AsTGIERB); }
         public static string AybcQR2O() { return nameof(AybcQR2O); }
-        public static string B0l8NRHp() { return nameof(B0l8NRHp); }
+        public static string B0l8NRHp() { return nameof(B0l8NRHp) + "{0}{1}{2}"; }
         public static string B2DqrynC() { return nameof(B2DqrynC); }
         public static string B6WinWKo() { return nameof(B6WinWKo); }
-        public static string B80j3z1A() { return nameof(B80j3z1A); }
+        public static string B80j3z1A() { return nameof(B80j3z1A) + "{0}"; }
         public static string B8YNOSDN() { return nameof(B8YNOSDN); }
-        public static string BDqorvnJ() { return nameof(BDqorvnJ); }
-        public static string BE4Psw3A() { return nameof(BE4Psw3A); }
+        public static string BDqorvnJ() { return nameof(BDqorvnJ) + "{0}{1}{2}"; }
+        public static string BE4Psw3A() { return nameof(BE4Psw3A) + "{0}"; }
         public static string BEywgrVS() { return nameof(BEywgrVS); }
         public static string BF8eOQVn() { return nameof(BF8eOQVn); }
         public static string BGTFt1da() { return nameof(BGTFt1da); }
@@ -56,7 +59,7 @@ namespace c
         public static string BIs4HAgy() { return nameof(BIs4HAgy); }
         public static string BPlYnvFn() { return nameof(BPlYnvFn); }
         public static string BRZRnWF_() { return nameof(BRZRnWF_); }
-        public static string BTHvvRGo() { return nameof(BTHvvRGo); }
+        public static string BTHvvRGo() { return nameof(BTHvvRGo) + "{0}"; }
         public static string BUWuzzcJ() { return nameof(BUWuzzcJ); }
         public static string BV4IXYCO() { return nameof(BV4IXYCO); }
         public static string BVnB0yKB() { return nameof(BVnB0yKB); }
@@ -64,11 +67,11 @@ namespace c
         public static string BZSzkxCe() { return nameof(BZSzkxCe); }
         public static string BZdFTT38() { return nameof(BZdFTT38); }
         public static string Bat1BNus() { return nameof(Bat1BNus); }
-        public static string Bb58pMQ_() { return nameof(Bb58pMQ_); }
+        public static string Bb58pMQ_() { return nameof(Bb58pMQ_) + "{0}{1}{2}{3}"; }
         public static string BcwFzjmP() { return nameof(BcwFzjmP); }
         public static string Bh1iYjuE() { return nameof(Bh1iYjuE); }
         public static string Bi748GJ8() { return nameof(Bi748GJ8); }
-        public static string BiDvDYlp() { return nameof(BiDvDYlp); }
+        public static string BiDvDYlp() { return nameof(BiDvDYlp) + "{0}"; }
         public static string Bm26Cf2D() { return nameof(Bm26Cf2D); }
         public static string BodjKXz_() { return nameof(BodjKXz_); }
         public static string BrIuzb7b() { return nameof(BrIuzb7b); }
@@ -94,7 +97,7 @@ namespace c
         public static string CPam94PF() { return nameof(CPam94PF); }
         public static string CSNb6afI() { return nameof(CSNb6afI); }
         public static string CX5SE9Hc() { return nameof(CX5SE9Hc); }
-        public static string CX6uOii3() { return nameof(CX6uOii3); }
+        public static string CX6uOii3() { return nameof(CX6uOii3) + "{0}{1}{2}{3}{4}{5}"; }
         public static string C_SXfjEh() { return nameof(C_SXfjEh); }
         public static string CbJInY41() { return nameof(CbJInY41); }
         public static string ChsYbVgy() { return nameof(ChsYbVgy); }
@@ -122,11 +125,11 @@ namespace c
         public static string DPhWNXOO() { return nameof(DPhWNXOO); }
         public static string DSrVEvaa() { return nameof(DSrVEvaa); }
         public static string DTk34pzD() { return nameof(DTk34pzD); }
-        public static string DZeA9z7a() { return nameof(DZeA9z7a); }
+        public static string DZeA9z7a() { return nameof(DZeA9z7a) + "{0}"; }
         public static string DZeYWXFX() { return nameof(DZeYWXFX); }
         public static string D_YMx9lz() { return nameof(D_YMx9lz); }
         public static string Dblxetzp() { return nameof(Dblxetzp); }
-        public static string DdL3mrMO() { return nameof(DdL3mrMO); }
+        public static string DdL3mrMO() { return nameof(DdL3mrMO) + "{0}"; }
         public static string Dkgmg2Xs() { return nameof(Dkgmg2Xs); }
         public static string DmYKhHpG() { return nameof(DmYKhHpG); }
         public static string Dmv1ANaa() { return nameof(Dmv1ANaa); }
@@ -141,7 +144,7 @@ namespace c
         public static string E3xDPwK3() { return nameof(E3xDPwK3); }
         public static string E5apwjBS() { return nameof(E5apwjBS); }
         public static string E65w9a4F() { return nameof(E65w9a4F); }
-        public static string EAT_cIpk() { return nameof(EAT_cIpk); }
+        public static string EAT_cIpk() { return nameof(EAT_cIpk) + "{0}{1}"; }
         public static string ED8xSr87() { return nameof(ED8xSr87); }
         public static string EDbkH1YZ() { return nameof(EDbkH1YZ); }
         public static string EICpEeRf() { return nameof(EICpEeRf); }
@@ -150,7 +153,7 @@ namespace c
         public static string EKwjAyK6() { return nameof(EKwjAyK6); }
         public static string EMCPxn7i() { return nameof(EMCPxn7i); }
         public static string EODwcAmS() { return nameof(EODwcAmS); }
-        public static string EOgtWD3E() { return nameof(EOgtWD3E); }
+        public static string EOgtWD3E() { return nameof(EOgtWD3E) + "{0}{1}"; }
         public static string ETghMmnX() { return nameof(ETghMmnX); }
         public static string EUjUQfv8() { return nameof(EUjUQfv8); }
         public static string EUsqkiEm() { return nameof(EUsqkiEm); }
@@ -178,7 +181,7 @@ namespace c
         public static string F4dml8TT() { return nameof(F4dml8TT); }
         public static string F7W5Fy3Q() { return nameof(F7W5Fy3Q); }
         public static string F8UrfPF7() { return nameof(F8UrfPF7); }
-        public static string F8VTFtqV() { return nameof(F8VTFtqV); }
+        public static string F8VTFtqV() { return nameof(F8VTFtqV) + "{0}"; }
         public static string F9aCPlLt() { return nameof(F9aCPlLt); }
         public static string FB54lTOv() { return nameof(FB54lTOv); }
         public static string FBRnzPJR() { return nameof(FBRnzPJR); }
@@ -201,7 +204,7 @@ namespace c
         public static string FrsbxHzU() { return nameof(FrsbxHzU); }
         public static string Ft1CFEnS() { return nameof(Ft1CFEnS); }
         public static string FukZlWHn() { return nameof(FukZlWHn); }
-        public static string FxpN7uf_() { return nameof(FxpN7uf_); }
+        public static string FxpN7uf_() { return nameof(FxpN7uf_) + "{0}"; }
         public static string FzGrFZJB() { return nameof(FzGrFZJB); }
         public static string FzPh3ldc() { return nameof(FzPh3ldc); }
         public static string G0QuCwnv() { return nameof(G0QuCwnv); }
@@ -213,10 +216,10 @@ namespace c
         public static string GG0IpT6V() { return nameof(GG0IpT6V); }
         public static string GGN5Xjyw() { return nameof(GGN5Xjyw); }
         public static string GGdyM_B0() { return nameof(GGdyM_B0); }
-        public static string GL4AYkzM() { return nameof(GL4AYkzM); }
+        public static string GL4AYkzM() { return nameof(GL4AYkzM) + "{0}{1}"; }
         public static string GLLF3NbD() { return nameof(GLLF3NbD); }
         public static string GLlji7Qy() { return nameof(GLlji7Qy); }
-        public static string GOoVNREW() { return nameof(GOoVNREW); }
+        public static string GOoVNREW() { return nameof(GOoVNREW) + "{0}"; }
         public static string GVxFDUmM() { return nameof(GVxFDUmM); }
         public static string GXP3J0hx() { return nameof(GXP3J0hx); }
         public static string GZQuc6x7() { return nameof(GZQuc6x7); }
@@ -234,7 +237,7 @@ namespace c
         public static string GlHyRdhP() { return nameof(GlHyRdhP); }
         public static string GmiFftze() { return nameof(GmiFftze); }
         public static string GmnH0DiB() { return nameof(GmnH0DiB); }
-        public static string GnpUllYK() { return nameof(GnpUllYK); }
+        public static string GnpUllYK() { return nameof(GnpUllYK) + "{0}{1}{2}{3}"; }
         public static string Gps3wy6_() { return nameof(Gps3wy6_); }
         public static string GptZKbAE() { return nameof(GptZKbAE); }
         public static string GqMup0hc() { return nameof(GqMup0hc); }
@@ -244,8 +247,8 @@ namespace c
         public static string Gy5AwOMV() { return nameof(Gy5AwOMV); }
         public static string GyUm70Zm() { return nameof(GyUm70Zm); }
         public static string GzJufbwo() { return nameof(GzJufbwo); }
-        public static string H3Kzt7rR() { return nameof(H3Kzt7rR); }
-        public static string H3VBPk_i() { return nameof(H3VBPk_i); }
+        public static string H3Kzt7rR() { return string.Empty; }
+        public static string H3VBPk_i() { return nameof(H3VBPk_i) + "{0}"; }
         public static string H3l5EGcs() { return nameof(H3l5EGcs); }
         public static string H3wdwfI2() { return nameof(H3wdwfI2); }
         public static string H6IZy2Bi() { return nameof(H6IZy2Bi); }
@@ -280,10 +283,10 @@ namespace c
         public static string HyN8TGp9() { return nameof(HyN8TGp9); }
         public static string HzuvZkIo() { return nameof(HzuvZkIo); }
         public static string I08Cz6xB() { return nameof(I08Cz6xB); }
-        public static string I2L43OKF() { return nameof(I2L43OKF); }
+        public static string I2L43OKF() { return nameof(I2L43OKF) + "{0}"; }
         public static string I2oQWotj() { return nameof(I2oQWotj); }
         public static string I4XVCgDC() { return nameof(I4XVCgDC); }
-        public static string I8y4RTNP() { return nameof(I8y4RTNP); }
+        public static string I8y4RTNP() { return nameof(I8y4RTNP) + "{0}"; }
         public static string I9rfajo6() { return nameof(I9rfajo6); }
         public static string IBtsFXin() { return nameof(IBtsFXin); }
         public static string IC5ysvv8() { return nameof(IC5ysvv8); }
@@ -292,7 +295,7 @@ namespace c
         public static string IF5QttPr() { return nameof(IF5QttPr); }
         public static string IGSQZ_I_() { return nameof(IGSQZ_I_); }
         public static string ILCE_unu() { return nameof(ILCE_unu); }
-        public static string ILehsG2B() { return nameof(ILehsG2B); }
+        public static string ILehsG2B() { return nameof(ILehsG2B) + "{0}"; }
         public static string IQgCFocd() { return nameof(IQgCFocd); }
         public static string ITftYmvT() { return nameof(ITftYmvT); }
         public static string IUNR6uE8() { return nameof(IUNR6uE8); }
@@ -322,7 +325,7 @@ namespace c
         public static string Iu2Dbqhu() { return nameof(Iu2Dbqhu); }
         public static string IvCLjjf1() { return nameof(IvCLjjf1); }
         public static string Iw03U0jB() { return nameof(Iw03U0jB); }
-        public static string IwZT5Bdv() { return nameof(IwZT5Bdv); }
+        public static string IwZT5Bdv() { return nameof(IwZT5Bdv) + "{0}"; }
         public static string J4MgYoAS() { return nameof(J4MgYoAS); }
         public static string J9tarXXu() { return nameof(J9tarXXu); }
         public static string JGbEpZOI() { return nameof(JGbEpZOI); }
@@ -338,17 +341,17 @@ namespace c
         public static string JTv9_cDt() { return nameof(JTv9_cDt); }
         public static string JTycEb70() { return nameof(JTycEb70); }
         public static string JVPebn8P() { return nameof(JVPebn8P); }
-        public static string JVTxT_M9() { return nameof(JVTxT_M9); }
+        public static string JVTxT_M9() { return nameof(JVTxT_M9) + "{0}"; }
         public static string JW3eZgcx() { return nameof(JW3eZgcx); }
         public static string JXV9HaOx() { return nameof(JXV9HaOx); }
         public static string J_7M3E4H() { return nameof(J_7M3E4H); }
         public static string Ja1T3rHQ() { return nameof(Ja1T3rHQ); }
         public static string Ja4DWWOw() { return nameof(Ja4DWWOw); }
-        public static string JaFeQznQ() { return nameof(JaFeQznQ); }
+        public static string JaFeQznQ() { return nameof(JaFeQznQ) + "{0}{1}"; }
         public static string Jd8SF1LL() { return nameof(Jd8SF1LL); }
         public static string JfxYBrBp() { return nameof(JfxYBrBp); }
         public static string JgcwjlAw() { return nameof(JgcwjlAw); }
-        public static string Jje6OsV3() { return nameof(Jje6OsV3); }
+        public static string Jje6OsV3() { return nameof(Jje6OsV3) + "{0}{1}{2}{3}{4}"; }
         public static string Jm6GajdP() { return nameof(Jm6GajdP); }
         public static string JmTv10gu() { return nameof(JmTv10gu); }
         public static string Jn5nQqSd() { return nameof(Jn5nQqSd); }
@@ -376,9 +379,9 @@ namespace c
         public static string KEHHA8Rd() { return nameof(KEHHA8Rd); }
         public static string KGLpFSWt() { return nameof(KGLpFSWt); }
         public static string KKTIJKPH() { return nameof(KKTIJKPH); }
-        public static string KNDu2DbG() { return nameof(KNDu2DbG); }
+        public static string KNDu2DbG() { return nameof(KNDu2DbG) + "{0}"; }
         public static string KPMDmnDD() { return nameof(KPMDmnDD); }
-        public static string KRECbsQi() { return nameof(KRECbsQi); }
+        public static string KRECbsQi() { return nameof(KRECbsQi) + "{0}"; }
         public static string KRLQmThw() { return nameof(KRLQmThw); }
         public static string KRTP1VDp() { return nameof(KRTP1VDp); }
         public static string KS4dq4LE() { return nameof(KS4dq4LE); }
@@ -388,7 +391,7 @@ namespace c
         public static string KV5SZpgf() { return nameof(KV5SZpgf); }
         public static string KW_ZTMhT() { return nameof(KW_ZTMhT); }
         public static string KXbnfdhp() { return nameof(KXbnfdhp); }
-        public static string KXxnOfDV() { return nameof(KXxnOfDV); }
+        public static string KXxnOfDV() { return nameof(KXxnOfDV) + "{0}"; }
         public static string Ka_fPQR5() { return nameof(Ka_fPQR5); }
         public static string KavaeyXz() { return nameof(KavaeyXz); }
         public static string Kb00d5rk() { return nameof(Kb00d5rk); }
@@ -413,7 +416,7 @@ namespace c
         public static string LA0qy_FB() { return nameof(LA0qy_FB); }
         public static string LAcopAKz() { return nameof(LAcopAKz); }
         public static string LBEWdnAe() { return nameof(LBEWdnAe); }
-        public static string LBdH1NIU() { return nameof(LBdH1NIU); }
+        public static string LBdH1NIU() { return nameof(LBdH1NIU) + "{0}"; }
         public static string LBmGaCM_() { return nameof(LBmGaCM_); }
         public static string LCHe3A4g() { return nameof(LCHe3A4g); }
         public static string LComMS9E() { return nameof(LComMS9E); }
@@ -452,7 +455,7 @@ namespace c
         public static string MBUhARIX() { return nameof(MBUhARIX); }
         public static string MEGLm3Cu() { return nameof(MEGLm3Cu); }
         public static string MEtYAOpT() { return nameof(MEtYAOpT); }
-        public static string MF_9bE97() { return nameof(MF_9bE97); }
+        public static string MF_9bE97() { return nameof(MF_9bE97) + "{0}{1}{2}{3}"; }
         public static string MFlWc8wY() { return nameof(MFlWc8wY); }
         public static string MG6GcHsj() { return nameof(MG6GcHsj); }
         public static string MJVL1ZfD() { return nameof(MJVL1ZfD); }
@@ -488,7 +491,7 @@ namespace c
         public static string N0v0MtRd() { return nameof(N0v0MtRd); }
         public static string N1sjmzwx() { return nameof(N1sjmzwx); }
         public static string N2nnKiCd() { return nameof(N2nnKiCd); }
-        public static string N4DXja5j() { return nameof(N4DXja5j); }
+        public static string N4DXja5j() { return nameof(N4DXja5j) + "{0}"; }
         public static string N5vogP5d() { return nameof(N5vogP5d); }
         public static string N6xDz1CA() { return nameof(N6xDz1CA); }
         public static string N8wF49AI() { return nameof(N8wF49AI); }
@@ -511,21 +514,21 @@ namespace c
         public static string NUxYHfIu() { return nameof(NUxYHfIu); }
         public static string NVKOmwxm() { return nameof(NVKOmwxm); }
         public static string NVZoruRB() { return nameof(NVZoruRB); }
-        public static string NYAJ2evT() { return nameof(NYAJ2evT); }
+        public static string NYAJ2evT() { return nameof(NYAJ2evT) + "{0}"; }
         public static string NYxeReDi() { return nameof(NYxeReDi); }
         public static string NZY_F7S3() { return nameof(NZY_F7S3); }
         public static string N_p90ps9() { return nameof(N_p90ps9); }
         public static string NgYyNdwx() { return nameof(NgYyNdwx); }
-        public static string NnaO1LHx() { return nameof(NnaO1LHx); }
+        public static string NnaO1LHx() { return string.Empty; }
         public static string NpJvqGsT() { return nameof(NpJvqGsT); }
         public static string NsO2eWvD() { return nameof(NsO2eWvD); }
         public static string NsZzXiXG() { return nameof(NsZzXiXG); }
-        public static string NuCBx4pz() { return nameof(NuCBx4pz); }
-        public static string NwIVqHD2() { return nameof(NwIVqHD2); }
+        public static string NuCBx4pz() { return string.Empty; }
+        public static string NwIVqHD2() { return nameof(NwIVqHD2) + "{0}"; }
         public static string NwQVBDJc() { return nameof(NwQVBDJc); }
         public static string Nx39KmWv() { return nameof(Nx39KmWv); }
         public static string O62eKNon() { return nameof(O62eKNon); }
-        public static string O6FT1eYP() { return nameof(O6FT1eYP); }
+        public static string O6FT1eYP() { return nameof(O6FT1eYP) + "{0}"; }
         public static string O7IAkZN8() { return nameof(O7IAkZN8); }
         public static string O7LFVNut() { return nameof(O7LFVNut); }
         public static string O8G5Zrh6() { return nameof(O8G5Zrh6); }
@@ -543,7 +546,7 @@ namespace c
         public static string OVPGFlg_() { return nameof(OVPGFlg_); }
         public static string OVQfIk0m() { return nameof(OVQfIk0m); }
         public static string OVaBmfOK() { return nameof(OVaBmfOK); }
-        public static string OW3XSvok() { return nameof(OW3XSvok); }
+        public static string OW3XSvok() { return nameof(OW3XSvok) + "{0}"; }
         public static string OanGXMEa() { return nameof(OanGXMEa); }
         public static string Oc3YUWiy() { return nameof(Oc3YUWiy); }
         public static string OeNzQsUP() { return nameof(OeNzQsUP); }
@@ -554,12 +557,12 @@ namespace c
         public static string OmjzEZTh() { return nameof(OmjzEZTh); }
         public static string OpvsuBQI() { return nameof(OpvsuBQI); }
         public static string OrmiuzJM() { return nameof(OrmiuzJM); }
-        public static string OsgGKUn5() { return nameof(OsgGKUn5); }
+        public static string OsgGKUn5() { return nameof(OsgGKUn5) + "{0}{1}"; }
         public static string OtsFhGdJ() { return nameof(OtsFhGdJ); }
         public static string P1EYM5EE() { return nameof(P1EYM5EE); }
         public static string P1IfW1jB() { return nameof(P1IfW1jB); }
         public static string P2Dv3mhq() { return nameof(P2Dv3mhq); }
-        public static string P4pwAkgx() { return nameof(P4pwAkgx); }
+        public static string P4pwAkgx() { return string.Empty; }
         public static string P5EuARuO() { return nameof(P5EuARuO); }
         public static string P5ievkrh() { return nameof(P5ievkrh); }
         public static string P7AsOWUp() { return nameof(P7AsOWUp); }
@@ -580,7 +583,7 @@ namespace c
         public static string PQvYJv4Q() { return nameof(PQvYJv4Q); }
         public static string PRCfdGN0() { return nameof(PRCfdGN0); }
         public static string PRby5c_R() { return nameof(PRby5c_R); }
-        public static string PS0eFtIg() { return nameof(PS0eFtIg); }
+        public static string PS0eFtIg() { return nameof(PS0eFtIg) + "{0}"; }
         public static string PTNZMZzG() { return nameof(PTNZMZzG); }
         public static string PVsPBjj9() { return nameof(PVsPBjj9); }
         public static string PXbVgSjA() { return nameof(PXbVgSjA); }
@@ -592,7 +595,7 @@ namespace c
         public static string Pr_PvGK8() { return nameof(Pr_PvGK8); }
         public static string Px8Xn4JI() { return nameof(Px8Xn4JI); }
         public static string PxQRBus2() { return nameof(PxQRBus2); }
-        public static string Py2DMcRB() { return nameof(Py2DMcRB); }
+        public static string Py2DMcRB() { return nameof(Py2DMcRB) + "{0}{1}{2}{3}{4}"; }
         public static string Q4tGyqER() { return nameof(Q4tGyqER); }
         public static string Q799AJq3() { return nameof(Q799AJq3); }
         public static string QAahqjnQ() { return nameof(QAahqjnQ); }
@@ -601,10 +604,10 @@ namespace c
         public static string QJKIS_Re() { return nameof(QJKIS_Re); }
         public static string QK3WdrsZ() { return nameof(QK3WdrsZ); }
         public static string QL3RHc4Z() { return nameof(QL3RHc4Z); }
-        public static string QMiXmmw6() { return nameof(QMiXmmw6); }
+        public static string QMiXmmw6() { return nameof(QMiXmmw6) + "{0}{1}"; }
         public static string QMjOqpk4() { return nameof(QMjOqpk4); }
         public static string QNfoz1FB() { return nameof(QNfoz1FB); }
-        public static string QOKW3gTk() { return nameof(QOKW3gTk); }
+        public static string QOKW3gTk() { return nameof(QOKW3gTk) + "{0}{1}"; }
         public static string QOvZrBQm() { return nameof(QOvZrBQm); }
         public static string QPENCahk() { return nameof(QPENCahk); }
         public static string QSUcvM64() { return nameof(QSUcvM64); }
@@ -625,10 +628,10 @@ namespace c
         public static string QrrMYcLv() { return nameof(QrrMYcLv); }
         public static string QusBZ3da() { return nameof(QusBZ3da); }
         public static string QvQKOH_3() { return nameof(QvQKOH_3); }
-        public static string QxV2c2Ke() { return nameof(QxV2c2Ke); }
+        public static string QxV2c2Ke() { return nameof(QxV2c2Ke) + "{0}{1}{2}{3}"; }
         public static string Qxd9ItsL() { return nameof(Qxd9ItsL); }
         public static string QyKFfZ0c() { return nameof(QyKFfZ0c); }
-        public static string QyYHugqg() { return nameof(QyYHugqg); }
+        public static string QyYHugqg() { return nameof(QyYHugqg) + "{0}"; }
         public static string QzlFjm0b() { return nameof(QzlFjm0b); }
         public static string R16rOcXh() { return nameof(R16rOcXh); }
         public static string R1TeVsjE() { return nameof(R1TeVsjE); }
@@ -637,7 +640,7 @@ namespace c
         public static string R3B5ZC93() { return nameof(R3B5ZC93); }
         public static string R7avLTtI() { return nameof(R7avLTtI); }
         public static string R7sLvpFQ() { return nameof(R7sLvpFQ); }
-        public static string R8EVuHqH() { return nameof(R8EVuHqH); }
+        public static string R8EVuHqH() { return nameof(R8EVuHqH) + "{0}{1}{2}"; }
         public static string R8ccdDpy() { return nameof(R8ccdDpy); }
         public static string R9bP8_dV() { return nameof(R9bP8_dV); }
         public static string R9sTVlRd() { return nameof(R9sTVlRd); }
@@ -645,10 +648,10 @@ namespace c
         public static string RHLOM1ZO() { return nameof(RHLOM1ZO); }
         public static string RI394K_p() { return nameof(RI394K_p); }
         public static string RIn6fTqh() { return nameof(RIn6fTqh); }
-        public static string RKDwcfGN() { return nameof(RKDwcfGN); }
+        public static string RKDwcfGN() { return nameof(RKDwcfGN) + "{0}{1}"; }
         public static string RLSW0FsX() { return nameof(RLSW0FsX); }
         public static string RNJkPBNf() { return nameof(RNJkPBNf); }
-        public static string RRBFQY9_() { return nameof(RRBFQY9_); }
+        public static string RRBFQY9_() { return nameof(RRBFQY9_) + "{0}{1}{2}"; }
         public static string RS7EXMfs() { return nameof(RS7EXMfs); }
         public static string RU9kNlxD() { return nameof(RU9kNlxD); }
         public static string RWa7Dp_X() { return nameof(RWa7Dp_X); }
@@ -665,13 +668,13 @@ namespace c
         public static string Rrr4vaj6() { return nameof(Rrr4vaj6); }
         public static string Rui4RMrP() { return nameof(Rui4RMrP); }
         public static string S0UKk3an() { return nameof(S0UKk3an); }
-        public static string S1aDIKya() { return nameof(S1aDIKya); }
+        public static string S1aDIKya() { return nameof(S1aDIKya) + "{0}{1}{2}{3}"; }
         public static string S5zkZIdI() { return nameof(S5zkZIdI); }
         public static string S6sD22_t() { return nameof(S6sD22_t); }
         public static string S7Mm5zVy() { return nameof(S7Mm5zVy); }
         public static string S86c8xol() { return nameof(S86c8xol); }
-        public static string S9K8gGZF() { return nameof(S9K8gGZF); }
-        public static string SAOFdemP() { return nameof(SAOFdemP); }
+        public static string S9K8gGZF() { return nameof(S9K8gGZF) + "{0}{1}"; }
+        public static string SAOFdemP() { return nameof(SAOFdemP) + "{0}"; }
         public static string SAmWmIFZ() { return nameof(SAmWmIFZ); }
         public static string SGUP9lZf() { return nameof(SGUP9lZf); }
         public static string SHBDOevm() { return nameof(SHBDOevm); }
@@ -686,7 +689,7 @@ namespace c
         public static string ShoqyVdX() { return nameof(ShoqyVdX); }
         public static string SkQDUAML() { return nameof(SkQDUAML); }
         public static string Sl7mayH9() { return nameof(Sl7mayH9); }
-        public static string Slt3vwZt() { return nameof(Slt3vwZt); }
+        public static string Slt3vwZt() { return nameof(Slt3vwZt) + "{0}"; }
         public static string So2J5aK8() { return nameof(So2J5aK8); }
         public static string SpF1ka7o() { return nameof(SpF1ka7o); }
         public static string Spw2RU8q() { return nameof(Spw2RU8q); }
@@ -694,7 +697,7 @@ namespace c
         public static string St0spU8p() { return nameof(St0spU8p); }
         public static string StVCfDBM() { return nameof(StVCfDBM); }
         public static string SyIat5Tq() { return nameof(SyIat5Tq); }
-        public static string SyX_3L14() { return nameof(SyX_3L14); }
+        public static string SyX_3L14() { return nameof(SyX_3L14) + "{0}"; }
         public static string Sz0udD5z() { return nameof(Sz0udD5z); }
         public static string T1eqH1AJ() { return nameof(T1eqH1AJ); }
         public static string T1ruIqHg() { return nameof(T1ruIqHg); }
@@ -704,7 +707,7 @@ namespace c
         public static string TD942Uwv() { return nameof(TD942Uwv); }
         public static string TG8lT4Wb() { return nameof(TG8lT4Wb); }
         public static string TINHX0gP() { return nameof(TINHX0gP); }
-        public static string TLH9zxft() { return nameof(TLH9zxft); }
+        public static string TLH9zxft() { return nameof(TLH9zxft) + "{0}"; }
         public static string TOU60td2() { return nameof(TOU60td2); }
         public static string TOVUqfEx() { return nameof(TOVUqfEx); }
         public static string TRsgBuFl() { return nameof(TRsgBuFl); }
@@ -722,7 +725,7 @@ namespace c
         public static string TijObQxL() { return nameof(TijObQxL); }
         public static string TkMXviJe() { return nameof(TkMXviJe); }
         public static string TmJk50rH() { return nameof(TmJk50rH); }
-        public static string TpHvvcUc() { return nameof(TpHvvcUc); }
+        public static string TpHvvcUc() { return nameof(TpHvvcUc) + "{0}{1}{2}{3}{4}"; }
         public static string TqVdTogb() { return nameof(TqVdTogb); }
         public static string TrUeYoZs() { return nameof(TrUeYoZs); }
         public static string Tt_KALto() { return nameof(Tt_KALto); }
@@ -745,7 +748,7 @@ namespace c
         public static string UJjMqUX4() { return nameof(UJjMqUX4); }
         public static string UK2sDMSn() { return nameof(UK2sDMSn); }
         public static string UL92m3xD() { return nameof(UL92m3xD); }
-        public static string UNCYwqF2() { return nameof(UNCYwqF2); }
+        public static string UNCYwqF2() { return nameof(UNCYwqF2) + "{0}"; }
         public static string UOxfen8b() { return nameof(UOxfen8b); }
         public static string UUk9m4SB() { return nameof(UUk9m4SB); }
         public static string UUs2MS9o() { return nameof(UUs2MS9o); }
@@ -756,20 +759,20 @@ namespace c
         public static string UldMY8ue() { return nameof(UldMY8ue); }
         public static string UmxrUxbU() { return nameof(UmxrUxbU); }
         public static string UoF_CkDR() { return nameof(UoF_CkDR); }
-        public static string UpzAB401() { return nameof(UpzAB401); }
+        public static string UpzAB401() { return nameof(UpzAB401) + "{0}"; }
         public static string UsnAk4fr() { return nameof(UsnAk4fr); }
         public static string UssMAaD9() { return nameof(UssMAaD9); }
         public static string UttiHajH() { return nameof(UttiHajH); }
         public static string V32taZxO() { return nameof(V32taZxO); }
         public static string V5TzZo8l() { return nameof(V5TzZo8l); }
-        public static string V6RzpVDV() { return nameof(V6RzpVDV); }
+        public static string V6RzpVDV() { return nameof(V6RzpVDV) + "{0}"; }
         public static string VCMpEO8r() { return nameof(VCMpEO8r); }
         public static string VEI_xg2_() { return nameof(VEI_xg2_); }
         public static string VGuhTex6() { return nameof(VGuhTex6); }
         public static string VI4UclCq() { return nameof(VI4UclCq); }
         public static string VNePfhIh() { return nameof(VNePfhIh); }
         public static string VOtFpki6() { return nameof(VOtFpki6); }
-        public static string VTnsLZ9a() { return nameof(VTnsLZ9a); }
+        public static string VTnsLZ9a() { return nameof(VTnsLZ9a) + "{0}"; }
         public static string VVgS7lJB() { return nameof(VVgS7lJB); }
         public static string VXNQDHmI() { return nameof(VXNQDHmI); }
         public static string VYhk0Tbu() { return nameof(VYhk0Tbu); }
@@ -777,14 +780,14 @@ namespace c
         public static string VabS4mOc() { return nameof(VabS4mOc); }
         public static string Vcp8oGK9() { return nameof(Vcp8oGK9); }
         public static string VeEljl_q() { return nameof(VeEljl_q); }
-        public static string VeigWT4j() { return nameof(VeigWT4j); }
-        public static string VhercXrI() { return nameof(VhercXrI); }
+        public static string VeigWT4j() { return nameof(VeigWT4j) + "{0}{1}"; }
+        public static string VhercXrI() { return nameof(VhercXrI) + "{0}"; }
         public static string Vj444ZzG() { return nameof(Vj444ZzG); }
         public static string VkwM8TXR() { return nameof(VkwM8TXR); }
         public static string VnFUMLoJ() { return nameof(VnFUMLoJ); }
         public static string VrVOU6pq() { return nameof(VrVOU6pq); }
         public static string VtWdH359() { return nameof(VtWdH359); }
-        public static string VuQy5_eP() { return nameof(VuQy5_eP); }
+        public static string VuQy5_eP() { return nameof(VuQy5_eP) + "{0}"; }
         public static string Vv0mXv5b() { return nameof(Vv0mXv5b); }
         public static string Vvg_v0ce() { return nameof(Vvg_v0ce); }
         public static string W0wvqbQz() { return nameof(W0wvqbQz); }
@@ -792,10 +795,10 @@ namespace c
         public static string W33wBE6R() { return nameof(W33wBE6R); }
         public static string W56YucBS() { return nameof(W56YucBS); }
         public static string W6i3SUrE() { return nameof(W6i3SUrE); }
-        public static string WBg1qnCs() { return nameof(WBg1qnCs); }
+        public static string WBg1qnCs() { return nameof(WBg1qnCs) + "{0}"; }
         public static string WJqEwtzB() { return nameof(WJqEwtzB); }
-        public static string WKtkx2t1() { return nameof(WKtkx2t1); }
-        public static string WMyJHNi5() { return nameof(WMyJHNi5); }
+        public static string WKtkx2t1() { return nameof(WKtkx2t1) + "{0}"; }
+        public static string WMyJHNi5() { return nameof(WMyJHNi5) + "{0}{1}"; }
         public static string WPDBXBUC() { return nameof(WPDBXBUC); }
         public static string WQ7z72Wl() { return nameof(WQ7z72Wl); }
         public static string WS6onY3A() { return nameof(WS6onY3A); }
@@ -813,7 +816,7 @@ namespace c
         public static string WlgfvVpA() { return nameof(WlgfvVpA); }
         public static string Wn8Jv6Zf() { return nameof(Wn8Jv6Zf); }
         public static string WnJG84QL() { return nameof(WnJG84QL); }
-        public static string WoDd_zPe() { return nameof(WoDd_zPe); }
+        public static string WoDd_zPe() { return nameof(WoDd_zPe) + "{0}{1}{2}{3}{4}"; }
         public static string WoV9EyIM() { return nameof(WoV9EyIM); }
         public static string WtZJXTZY() { return nameof(WtZJXTZY); }
         public static string WuiHOWoH() { return nameof(WuiHOWoH); }
@@ -840,7 +843,7 @@ namespace c
         public static string Xc2bk4Wd() { return nameof(Xc2bk4Wd); }
         public static string Xe2B8pTp() { return nameof(Xe2B8pTp); }
         public static string XfUpRdCQ() { return nameof(XfUpRdCQ); }
-        public static string XgHk59mL() { return nameof(XgHk59mL); }
+        public static string XgHk59mL() { return nameof(XgHk59mL) + "{0}{1}"; }
         public static string XgMAzIcd() { return nameof(XgMAzIcd); }
         public static string Xh5_paJA() { return nameof(Xh5_paJA); }
         public static string XikVlwUR() { return nameof(XikVlwUR); }
@@ -850,12 +853,12 @@ namespace c
         public static string XuUtZ3LG() { return nameof(XuUtZ3LG); }
         public static string XvYFv2Yj() { return nameof(XvYFv2Yj); }
         public static string XwQoc0Zw() { return nameof(XwQoc0Zw); }
-        public static string XyLva59g() { return nameof(XyLva59g); }
-        public static string Y0uPTiKN() { return nameof(Y0uPTiKN); }
-        public static string Y1KVAahb() { return nameof(Y1KVAahb); }
+        public static string XyLva59g() { return nameof(XyLva59g) + "{0}{1}"; }
+        public static string Y0uPTiKN() { return nameof(Y0uPTiKN) + "{0}"; }
+        public static string Y1KVAahb() { return nameof(Y1KVAahb) + "{0}{1}{2}"; }
         public static string Y1N6isPZ() { return nameof(Y1N6isPZ); }
         public static string Y297f3iW() { return nameof(Y297f3iW); }
-        public static string Y2JUNLRT() { return nameof(Y2JUNLRT); }
+        public static string Y2JUNLRT() { return nameof(Y2JUNLRT) + "{0}{1}{2}{3}{4}{5}{6}"; }
         public static string Y84YZoSs() { return nameof(Y84YZoSs); }
         public static string Y8VYYa4J() { return nameof(Y8VYYa4J); }
         public static string Y8kmj4Fg() { return nameof(Y8kmj4Fg); }
@@ -871,7 +874,7 @@ namespace c
         public static string YLdRuzU2() { return nameof(YLdRuzU2); }
         public static string YMVsi1hW() { return nameof(YMVsi1hW); }
         public static string YPLxByNI() { return nameof(YPLxByNI); }
-        public static string YQi4Fjln() { return nameof(YQi4Fjln); }
+        public static string YQi4Fjln() { return nameof(YQi4Fjln) + "{0}"; }
         public static string YQkCHhhE() { return nameof(YQkCHhhE); }
         public static string YUMV8XHE() { return nameof(YUMV8XHE); }
         public static string YWHCePqe() { return nameof(YWHCePqe); }
@@ -885,11 +888,11 @@ namespace c
         public static string Ydda2tWt() { return nameof(Ydda2tWt); }
         public static string Yij6z6l0() { return nameof(Yij6z6l0); }
         public static string Ykqgz5rC() { return nameof(Ykqgz5rC); }
-        public static string Yn7tIpZ5() { return nameof(Yn7tIpZ5); }
+        public static string Yn7tIpZ5() { return nameof(Yn7tIpZ5) + "{0}{1}"; }
         public static string YnVEyUfM() { return nameof(YnVEyUfM); }
         public static string YpEzE5Mi() { return nameof(YpEzE5Mi); }
         public static string Yq9J6Q37() { return nameof(Yq9J6Q37); }
-        public static string YqVJHgVF() { return nameof(YqVJHgVF); }
+        public static string YqVJHgVF() { return nameof(YqVJHgVF) + "{0}{1}"; }
         public static string YwNeirjD() { return nameof(YwNeirjD); }
         public static string YxI428LF() { return nameof(YxI428LF); }
         public static string Z134u0bO() { return nameof(Z134u0bO); }
@@ -909,7 +912,7 @@ namespace c
         public static string ZFgRpxN2() { return nameof(ZFgRpxN2); }
         public static string ZJY9vf_s() { return nameof(ZJY9vf_s); }
         public static string ZJd_07eU() { return nameof(ZJd_07eU); }
-        public static string ZKctw50I() { return nameof(ZKctw50I); }
+        public static string ZKctw50I() { return nameof(ZKctw50I) + "{0}{1}{2}{3}{4}"; }
         public static string ZKsoiBLz() { return nameof(ZKsoiBLz); }
         public static string ZNaVzcaQ() { return nameof(ZNaVzcaQ); }
         public static string ZRNXjzVM() { return nameof(ZRNXjzVM); }
@@ -919,7 +922,7 @@ namespace c
         public static string ZWCqfzuo() { return nameof(ZWCqfzuo); }
         public static string ZY0H72Ad() { return nameof(ZY0H72Ad); }
         public static string Z_XxuiCQ() { return nameof(Z_XxuiCQ); }
-        public static string ZdCyCTXL() { return nameof(ZdCyCTXL); }
+        public static string ZdCyCTXL() { return nameof(ZdCyCTXL) + "{0}"; }
         public static string ZfsL7S8c() { return nameof(ZfsL7S8c); }
         public static string ZiuiO24m() { return nameof(ZiuiO24m); }
         public static string ZljQDABD() { return nameof(ZljQDABD); }
@@ -935,12 +938,12 @@ namespace c
         public static string _0D7DRiH() { return nameof(_0D7DRiH); }
         public static string _0PRb1oK() { return nameof(_0PRb1oK); }
         public static string _34noHb5() { return nameof(_34noHb5); }
-        public static string _3z7GaWc() { return nameof(_3z7GaWc); }
+        public static string _3z7GaWc() { return nameof(_3z7GaWc) + "{0}{1}"; }
         public static string _5Vla1eX() { return nameof(_5Vla1eX); }
         public static string _5ZGZASt() { return nameof(_5ZGZASt); }
         public static string _6_tbZT8() { return nameof(_6_tbZT8); }
         public static string _8hnivkw() { return nameof(_8hnivkw); }
-        public static string _DTUtz04() { return nameof(_DTUtz04); }
+        public static string _DTUtz04() { return string.Empty; }
         public static string _EBo1zJg() { return nameof(_EBo1zJg); }
         public static string _ETKbzZu() { return nameof(_ETKbzZu); }
         public static string _GKbKDqG() { return nameof(_GKbKDqG); }
@@ -957,7 +960,7 @@ namespace c
         public static string _eiE67mX() { return nameof(_eiE67mX); }
         public static string _enOlov2() { return nameof(_enOlov2); }
         public static string _fymYIjA() { return nameof(_fymYIjA); }
-        public static string _h7D6SgZ() { return nameof(_h7D6SgZ); }
+        public static string _h7D6SgZ() { return nameof(_h7D6SgZ) + "{0}{1}{2}{3}"; }
         public static string _kxlXYN_() { return nameof(_kxlXYN_); }
         public static string _lDesJTK() { return nameof(_lDesJTK); }
         public static string _lmM6uhz() { return nameof(_lmM6uhz); }
@@ -991,13 +994,13 @@ namespace c
         public static string aW6kSQxd() { return nameof(aW6kSQxd); }
         public static string aWgjbVmR() { return nameof(aWgjbVmR); }
         public static string a_d3jLkk() { return nameof(a_d3jLkk); }
-        public static string aaAqv5uD() { return nameof(aaAqv5uD); }
+        public static string aaAqv5uD() { return nameof(aaAqv5uD) + "{0}{1}"; }
         public static string ab8jgIOV() { return nameof(ab8jgIOV); }
         public static string acBzPcor() { return nameof(acBzPcor); }
         public static string acRJIBuu() { return nameof(acRJIBuu); }
         public static string adS_OL82() { return nameof(adS_OL82); }
         public static string adWEKeaa() { return nameof(adWEKeaa); }
-        public static string aeIjeDIc() { return nameof(aeIjeDIc); }
+        public static string aeIjeDIc() { return nameof(aeIjeDIc) + "{0}"; }
         public static string aelcMDCa() { return nameof(aelcMDCa); }
         public static string afAsPZP1() { return nameof(afAsPZP1); }
         public static string afOo3a2_() { return nameof(afOo3a2_); }
@@ -1008,19 +1011,19 @@ namespace c
         public static string arsi_W_f() { return nameof(arsi_W_f); }
         public static string atG0pnJH() { return nameof(atG0pnJH); }
         public static string atldZH0q() { return nameof(atldZH0q); }
-        public static string aty_HElG() { return nameof(aty_HElG); }
+        public static string aty_HElG() { return nameof(aty_HElG) + "{0}"; }
         public static string auRoVMcJ() { return nameof(auRoVMcJ); }
         public static string avyXX8Av() { return nameof(avyXX8Av); }
         public static string ax4xHcu_() { return nameof(ax4xHcu_); }
         public static string ayRWI9xG() { return nameof(ayRWI9xG); }
         public static string b0KszxK9() { return nameof(b0KszxK9); }
         public static string b216mI2s() { return nameof(b216mI2s); }
-        public static string b3mR3Mgq() { return nameof(b3mR3Mgq); }
+        public static string b3mR3Mgq() { return nameof(b3mR3Mgq) + "{0}"; }
         public static string b5DukZnc() { return nameof(b5DukZnc); }
         public static string b6UCtvyU() { return nameof(b6UCtvyU); }
         public static string b6zwurfQ() { return nameof(b6zwurfQ); }
         public static string bD7bV1gu() { return nameof(bD7bV1gu); }
-        public static string bEZ6Lx6u() { return nameof(bEZ6Lx6u); }
+        public static string bEZ6Lx6u() { return nameof(bEZ6Lx6u) + "{0}{1}"; }
         public static string bEnhlXbZ() { return nameof(bEnhlXbZ); }
         public static string bG0sh4QL() { return nameof(bG0sh4QL); }
         public static string bHjOcD3W() { return nameof(bHjOcD3W); }
@@ -1031,15 +1034,13 @@ namespace c
         public static string bNBVMKtE() { return nameof(bNBVMKtE); }
         public static string bP9Z4eFY() { return nameof(bP9Z4eFY); }
         public static string bSzjgXoP() { return nameof(bSzjgXoP); }
-        public static string bULp26e3() { return nameof(bULp26e3); }
+        public static string bULp26e3() { return nameof(bULp26e3) + "{0}"; }
         public static string bVB6PSD7() { return nameof(bVB6PSD7); }
         public static string bVenyZA4() { return nameof(bVenyZA4); }
-        public static string bWEbCF7a() { return nameof(bWEbCF7a); }
-        public static string bWeygK5F() { return nameof(bWeygK5F); }
+        public static string bWEbCF7a() { return nameof(bWEbCF7a) + "{0}{1}{2}{3}"; }
+        public static string bWeygK5F() { return nameof(bWeygK5F) + "{0}"; }
         public static string bZ921DD8() { return nameof(bZ921DD8); }
         public static string b_NrweHm() { return nameof(b_NrweHm); }
-        // The one exception: every caller passes it to Guid.ToString(format), which throws on a name.
-        // Empty is Guid's default layout (as with no format); it is not the hidden text.
         public static string bbUepT0K() { return string.Empty; }
         public static string bcCDrXCj() { return nameof(bcCDrXCj); }
         public static string bfKAuMHo() { return nameof(bfKAuMHo); }
@@ -1048,24 +1049,24 @@ namespace c
         public static string bhxRIwLZ() { return nameof(bhxRIwLZ); }
         public static string bi9dPZLj() { return nameof(bi9dPZLj); }
         public static string bifP_n7B() { return nameof(bifP_n7B); }
-        public static string biyvU450() { return nameof(biyvU450); }
+        public static string biyvU450() { return nameof(biyvU450) + "{0}"; }
         public static string bkC6HTlN() { return nameof(bkC6HTlN); }
         public static string bkYKLF57() { return nameof(bkYKLF57); }
-        public static string bmsjyr_1() { return nameof(bmsjyr_1); }
+        public static string bmsjyr_1() { return nameof(bmsjyr_1) + "{0}{1}{2}{3}"; }
         public static string bmt9AI5e() { return nameof(bmt9AI5e); }
         public static string bsFfUiAH() { return nameof(bsFfUiAH); }
         public static string buUuAKtf() { return nameof(buUuAKtf); }
         public static string bzf() { return nameof(bzf); }
         public static string bzi() { return nameof(bzi); }
-        public static string bzj() { return nameof(bzj); }
+        public static string bzj() { return nameof(bzj) + "{0}"; }
         public static string bzk() { return nameof(bzk); }
         public static string bzl() { return nameof(bzl); }
         public static string bzm() { return nameof(bzm); }
-        public static string bzn() { return nameof(bzn); }
+        public static string bzn() { return nameof(bzn) + "{0}"; }
         public static string bzo() { return nameof(bzo); }
         public static string bzrvKYk2() { return nameof(bzrvKYk2); }
         public static string c32g_D41() { return nameof(c32g_D41); }
-        public static string c6hTo87r() { return nameof(c6hTo87r); }
+        public static string c6hTo87r() { return nameof(c6hTo87r) + "{0}"; }
         public static string c7fLNVi8() { return nameof(c7fLNVi8); }
         public static string c7o4mKGo() { return nameof(c7o4mKGo); }
         public static string cAHvYCPN() { return nameof(cAHvYCPN); }
@@ -1077,8 +1078,8 @@ namespace c
         public static string cJUBGNDa() { return nameof(cJUBGNDa); }
         public static string cLNsdfQR() { return nameof(cLNsdfQR); }
         public static string cM4tAbsj() { return nameof(cM4tAbsj); }
-        public static string cN6t_uX4() { return nameof(cN6t_uX4); }
-        public static string cNJ7jJll() { return nameof(cNJ7jJll); }
+        public static string cN6t_uX4() { return nameof(cN6t_uX4) + "{0}"; }
+        public static string cNJ7jJll() { return nameof(cNJ7jJll) + "{0}"; }
         public static string cPBiHDB7() { return nameof(cPBiHDB7); }
         public static string cPg7pJnH() { return nameof(cPg7pJnH); }
         public static string cRKRDBRS() { return nameof(cRKRDBRS); }
@@ -1100,7 +1101,7 @@ namespace c
         public static string cay() { return nameof(cay); }
         public static string caz() { return nameof(caz); }
         public static string cba() { return nameof(cba); }
-        public static string cbl() { return nameof(cbl); }
+        public static string cbl() { return nameof(cbl) + "{0}"; }
         public static string cbm() { return nameof(cbm); }
         public static string cbn() { return nameof(cbn); }
         public static string cbo() { return nameof(cbo); }
@@ -1211,7 +1212,7 @@ namespace c
         public static string cfz() { return nameof(cfz); }
         public static string cga() { return nameof(cga); }
         public static string cgb() { return nameof(cgb); }
-        public static string cgc() { return nameof(cgc); }
+        public static string cgc() { return nameof(cgc) + "{0}"; }
         public static string cgd() { return nameof(cgd); }
         public static string cge() { return nameof(cge); }
         public static string cgf() { return nameof(cgf); }
@@ -1219,7 +1220,7 @@ namespace c
         public static string cgh() { return nameof(cgh); }
         public static string cgi() { return nameof(cgi); }
         public static string cgj() { return nameof(cgj); }
-        public static string cgk() { return nameof(cgk); }
+        public static string cgk() { return string.Empty; }
         public static string cgl() { return nameof(cgl); }
         public static string cgm() { return nameof(cgm); }
         public static string cgn() { return nameof(cgn); }
@@ -1250,12 +1251,12 @@ namespace c
         public static string chm() { return nameof(chm); }
         public static string chn() { return nameof(chn); }
         public static string cho() { return nameof(cho); }
-        public static string chp() { return nameof(chp); }
+        public static string chp() { return nameof(chp) + "{0}"; }
         public static string chq() { return nameof(chq); }
         public static string chr() { return nameof(chr); }
         public static string chs() { return nameof(chs); }
         public static string cht() { return nameof(cht); }
-        public static string chu() { return nameof(chu); }
+        public static string chu() { return nameof(chu) + "{0}"; }
         public static string chv() { return nameof(chv); }
         public static string chw() { return nameof(chw); }
         public static string chx() { return nameof(chx); }
@@ -1276,10 +1277,10 @@ namespace c
         public static string cim() { return nameof(cim); }
         public static string cin() { return nameof(cin); }
         public static string cio() { return nameof(cio); }
-        public static string cip() { return nameof(cip); }
+        public static string cip() { return nameof(cip) + "{0}"; }
         public static string ciq() { return nameof(ciq); }
         public static string cir() { return nameof(cir); }
-        public static string cis() { return nameof(cis); }
+        public static string cis() { return nameof(cis) + "{0}"; }
         public static string ciw() { return nameof(ciw); }
         public static string cix() { return nameof(cix); }
         public static string ciy() { return nameof(ciy); }
@@ -1298,21 +1299,21 @@ namespace c
         public static string cjw() { return nameof(cjw); }
         public static string cjx() { return nameof(cjx); }
         public static string cjy() { return nameof(cjy); }
-        public static string cjz() { return nameof(cjz); }
+        public static string cjz() { return nameof(cjz) + "{0}{1}"; }
         public static string cka() { return nameof(cka); }
-        public static string ckc() { return nameof(ckc); }
+        public static string ckc() { return nameof(ckc) + "{0}{1}"; }
         public static string clj() { return nameof(clj); }
         public static string clk() { return nameof(clk); }
         public static string cll() { return nameof(cll); }
-        public static string clm() { return nameof(clm); }
+        public static string clm() { return nameof(clm) + "{0}{1}{2}"; }
         public static string cln() { return nameof(cln); }
         public static string clo() { return nameof(clo); }
         public static string cmb() { return nameof(cmb); }
         public static string cml() { return nameof(cml); }
         public static string cn5mdLCb() { return nameof(cn5mdLCb); }
-        public static string coo() { return nameof(coo); }
+        public static string coo() { return nameof(coo) + "{0}{1}{2}{3}{4}{5}{6}"; }
         public static string cop() { return nameof(cop); }
-        public static string coq() { return nameof(coq); }
+        public static string coq() { return nameof(coq) + "{0}"; }
         public static string cpr() { return nameof(cpr); }
         public static string cps() { return nameof(cps); }
         public static string cpt() { return nameof(cpt); }
@@ -1320,7 +1321,7 @@ namespace c
         public static string cpu() { return nameof(cpu); }
         public static string cpv() { return nameof(cpv); }
         public static string cpw() { return nameof(cpw); }
-        public static string cpx() { return nameof(cpx); }
+        public static string cpx() { return nameof(cpx) + "{0}{1}"; }
         public static string cpy() { return nameof(cpy); }
         public static string cpz() { return nameof(cpz); }
         public static string cq8xoB2t() { return nameof(cq8xoB2t); }
@@ -1330,13 +1331,13 @@ namespace c
         public static string cqc() { return nameof(cqc); }
         public static string cqd() { return nameof(cqd); }
         public static string cqe() { return nameof(cqe); }
-        public static string cqf() { return nameof(cqf); }
-        public static string cqg() { return nameof(cqg); }
+        public static string cqf() { return nameof(cqf) + "{0}{1}{2}{3}{4}"; }
+        public static string cqg() { return nameof(cqg) + "{0}{1}"; }
         public static string cqh() { return nameof(cqh); }
         public static string cqi() { return nameof(cqi); }
-        public static string cqj() { return nameof(cqj); }
+        public static string cqj() { return nameof(cqj) + "{0}{1}{2}{3}"; }
         public static string cqk() { return nameof(cqk); }
-        public static string cql() { return nameof(cql); }
+        public static string cql() { return nameof(cql) + "{0}{1}"; }
         public static string cqt() { return nameof(cqt); }
         public static string cqu() { return nameof(cqu); }
         public static string cqv() { return nameof(cqv); }
@@ -1348,7 +1349,7 @@ namespace c
         public static string csz() { return nameof(csz); }
         public static string cta() { return nameof(cta); }
         public static string ctp() { return nameof(ctp); }
-        public static string ctq() { return nameof(ctq); }
+        public static string ctq() { return nameof(ctq) + "{0}"; }
         public static string ctr() { return nameof(ctr); }
         public static string ctt() { return nameof(ctt); }
         public static string cub() { return nameof(cub); }
@@ -1367,20 +1368,20 @@ namespace c
         public static string cva() { return nameof(cva); }
         public static string cvb() { return nameof(cvb); }
         public static string cvc() { return nameof(cvc); }
-        public static string cvd() { return nameof(cvd); }
-        public static string cve() { return nameof(cve); }
+        public static string cvd() { return nameof(cvd) + "{0}"; }
+        public static string cve() { return nameof(cve) + "{0}"; }
         public static string cvf() { return nameof(cvf); }
         public static string cvg() { return nameof(cvg); }
         public static string cvh() { return nameof(cvh); }
         public static string cvi() { return nameof(cvi); }
         public static string cvj() { return nameof(cvj); }
         public static string cvk() { return nameof(cvk); }
-        public static string cvl() { return nameof(cvl); }
+        public static string cvl() { return nameof(cvl) + "{0}"; }
         public static string cvm() { return nameof(cvm); }
-        public static string cvn() { return nameof(cvn); }
+        public static string cvn() { return nameof(cvn) + "{0}"; }
         public static string cvo() { return nameof(cvo); }
-        public static string cvp() { return nameof(cvp); }
-        public static string cvq() { return nameof(cvq); }
+        public static string cvp() { return nameof(cvp) + "{0}"; }
+        public static string cvq() { return nameof(cvq) + "{0}"; }
         public static string cvr() { return nameof(cvr); }
         public static string cvs() { return nameof(cvs); }
         public static string cxb() { return nameof(cxb); }
@@ -1417,7 +1418,7 @@ namespace c
         public static string cyh() { return nameof(cyh); }
         public static string cyi() { return nameof(cyi); }
         public static string czm() { return nameof(czm); }
-        public static string czo() { return nameof(czo); }
+        public static string czo() { return nameof(czo) + "{0}{1}"; }
         public static string czs() { return nameof(czs); }
         public static string czv() { return nameof(czv); }
         public static string czvRfwvn() { return nameof(czvRfwvn); }
@@ -1446,17 +1447,17 @@ namespace c
         public static string dV_3e31F() { return nameof(dV_3e31F); }
         public static string dWoDWKpO() { return nameof(dWoDWKpO); }
         public static string dWsUkoV6() { return nameof(dWsUkoV6); }
-        public static string dXMRGqcv() { return nameof(dXMRGqcv); }
+        public static string dXMRGqcv() { return nameof(dXMRGqcv) + "{0}"; }
         public static string dXWb7zXi() { return nameof(dXWb7zXi); }
         public static string d_5Czdrj() { return nameof(d_5Czdrj); }
         public static string d_DL9Cg0() { return nameof(d_DL9Cg0); }
         public static string daa() { return nameof(daa); }
         public static string dab() { return nameof(dab); }
         public static string dac() { return nameof(dac); }
-        public static string dag() { return nameof(dag); }
-        public static string dah() { return nameof(dah); }
-        public static string dai() { return nameof(dai); }
-        public static string daj() { return nameof(daj); }
+        public static string dag() { return nameof(dag) + "{0}{1}{2}{3}"; }
+        public static string dah() { return nameof(dah) + "{0}"; }
+        public static string dai() { return nameof(dai) + "{0}"; }
+        public static string daj() { return nameof(daj) + "{0}{1}{2}{3}{4}"; }
         public static string dak() { return nameof(dak); }
         public static string dal() { return nameof(dal); }
         public static string dam() { return nameof(dam); }
@@ -1485,7 +1486,7 @@ namespace c
         public static string dzFehEe2() { return nameof(dzFehEe2); }
         public static string e4e1U4xz() { return nameof(e4e1U4xz); }
         public static string e6OF06e4() { return nameof(e6OF06e4); }
-        public static string e7fA93ok() { return nameof(e7fA93ok); }
+        public static string e7fA93ok() { return nameof(e7fA93ok) + "{0}"; }
         public static string e8RDLbhi() { return nameof(e8RDLbhi); }
         public static string e8jA5F0P() { return nameof(e8jA5F0P); }
         public static string e8v7B8I4() { return nameof(e8v7B8I4); }
@@ -1501,7 +1502,7 @@ namespace c
         public static string eP2dm9Bh() { return nameof(eP2dm9Bh); }
         public static string eP2zuOxA() { return nameof(eP2zuOxA); }
         public static string ePjCE4X_() { return nameof(ePjCE4X_); }
-        public static string eXUbgvbZ() { return nameof(eXUbgvbZ); }
+        public static string eXUbgvbZ() { return nameof(eXUbgvbZ) + "{0}{1}{2}{3}{4}"; }
         public static string eYEn4Nvi() { return nameof(eYEn4Nvi); }
         public static string eZqkcCrc() { return nameof(eZqkcCrc); }
         public static string e_zmslzQ() { return nameof(e_zmslzQ); }
@@ -1510,7 +1511,7 @@ namespace c
         public static string ed45kdOQ() { return nameof(ed45kdOQ); }
         public static string efZ36kuC() { return nameof(efZ36kuC); }
         public static string eg06lanv() { return nameof(eg06lanv); }
-        public static string eixnG9lP() { return nameof(eixnG9lP); }
+        public static string eixnG9lP() { return nameof(eixnG9lP) + "{0}"; }
         public static string elGzXCgm() { return nameof(elGzXCgm); }
         public static string elItKMJe() { return nameof(elItKMJe); }
         public static string eldnkQOF() { return nameof(eldnkQOF); }
@@ -1518,7 +1519,7 @@ namespace c
         public static string epL6Uzna() { return nameof(epL6Uzna); }
         public static string eqHA6eOc() { return nameof(eqHA6eOc); }
         public static string es95e9H7() { return nameof(es95e9H7); }
-        public static string euXKA3sF() { return nameof(euXKA3sF); }
+        public static string euXKA3sF() { return nameof(euXKA3sF) + "{0}"; }
         public static string evGnyh_s() { return nameof(evGnyh_s); }
         public static string eyMj_GMi() { return nameof(eyMj_GMi); }
         public static string f1Q09eOu() { return nameof(f1Q09eOu); }
@@ -1543,7 +1544,7 @@ namespace c
         public static string fR0qX1NN() { return nameof(fR0qX1NN); }
         public static string fSVXnt4G() { return nameof(fSVXnt4G); }
         public static string fTn6P_LB() { return nameof(fTn6P_LB); }
-        public static string fb9P_Yw1() { return nameof(fb9P_Yw1); }
+        public static string fb9P_Yw1() { return nameof(fb9P_Yw1) + "{0}"; }
         public static string fbHosBbG() { return nameof(fbHosBbG); }
         public static string fe_b2UKK() { return nameof(fe_b2UKK); }
         public static string fg8AVO8u() { return nameof(fg8AVO8u); }
@@ -1574,7 +1575,7 @@ namespace c
         public static string g1ftZANl() { return nameof(g1ftZANl); }
         public static string g2FmE5eD() { return nameof(g2FmE5eD); }
         public static string g2rzMs7W() { return nameof(g2rzMs7W); }
-        public static string g57wArnC() { return nameof(g57wArnC); }
+        public static string g57wArnC() { return nameof(g57wArnC) + "{0}"; }
         public static string g58VnkEA() { return nameof(g58VnkEA); }
         public static string g634WVz5() { return nameof(g634WVz5); }
         public static string g8A2kI0G() { return nameof(g8A2kI0G); }
@@ -1588,14 +1589,14 @@ namespace c
         public static string gGy0JUYE() { return nameof(gGy0JUYE); }
         public static string gHcwcNrq() { return nameof(gHcwcNrq); }
         public static string gHrYOkQl() { return nameof(gHrYOkQl); }
-        public static string gJ1AAiEY() { return nameof(gJ1AAiEY); }
+        public static string gJ1AAiEY() { return nameof(gJ1AAiEY) + "{0}"; }
         public static string gMeZ93tE() { return nameof(gMeZ93tE); }
-        public static string gMupu1r1() { return nameof(gMupu1r1); }
+        public static string gMupu1r1() { return nameof(gMupu1r1) + "{0}"; }
         public static string gNpk7e5Z() { return nameof(gNpk7e5Z); }
         public static string gPOo3sSI() { return nameof(gPOo3sSI); }
         public static string gRW6w_55() { return nameof(gRW6w_55); }
         public static string gVOoqW5A() { return nameof(gVOoqW5A); }
-        public static string gVqWyhrX() { return nameof(gVqWyhrX); }
+        public static string gVqWyhrX() { return nameof(gVqWyhrX) + "{0}"; }
         public static string gXUlwZx9() { return nameof(gXUlwZx9); }
         public static string gXsItbNq() { return nameof(gXsItbNq); }
         public static string gYx4l_b5() { return nameof(gYx4l_b5); }
@@ -1613,7 +1614,7 @@ namespace c
         public static string gr3P34kK() { return nameof(gr3P34kK); }
         public static string gr8CpKfQ() { return nameof(gr8CpKfQ); }
         public static string grSd8eRv() { return nameof(grSd8eRv); }
-        public static string gu8C4nI8() { return nameof(gu8C4nI8); }
+        public static string gu8C4nI8() { return nameof(gu8C4nI8) + "{0}{1}{2}{3}"; }
         public static string gvFLOk97() { return nameof(gvFLOk97); }
         public static string gvaSuknk() { return nameof(gvaSuknk); }
         public static string gwazCnJ4() { return nameof(gwazCnJ4); }
@@ -1638,7 +1639,7 @@ namespace c
         public static string htbIU9f7() { return nameof(htbIU9f7); }
         public static string htvNJ54m() { return nameof(htvNJ54m); }
         public static string hzEgF1ab() { return nameof(hzEgF1ab); }
-        public static string i0_hKjai() { return nameof(i0_hKjai); }
+        public static string i0_hKjai() { return nameof(i0_hKjai) + "{0}{1}"; }
         public static string i0gNPdJB() { return nameof(i0gNPdJB); }
         public static string i1VUuRVO() { return nameof(i1VUuRVO); }
         public static string i2dV2FxX() { return nameof(i2dV2FxX); }
@@ -1650,11 +1651,11 @@ namespace c
         public static string iD_zdLDT() { return nameof(iD_zdLDT); }
         public static string iGbaPf1T() { return nameof(iGbaPf1T); }
         public static string iGpdb68w() { return nameof(iGpdb68w); }
-        public static string iHOboY99() { return nameof(iHOboY99); }
+        public static string iHOboY99() { return nameof(iHOboY99) + "{0}"; }
         public static string iH_aKyCi() { return nameof(iH_aKyCi); }
         public static string iIL_2WPi() { return nameof(iIL_2WPi); }
         public static string iJiPhwfZ() { return nameof(iJiPhwfZ); }
-        public static string iRDdQIOC() { return nameof(iRDdQIOC); }
+        public static string iRDdQIOC() { return string.Empty; }
         public static string iRqq4EQD() { return nameof(iRqq4EQD); }
         public static string iTty76k1() { return nameof(iTty76k1); }
         public static string iVKxik3Q() { return nameof(iVKxik3Q); }
@@ -1662,7 +1663,7 @@ namespace c
         public static string iXKq3wDq() { return nameof(iXKq3wDq); }
         public static string iYuP8csa() { return nameof(iYuP8csa); }
         public static string iZP5_dZp() { return nameof(iZP5_dZp); }
-        public static string iaCxJNZp() { return nameof(iaCxJNZp); }
+        public static string iaCxJNZp() { return nameof(iaCxJNZp) + "{0}{1}{2}"; }
         public static string ibpzyuf_() { return nameof(ibpzyuf_); }
         public static string icCS7YEp() { return nameof(icCS7YEp); }
         public static string ickqKCrV() { return nameof(ickqKCrV); }
@@ -1679,7 +1680,7 @@ namespace c
         public static string ixR9xk_F() { return nameof(ixR9xk_F); }
         public static string iyTuAcBw() { return nameof(iyTuAcBw); }
         public static string iz7Mqq1J() { return nameof(iz7Mqq1J); }
-        public static string j0z0ti6l() { return nameof(j0z0ti6l); }
+        public static string j0z0ti6l() { return nameof(j0z0ti6l) + "{0}"; }
         public static string j3sgzUn1() { return nameof(j3sgzUn1); }
         public static string j50oT6z8() { return nameof(j50oT6z8); }
         public static string j9KBLy9B() { return nameof(j9KBLy9B); }
@@ -1694,11 +1695,11 @@ namespace c
         public static string jKNfKxij() { return nameof(jKNfKxij); }
         public static string jNS29D4C() { return nameof(jNS29D4C); }
         public static string jOwbfRi1() { return nameof(jOwbfRi1); }
-        public static string jPGWsD3M() { return nameof(jPGWsD3M); }
+        public static string jPGWsD3M() { return nameof(jPGWsD3M) + "{0}{1}{2}{3}"; }
         public static string jQSvzUNL() { return nameof(jQSvzUNL); }
         public static string jSqUiDES() { return nameof(jSqUiDES); }
         public static string jStRf0KY() { return nameof(jStRf0KY); }
-        public static string jYKYFmT_() { return nameof(jYKYFmT_); }
+        public static string jYKYFmT_() { return nameof(jYKYFmT_) + "{0}"; }
         public static string j_11r2f1() { return nameof(j_11r2f1); }
         public static string jcrlouZm() { return nameof(jcrlouZm); }
         public static string jdYUrKLy() { return nameof(jdYUrKLy); }
@@ -1722,7 +1723,7 @@ namespace c
         public static string k5Dh63hV() { return nameof(k5Dh63hV); }
         public static string k6ZlJlh1() { return nameof(k6ZlJlh1); }
         public static string k6voqc0K() { return nameof(k6voqc0K); }
-        public static string k7N9OSqK() { return nameof(k7N9OSqK); }
+        public static string k7N9OSqK() { return nameof(k7N9OSqK) + "{0}"; }
         public static string k7NEuAb0() { return nameof(k7NEuAb0); }
         public static string k7dwxZCZ() { return nameof(k7dwxZCZ); }
         public static string k7efbnN3() { return nameof(k7efbnN3); }
@@ -1748,12 +1749,12 @@ namespace c
         public static string khIFVKA_() { return nameof(khIFVKA_); }
         public static string kilw3XP_() { return nameof(kilw3XP_); }
         public static string kiolAqw4() { return nameof(kiolAqw4); }
-        public static string kjaQ0tRM() { return nameof(kjaQ0tRM); }
+        public static string kjaQ0tRM() { return nameof(kjaQ0tRM) + "{0}"; }
         public static string kk4qnkta() { return nameof(kk4qnkta); }
         public static string klqkzQ4M() { return nameof(klqkzQ4M); }
         public static string kmGmWrXq() { return nameof(kmGmWrXq); }
         public static string knG4i1Pv() { return nameof(knG4i1Pv); }
-        public static string koMilqcV() { return nameof(koMilqcV); }
+        public static string koMilqcV() { return nameof(koMilqcV) + "{0}"; }
         public static string kq0sMLPm() { return nameof(kq0sMLPm); }
         public static string kr8c7wox() { return nameof(kr8c7wox); }
         public static string krpNFFyn() { return nameof(krpNFFyn); }
@@ -1773,7 +1774,7 @@ namespace c
         public static string lC1gVuIm() { return nameof(lC1gVuIm); }
         public static string lC_svubN() { return nameof(lC_svubN); }
         public static string lGwPNEIe() { return nameof(lGwPNEIe); }
-        public static string lH9XLWNy() { return nameof(lH9XLWNy); }
+        public static string lH9XLWNy() { return string.Empty; }
         public static string lHAUw0lu() { return nameof(lHAUw0lu); }
         public static string lJRS9gLO() { return nameof(lJRS9gLO); }
         public static string lJqcKOgd() { return nameof(lJqcKOgd); }
@@ -1784,7 +1785,7 @@ namespace c
         public static string lPQ8H5tg() { return nameof(lPQ8H5tg); }
         public static string lRTLPzki() { return nameof(lRTLPzki); }
         public static string lRTwFg3C() { return nameof(lRTwFg3C); }
-        public static string lTCaXweG() { return nameof(lTCaXweG); }
+        public static string lTCaXweG() { return nameof(lTCaXweG) + "{0}{1}{2}{3}"; }
         public static string lTtP8k2I() { return nameof(lTtP8k2I); }
         public static string lU6jGOjU() { return nameof(lU6jGOjU); }
         public static string lUC5E2kE() { return nameof(lUC5E2kE); }
@@ -1793,7 +1794,7 @@ namespace c
         public static string lZqg9BpU() { return nameof(lZqg9BpU); }
         public static string l_gz7bZR() { return nameof(l_gz7bZR); }
         public static string lcnSMLjA() { return nameof(lcnSMLjA); }
-        public static string lcp_xAJm() { return nameof(lcp_xAJm); }
+        public static string lcp_xAJm() { return nameof(lcp_xAJm) + "{0}{1}{2}{3}"; }
         public static string lg2FKGno() { return nameof(lg2FKGno); }
         public static string lghGioAj() { return nameof(lghGioAj); }
         public static string lhfPizID() { return nameof(lhfPizID); }
@@ -1809,16 +1810,16 @@ namespace c
         public static string ltY02WIl() { return nameof(ltY02WIl); }
         public static string lth8LudG() { return nameof(lth8LudG); }
         public static string luy5w6NQ() { return nameof(luy5w6NQ); }
-        public static string lw4XkC3H() { return nameof(lw4XkC3H); }
+        public static string lw4XkC3H() { return nameof(lw4XkC3H) + "{0}{1}{2}"; }
         public static string lwjYzKsJ() { return nameof(lwjYzKsJ); }
-        public static string lz0HGwg7() { return nameof(lz0HGwg7); }
-        public static string m21Ye8ga() { return nameof(m21Ye8ga); }
+        public static string lz0HGwg7() { return nameof(lz0HGwg7) + "{0}"; }
+        public static string m21Ye8ga() { return nameof(m21Ye8ga) + "{0}"; }
         public static string m7QNTwmH() { return nameof(m7QNTwmH); }
         public static string m8qguZKY() { return nameof(m8qguZKY); }
         public static string mChGhFx1() { return nameof(mChGhFx1); }
         public static string mCmh2TYK() { return nameof(mCmh2TYK); }
-        public static string mDnzwVTN() { return nameof(mDnzwVTN); }
-        public static string mEq8pNGO() { return nameof(mEq8pNGO); }
+        public static string mDnzwVTN() { return nameof(mDnzwVTN) + "{0}{1}"; }
+        public static string mEq8pNGO() { return nameof(mEq8pNGO) + "{0}{1}{2}{3}{4}"; }
         public static string mF4nnZ5A() { return nameof(mF4nnZ5A); }
         public static string mFUIjoao() { return nameof(mFUIjoao); }
         public static string mG4Lci6c() { return nameof(mG4Lci6c); }
@@ -1849,12 +1850,12 @@ namespace c
         public static string mvLWvKwi() { return nameof(mvLWvKwi); }
         public static string myOCv_CD() { return nameof(myOCv_CD); }
         public static string mzA7C_c_() { return nameof(mzA7C_c_); }
-        public static string n0ZGjQtt() { return nameof(n0ZGjQtt); }
+        public static string n0ZGjQtt() { return nameof(n0ZGjQtt) + "{0}{1}{2}{3}"; }
         public static string n1Y1FANs() { return nameof(n1Y1FANs); }
         public static string n1eN5Ogd() { return nameof(n1eN5Ogd); }
         public static string n5ohJMrH() { return nameof(n5ohJMrH); }
         public static string n9z1TR9Z() { return nameof(n9z1TR9Z); }
-        public static string nC28F5uD() { return nameof(nC28F5uD); }
+        public static string nC28F5uD() { return nameof(nC28F5uD) + "{0}"; }
         public static string nCfdovSZ() { return nameof(nCfdovSZ); }
         public static string nCr7rv63() { return nameof(nCr7rv63); }
         public static string nG7phItA() { return nameof(nG7phItA); }
@@ -1866,12 +1867,12 @@ namespace c
         public static string nOETFHB_() { return nameof(nOETFHB_); }
         public static string nORxjPSP() { return nameof(nORxjPSP); }
         public static string nW0fH0Wm() { return nameof(nW0fH0Wm); }
-        public static string nXZQkcQX() { return nameof(nXZQkcQX); }
+        public static string nXZQkcQX() { return nameof(nXZQkcQX) + "{0}"; }
         public static string nXuGIMZz() { return nameof(nXuGIMZz); }
         public static string nZ5c5L61() { return nameof(nZ5c5L61); }
-        public static string nbElQULl() { return nameof(nbElQULl); }
+        public static string nbElQULl() { return nameof(nbElQULl) + "{0}{1}"; }
         public static string nbrPYZUK() { return nameof(nbrPYZUK); }
-        public static string nkNiKmy4() { return nameof(nkNiKmy4); }
+        public static string nkNiKmy4() { return nameof(nkNiKmy4) + "{0}{1}"; }
         public static string np2_vVZM() { return nameof(np2_vVZM); }
         public static string nsBszrdE() { return nameof(nsBszrdE); }
         public static string nshLvZvH() { return nameof(nshLvZvH); }
@@ -1882,7 +1883,7 @@ namespace c
         public static string oA2cFqWp() { return nameof(oA2cFqWp); }
         public static string oDxJs8YT() { return nameof(oDxJs8YT); }
         public static string oJ7Sdlbs() { return nameof(oJ7Sdlbs); }
-        public static string oKwR8haN() { return nameof(oKwR8haN); }
+        public static string oKwR8haN() { return nameof(oKwR8haN) + "{0}"; }
         public static string oP2bTl21() { return nameof(oP2bTl21); }
         public static string oSTucVGR() { return nameof(oSTucVGR); }
         public static string oSlDBDYp() { return nameof(oSlDBDYp); }
@@ -1907,7 +1908,7 @@ namespace c
         public static string owMthMzB() { return nameof(owMthMzB); }
         public static string p1FSA6fM() { return nameof(p1FSA6fM); }
         public static string p1pdyXx3() { return nameof(p1pdyXx3); }
-        public static string p6R_68Dv() { return nameof(p6R_68Dv); }
+        public static string p6R_68Dv() { return nameof(p6R_68Dv) + "{0}{1}{2}"; }
         public static string p7mfSBsl() { return nameof(p7mfSBsl); }
         public static string pEFxX9bH() { return nameof(pEFxX9bH); }
         public static string pJ5HAimQ() { return nameof(pJ5HAimQ); }
@@ -1917,7 +1918,7 @@ namespace c
         public static string pP93S_lU() { return nameof(pP93S_lU); }
         public static string pPtiuM1X() { return nameof(pPtiuM1X); }
         public static string pPxLagoX() { return nameof(pPxLagoX); }
-        public static string pUthSfUM() { return nameof(pUthSfUM); }
+        public static string pUthSfUM() { return nameof(pUthSfUM) + "{0}"; }
         public static string pZ8LwqEn() { return nameof(pZ8LwqEn); }
         public static string pbQyt0gR() { return nameof(pbQyt0gR); }
         public static string pexgPMRz() { return nameof(pexgPMRz); }
@@ -1942,7 +1943,7 @@ namespace c
         public static string qKTDhiSO() { return nameof(qKTDhiSO); }
         public static string qLL5l2mr() { return nameof(qLL5l2mr); }
         public static string qLiSVGfv() { return nameof(qLiSVGfv); }
-        public static string qLzzC3zx() { return nameof(qLzzC3zx); }
+        public static string qLzzC3zx() { return nameof(qLzzC3zx) + "{0}{1}{2}{3}"; }
         public static string qM1HJWA8() { return nameof(qM1HJWA8); }
         public static string qM4pemN4() { return nameof(qM4pemN4); }
         public static string qMPtoeSR() { return nameof(qMPtoeSR); }
@@ -1954,7 +1955,7 @@ namespace c
         public static string qSwDNADG() { return nameof(qSwDNADG); }
         public static string qU0EC_Op() { return nameof(qU0EC_Op); }
         public static string qUlyMh40() { return nameof(qUlyMh40); }
-        public static string qZwfdgZE() { return nameof(qZwfdgZE); }
+        public static string qZwfdgZE() { return nameof(qZwfdgZE) + "{0}{1}"; }
         public static string qdVNbBQC() { return nameof(qdVNbBQC); }
         public static string qduZn15e() { return nameof(qduZn15e); }
         public static string qeU4qX4J() { return nameof(qeU4qX4J); }
@@ -1963,7 +1964,7 @@ namespace c
         public static string qlFBuPPe() { return nameof(qlFBuPPe); }
         public static string qlh2jYqi() { return nameof(qlh2jYqi); }
         public static string qpJdy_sv() { return nameof(qpJdy_sv); }
-        public static string qpsyVgn3() { return nameof(qpsyVgn3); }
+        public static string qpsyVgn3() { return nameof(qpsyVgn3) + "{0}"; }
         public static string qsf4to82() { return nameof(qsf4to82); }
         public static string qv1kQ6c4() { return nameof(qv1kQ6c4); }
         public static string qytaLlrO() { return nameof(qytaLlrO); }
@@ -1971,7 +1972,7 @@ namespace c
         public static string r0wzExYj() { return nameof(r0wzExYj); }
         public static string r2iyrUSs() { return nameof(r2iyrUSs); }
         public static string r3ZdaYWb() { return nameof(r3ZdaYWb); }
-        public static string r4fu3Xfz() { return nameof(r4fu3Xfz); }
+        public static string r4fu3Xfz() { return nameof(r4fu3Xfz) + "{0}"; }
         public static string r6zAK_5g() { return nameof(r6zAK_5g); }
         public static string r7VofN08() { return nameof(r7VofN08); }
         public static string rDqdQREi() { return nameof(rDqdQREi); }
@@ -2001,7 +2002,7 @@ namespace c
         public static string rzPMkF8W() { return nameof(rzPMkF8W); }
         public static string s33jvgrw() { return nameof(s33jvgrw); }
         public static string s6D4j8Ws() { return nameof(s6D4j8Ws); }
-        public static string s6iWb12j() { return nameof(s6iWb12j); }
+        public static string s6iWb12j() { return nameof(s6iWb12j) + "{0}"; }
         public static string sACpKmp3() { return nameof(sACpKmp3); }
         public static string sFb7c9Ku() { return nameof(sFb7c9Ku); }
         public static string sFuEDIwb() { return nameof(sFuEDIwb); }
@@ -2021,21 +2022,21 @@ namespace c
         public static string siCgU796() { return nameof(siCgU796); }
         public static string sj1WTeNI() { return nameof(sj1WTeNI); }
         public static string slqaZoqh() { return nameof(slqaZoqh); }
-        public static string snWor8GS() { return nameof(snWor8GS); }
+        public static string snWor8GS() { return nameof(snWor8GS) + "{0}{1}"; }
         public static string spLfYayv() { return nameof(spLfYayv); }
         public static string spxPWM0S() { return nameof(spxPWM0S); }
         public static string sqZgdXXS() { return nameof(sqZgdXXS); }
         public static string srlgHK4I() { return nameof(srlgHK4I); }
         public static string sum47J37() { return nameof(sum47J37); }
         public static string suwcoSQC() { return nameof(suwcoSQC); }
-        public static string syxNUBAO() { return nameof(syxNUBAO); }
+        public static string syxNUBAO() { return nameof(syxNUBAO) + "{0}{1}"; }
         public static string t2aPmSog() { return nameof(t2aPmSog); }
         public static string t6962Q1v() { return nameof(t6962Q1v); }
         public static string t7Yp4R1h() { return nameof(t7Yp4R1h); }
         public static string tAuuiD8r() { return nameof(tAuuiD8r); }
         public static string tDeLKJdv() { return nameof(tDeLKJdv); }
         public static string tDjgfi9C() { return nameof(tDjgfi9C); }
-        public static string tECnBj4_() { return nameof(tECnBj4_); }
+        public static string tECnBj4_() { return nameof(tECnBj4_) + "{0}"; }
         public static string tGtcQdN7() { return nameof(tGtcQdN7); }
         public static string tJ1TLP_O() { return nameof(tJ1TLP_O); }
         public static string tQd5WV9E() { return nameof(tQd5WV9E); }
@@ -2069,7 +2070,7 @@ namespace c
         public static string uE1gRYBs() { return nameof(uE1gRYBs); }
         public static string uFZVbcZg() { return nameof(uFZVbcZg); }
         public static string uHMt_xW7() { return nameof(uHMt_xW7); }
-        public static string uJA0tJYM() { return nameof(uJA0tJYM); }
+        public static string uJA0tJYM() { return nameof(uJA0tJYM) + "{0}{1}"; }
         public static string uJmEGTGu() { return nameof(uJmEGTGu); }
         public static string uKBB9Gvf() { return nameof(uKBB9Gvf); }
         public static string uKPYwnfS() { return nameof(uKPYwnfS); }
@@ -2078,7 +2079,7 @@ namespace c
         public static string uSCrahbv() { return nameof(uSCrahbv); }
         public static string uSg36R20() { return nameof(uSg36R20); }
         public static string uT64mOMr() { return nameof(uT64mOMr); }
-        public static string uUvu4Fzw() { return nameof(uUvu4Fzw); }
+        public static string uUvu4Fzw() { return nameof(uUvu4Fzw) + "{0}"; }
         public static string uXbmKrNQ() { return nameof(uXbmKrNQ); }
         public static string u_4TEdm1() { return nameof(u_4TEdm1); }
         public static string ua1FXmM3() { return nameof(ua1FXmM3); }
@@ -2090,10 +2091,10 @@ namespace c
         public static string umDeLrWk() { return nameof(umDeLrWk); }
         public static string unOhgsnC() { return nameof(unOhgsnC); }
         public static string up7vN3kX() { return nameof(up7vN3kX); }
-        public static string us4XncUb() { return nameof(us4XncUb); }
+        public static string us4XncUb() { return string.Empty; }
         public static string utJKe4lS() { return nameof(utJKe4lS); }
         public static string uuAGnrz4() { return nameof(uuAGnrz4); }
-        public static string uuQsuvhz() { return nameof(uuQsuvhz); }
+        public static string uuQsuvhz() { return nameof(uuQsuvhz) + "{0}"; }
         public static string uugXuFdR() { return nameof(uugXuFdR); }
         public static string uvrThQit() { return nameof(uvrThQit); }
         public static string uxIzCPID() { return nameof(uxIzCPID); }
@@ -2104,10 +2105,10 @@ namespace c
         public static string v5jShciz() { return nameof(v5jShciz); }
         public static string v62Yxefm() { return nameof(v62Yxefm); }
         public static string v7vjifOu() { return nameof(v7vjifOu); }
-        public static string v9M8_KSU() { return nameof(v9M8_KSU); }
+        public static string v9M8_KSU() { return nameof(v9M8_KSU) + "{0}"; }
         public static string vAIzxqqU() { return nameof(vAIzxqqU); }
-        public static string vBAUZF6g() { return nameof(vBAUZF6g); }
-        public static string vHjSTN_B() { return nameof(vHjSTN_B); }
+        public static string vBAUZF6g() { return nameof(vBAUZF6g) + "{0}{1}"; }
+        public static string vHjSTN_B() { return nameof(vHjSTN_B) + "{0}{1}{2}{3}"; }
         public static string vJyOiI8U() { return nameof(vJyOiI8U); }
         public static string vRQhDjKZ() { return nameof(vRQhDjKZ); }
         public static string vSAw_Jbj() { return nameof(vSAw_Jbj); }
@@ -2149,8 +2150,8 @@ namespace c
         public static string wgLeAYaN() { return nameof(wgLeAYaN); }
         public static string wgVsIvI5() { return nameof(wgVsIvI5); }
         public static string whmUDO2Z() { return nameof(whmUDO2Z); }
-        public static string wkzLiHOp() { return nameof(wkzLiHOp); }
-        public static string wo96RBcI() { return nameof(wo96RBcI); }
+        public static string wkzLiHOp() { return nameof(wkzLiHOp) + "{0}"; }
+        public static string wo96RBcI() { return nameof(wo96RBcI) + "{0}"; }
         public static string woXLXpi_() { return nameof(woXLXpi_); }
         public static string wpQP8mXM() { return nameof(wpQP8mXM); }
         public static string wrocT3O_() { return nameof(wrocT3O_); }
@@ -2174,8 +2175,8 @@ namespace c
         public static string xYFSN2v1() { return nameof(xYFSN2v1); }
         public static string xZWnBUJd() { return nameof(xZWnBUJd); }
         public static string xabd0Tfc() { return nameof(xabd0Tfc); }
-        public static string xbgWESQs() { return nameof(xbgWESQs); }
-        public static string xeX_Goxl() { return nameof(xeX_Goxl); }
+        public static string xbgWESQs() { return nameof(xbgWESQs) + "{0}{1}{2}"; }
+        public static string xeX_Goxl() { return nameof(xeX_Goxl) + "{0}{1}{2}{3}{4}"; }
         public static string xfQC_Spn() { return nameof(xfQC_Spn); }
         public static string xhrfabAQ() { return nameof(xhrfabAQ); }
         public static string xhsf4jOI() { return nameof(xhsf4jOI); }
@@ -2194,7 +2195,7 @@ namespace c
         public static string yAlsjajJ() { return nameof(yAlsjajJ); }
         public static string yBHwQ8Oj() { return nameof(yBHwQ8Oj); }
         public static string yJ8QL1wo() { return nameof(yJ8QL1wo); }
-        public static string yJicATfS() { return nameof(yJicATfS); }
+        public static string yJicATfS() { return nameof(yJicATfS) + "{0}"; }
         public static string yL9Y9p75() { return nameof(yL9Y9p75); }
         public static string yQ5_N6Wc() { return nameof(yQ5_N6Wc); }
         public static string yQZtDQvG() { return nameof(yQZtDQvG); }
@@ -2216,7 +2217,7 @@ namespace c
         public static string z0y0606f() { return nameof(z0y0606f); }
         public static string z27uR69F() { return nameof(z27uR69F); }
         public static string z2Kp9E50() { return nameof(z2Kp9E50); }
-        public static string z4PANufO() { return nameof(z4PANufO); }
+        public static string z4PANufO() { return nameof(z4PANufO) + "{0}{1}{2}{3}"; }
         public static string z4pW5McO() { return nameof(z4pW5McO); }
         public static string z4ruXTZl() { return nameof(z4ruXTZl); }
         public static string z6o5YgAb() { return nameof(z6o5YgAb); }
@@ -2224,7 +2225,7 @@ namespace c
         public static string zB4Kdy2H() { return nameof(zB4Kdy2H); }
         public static string zDPjxZCh() { return nameof(zDPjxZCh); }
         public static string zDVkKuMe() { return nameof(zDVkKuMe); }
-        public static string zDdXIhjS() { return nameof(zDdXIhjS); }
+        public static string zDdXIhjS() { return nameof(zDdXIhjS) + "{0}{1}{2}{3}"; }
         public static string zDfd5vD7() { return nameof(zDfd5vD7); }
         public static string zDhkep7e() { return nameof(zDhkep7e); }
         public static string zKoMjf06() { return nameof(zKoMjf06); }
@@ -2243,7 +2244,7 @@ namespace c
         public static string zfWEwZXT() { return nameof(zfWEwZXT); }
         public static string zhCkTQ8U() { return nameof(zhCkTQ8U); }
         public static string zk8HS6Hj() { return nameof(zk8HS6Hj); }
-        public static string zkg2LBeU() { return nameof(zkg2LBeU); }
+        public static string zkg2LBeU() { return nameof(zkg2LBeU) + "{0}{1}"; }
         public static string zlRADbYx() { return nameof(zlRADbYx); }
         public static string zlYT3LOy() { return nameof(zlYT3LOy); }
         public static string zmSa42bm() { return nameof(zmSa42bm); }

@@ -3,7 +3,8 @@
 // loaded a frame later (before that, the load reports failed). Showing a loaded full-screen ad reports
 // displayed and revenue paid a frame later, then the reward (rewarded ads) and hidden the frame after.
 // A banner reports loaded a frame after LoadBanner, and revenue paid for each impression (loaded while
-// shown). Auto-refresh is not simulated. With verbose logging on, each step is printed.
+// shown). What an impression pays is StandInRevenue, which the host sets (0 pays nothing). Auto-refresh is
+// not simulated. With verbose logging on, each step is printed.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -11,8 +12,8 @@ using UnityEngine;
 
 public class MaxSdkAndroid : MaxSdkBase
 {
-    /// <summary>What one impression pays here: an eCPM of 1.</summary>
-    private const double ImpressionRevenue = 0.001;
+    /// <summary>What each impression pays, in currency units.</summary>
+    public static double StandInRevenue;
 
     private static string sdkKey;
     private static bool initialized;
@@ -126,9 +127,9 @@ public class MaxSdkAndroid : MaxSdkBase
             AdUnitIdentifier = adUnitId,
             AdFormat = format,
             NetworkName = "AppLovin",
-            Revenue = ImpressionRevenue,
+            Revenue = StandInRevenue,
             RevenuePrecision = "exact",
-            WaterfallInfo = new WaterfallInfo { Name = "Default Waterfall" }
+            WaterfallInfo = new WaterfallInfo()
         };
     }
 

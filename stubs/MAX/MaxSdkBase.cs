@@ -2,18 +2,7 @@
 // WaterfallInfo, Reward) and the banner positions. Only the members the project reads.
 public abstract class MaxSdkBase
 {
-    public enum BannerPosition
-    {
-        TopLeft,
-        TopCenter,
-        TopRight,
-        Centered,
-        CenterLeft,
-        CenterRight,
-        BottomLeft,
-        BottomCenter,
-        BottomRight
-    }
+    public enum BannerPosition { BottomCenter }
 
     public class AdInfo
     {
@@ -47,7 +36,6 @@ public abstract class MaxSdkBase
 
     public class WaterfallInfo
     {
-        public string Name { get; set; }
     }
 
     /// <summary>The reward a rewarded ad grants; the project reads nothing of it.</summary>

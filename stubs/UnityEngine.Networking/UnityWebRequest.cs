@@ -9,7 +9,7 @@ namespace UnityEngine.Networking
 {
     public class UnityWebRequest : IDisposable
     {
-        public enum Result { InProgress, Success, ConnectionError, ProtocolError, DataProcessingError }
+        public enum Result { InProgress, Success, ConnectionError, ProtocolError }
 
         public const string kHttpVerbGET = "GET";
         public const string kHttpVerbPOST = "POST";
@@ -27,19 +27,13 @@ namespace UnityEngine.Networking
         public CertificateHandler certificateHandler { get; set; }
         public bool disposeUploadHandlerOnDispose { get; set; } = true;
         public bool disposeDownloadHandlerOnDispose { get; set; } = true;
-        public bool disposeCertificateHandlerOnDispose { get; set; } = true;
         public Result result { get; private set; } = Result.InProgress;
         public long responseCode { get; private set; }
         public string error { get; private set; }
-        public bool isDone { get { return operation != null && operation.isDone; } }
 
-        public UnityWebRequest() : this(null, kHttpVerbGET) { }
-        public UnityWebRequest(string url) : this(url, kHttpVerbGET) { }
         public UnityWebRequest(string url, string method) { this.url = url; this.method = method; }
-        public UnityWebRequest(string url, string method, DownloadHandler downloadHandler, UploadHandler uploadHandler)
-            : this(url, method) { this.downloadHandler = downloadHandler; this.uploadHandler = uploadHandler; }
 
-        public static UnityWebRequest Get(string url) { return new UnityWebRequest(url, kHttpVerbGET, new DownloadHandlerBuffer(), null); }
+        public static UnityWebRequest Get(string url) { return new UnityWebRequest(url, kHttpVerbGET) { downloadHandler = new DownloadHandlerBuffer() }; }
         public static UnityWebRequest Delete(string url) { return new UnityWebRequest(url, kHttpVerbDELETE); }
 
         public void SetRequestHeader(string name, string value)
@@ -59,7 +53,7 @@ namespace UnityEngine.Networking
 
         public UnityWebRequestAsyncOperation SendWebRequest()
         {
-            operation = new UnityWebRequestAsyncOperation(this);
+            operation = new UnityWebRequestAsyncOperation();
             Task.Run(Send);
             return operation;
         }
@@ -70,11 +64,7 @@ namespace UnityEngine.Networking
             {
                 message.Method = new HttpMethod(method ?? kHttpVerbGET);
                 message.RequestUri = Resolve(url);
-                if (uploadHandler != null)
-                {
-                    message.Content = new ByteArrayContent(uploadHandler.data ?? new byte[0]);
-                    if (!string.IsNullOrEmpty(uploadHandler.contentType)) message.Content.Headers.TryAddWithoutValidation("Content-Type", uploadHandler.contentType);
-                }
+                if (uploadHandler != null) message.Content = new ByteArrayContent(uploadHandler.data ?? new byte[0]);
                 foreach (var h in contentHeaders)
                 {
                     if (message.Content == null) message.Content = new ByteArrayContent(new byte[0]);
@@ -104,8 +94,6 @@ namespace UnityEngine.Networking
 
     public class UnityWebRequestAsyncOperation : AsyncOperation
     {
-        public UnityWebRequest webRequest { get; }
-        internal UnityWebRequestAsyncOperation(UnityWebRequest request) { webRequest = request; }
         volatile bool done;
         public override bool isDone { get { return done; } internal set { done = value; } }
     }
@@ -122,7 +110,6 @@ namespace UnityEngine.Networking
     public class UploadHandler : IDisposable
     {
         public byte[] data { get; protected set; }
-        public string contentType { get; set; }
         public void Dispose() { }
     }
 

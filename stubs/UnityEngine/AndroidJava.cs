@@ -26,20 +26,15 @@ namespace UnityEngine
             return default(T);
         }
 
-        public void Call(string methodName, params object[] args) { }
         public T Call<T>(string methodName, params object[] args) { return Answer<T>(methodName); }
-        public void CallStatic(string methodName, params object[] args) { }
         public T CallStatic<T>(string methodName, params object[] args) { return Answer<T>(methodName); }
         public T Get<T>(string fieldName) { return Empty<T>(); }
         public T GetStatic<T>(string fieldName) { return Empty<T>(); }
-        public void Set<T>(string fieldName, T value) { }
-        public void SetStatic<T>(string fieldName, T value) { }
         public void Dispose() { }
     }
 
     public class AndroidJavaClass : AndroidJavaObject
     {
         public AndroidJavaClass(string className) : base(className) { }
-        public AndroidJavaClass(string className, params object[] args) : base(className, args) { }
     }
 }

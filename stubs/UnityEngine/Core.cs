@@ -10,13 +10,12 @@ namespace UnityEngine
         public static float time { get; private set; }
         public static float realtimeSinceStartup { get; private set; }
         public static float deltaTime { get; private set; }
-        public static float timeScale = 1f;
-        public static int frameCount { get; private set; }
+        internal static int frameCount { get; private set; }
 
         internal static void Advance(float delta)
         {
             frameCount++;
-            deltaTime = delta * timeScale;
+            deltaTime = delta;
             time += deltaTime;
             realtimeSinceStartup += delta;
         }
@@ -27,29 +26,24 @@ namespace UnityEngine
         static readonly Dictionary<string, object> values = new Dictionary<string, object>();
 
         public static bool HasKey(string key) { return values.ContainsKey(key); }
-        public static void DeleteKey(string key) { values.Remove(key); }
         public static void DeleteAll() { values.Clear(); }
         public static void Save() { }
         public static void SetString(string key, string value) { values[key] = value; }
         public static void SetInt(string key, int value) { values[key] = value; }
-        public static void SetFloat(string key, float value) { values[key] = value; }
         public static string GetString(string key, string defaultValue = "") { return values.TryGetValue(key, out object v) && v is string s ? s : defaultValue; }
         public static int GetInt(string key, int defaultValue = 0) { return values.TryGetValue(key, out object v) && v is int i ? i : defaultValue; }
-        public static float GetFloat(string key, float defaultValue = 0f) { return values.TryGetValue(key, out object v) && v is float f ? f : defaultValue; }
     }
 
-    public enum LogType { Error, Assert, Warning, Log, Exception }
+    public enum LogType { Error, Warning, Log, Exception }
 
     public interface ILogger
     {
         bool logEnabled { get; set; }
-        LogType filterLogType { get; set; }
     }
 
     class ConsoleLogger : ILogger
     {
         public bool logEnabled { get; set; } = true;
-        public LogType filterLogType { get; set; } = LogType.Log;
     }
 
     public static class Debug
@@ -63,21 +57,16 @@ namespace UnityEngine
         }
 
         public static void Log(object message) { Write(LogType.Log, message); }
-        public static void Log(object message, Object context) { Write(LogType.Log, message); }
         public static void LogWarning(object message) { Write(LogType.Warning, message); }
-        public static void LogWarning(object message, Object context) { Write(LogType.Warning, message); }
         public static void LogError(object message) { Write(LogType.Error, message); }
-        public static void LogError(object message, Object context) { Write(LogType.Error, message); }
         public static void LogException(Exception exception) { Write(LogType.Exception, exception); }
         public static void LogFormat(string format, params object[] args) { Write(LogType.Log, string.Format(format, args)); }
-        public static void LogWarningFormat(string format, params object[] args) { Write(LogType.Warning, string.Format(format, args)); }
-        public static void LogErrorFormat(string format, params object[] args) { Write(LogType.Error, string.Format(format, args)); }
     }
 
     public enum RuntimePlatform
     {
-        OSXEditor = 0, OSXPlayer = 1, WindowsPlayer = 2, WindowsEditor = 7, IPhonePlayer = 8, XBOX360 = 10,
-        Android = 11, LinuxPlayer = 13, LinuxEditor = 16, WebGLPlayer = 17, WP8Player = 18, WSAPlayerX86 = 19,
+        OSXEditor = 0, OSXPlayer = 1, WindowsEditor = 7, IPhonePlayer = 8, XBOX360 = 10,
+        Android = 11, LinuxEditor = 16, WebGLPlayer = 17, WP8Player = 18, WSAPlayerX86 = 19,
         WSAPlayerX64 = 20, PSP2 = 24, XboxOne = 27, GameCoreXboxOne = 36
     }
 
@@ -85,8 +74,8 @@ namespace UnityEngine
 
     public enum SystemLanguage
     {
-        Afrikaans, Arabic, Basque, Belarusian, Bulgarian, Catalan, Chinese, Czech, Danish, Dutch, English, Estonian,
-        Faroese, Finnish, French, German, Greek, Hebrew, Icelandic = 19, Indonesian, Italian, Japanese, Korean,
+        Afrikaans, Arabic, Basque, Bulgarian, Catalan, Chinese, Czech, Danish, Dutch, English, Estonian,
+        Finnish, French, German, Greek, Hebrew, Indonesian, Italian, Japanese, Korean,
         Latvian, Lithuanian, Norwegian, Polish, Portuguese, Romanian, Russian, SerboCroatian, Slovak, Slovenian,
         Spanish, Swedish, Thai, Turkish, Ukrainian, Vietnamese, ChineseSimplified, ChineseTraditional, Hindi, Unknown, Hungarian
     }
@@ -99,18 +88,16 @@ namespace UnityEngine
         public static string identifier = "com.example.game";
         public static NetworkReachability internetReachability = NetworkReachability.ReachableViaLocalAreaNetwork;
         public static SystemLanguage systemLanguage = SystemLanguage.English;
-        /// <summary>The URLs the SDK asked to open, newest last.</summary>
-        public static readonly List<string> OpenedUrls = new List<string>();
 
         public static void OpenURL(string url)
         {
-            OpenedUrls.Add(url);
             Console.WriteLine($"[Application] OpenURL {url}");
         }
     }
 
-    public enum DeviceType { Unknown, Handheld, Console, Desktop }
+    public enum DeviceType { Handheld }
 
+    /// <summary>A made-up device: its details are placeholders (only the processor count is this machine's).</summary>
     public static class SystemInfo
     {
         public static string deviceUniqueIdentifier { get; } = Guid.NewGuid().ToString("N");
@@ -135,7 +122,7 @@ namespace UnityEngine
         public static int graphicsDeviceID { get { return 0; } }
     }
 
-    public enum NPOTSupport { None, Restricted, Full }
+    public enum NPOTSupport { Full }
 
     public static class Screen
     {
@@ -146,20 +133,14 @@ namespace UnityEngine
     public static class Mathf
     {
         public static int Min(int a, int b) { return Math.Min(a, b); }
-        public static float Min(float a, float b) { return Math.Min(a, b); }
-        public static int Max(int a, int b) { return Math.Max(a, b); }
-        public static float Max(float a, float b) { return Math.Max(a, b); }
     }
 
+    /// <summary>Only the name: a file of the SDK aliases it and calls nothing of it.</summary>
     public static class Random
     {
-        static readonly System.Random random = new System.Random();
-        public static int Range(int min, int max) { return max <= min ? min : random.Next(min, max); }
-        public static float Range(float min, float max) { return min + (float)random.NextDouble() * (max - min); }
-        public static float value { get { return (float)random.NextDouble(); } }
     }
 
-    public enum RuntimeInitializeLoadType { AfterSceneLoad, BeforeSceneLoad, AfterAssembliesLoaded, BeforeSplashScreen, SubsystemRegistration }
+    public enum RuntimeInitializeLoadType { AfterSceneLoad, AfterAssembliesLoaded }
 
     [AttributeUsage(AttributeTargets.Method)]
     public class RuntimeInitializeOnLoadMethodAttribute : Attribute
@@ -171,7 +152,6 @@ namespace UnityEngine
 
     [AttributeUsage(AttributeTargets.Field)] public class TooltipAttribute : Attribute { public TooltipAttribute(string tooltip) { } }
     [AttributeUsage(AttributeTargets.Field, AllowMultiple = true)] public class HeaderAttribute : Attribute { public HeaderAttribute(string header) { } }
-    [AttributeUsage(AttributeTargets.Field)] public class SerializeField : Attribute { }
     [AttributeUsage(AttributeTargets.Class)] public class DefaultExecutionOrder : Attribute { public DefaultExecutionOrder(int order) { } }
 }
 
@@ -185,5 +165,5 @@ namespace UnityEngine.iOS
 
 namespace UnityEngine.Rendering
 {
-    public enum GraphicsDeviceType { OpenGLES2 = 8, OpenGLES3 = 11, Metal = 16, Vulkan = 21 }
+    public enum GraphicsDeviceType { OpenGLES3 = 11 }
 }

@@ -20,20 +20,8 @@ namespace UnityEngine
                 .SelectMany(t => t.GetMethods(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                 .Select(m => new { m, attr = m.GetCustomAttribute<RuntimeInitializeOnLoadMethodAttribute>() })
                 .Where(h => h.attr != null)
-                .OrderBy(h => Order(h.attr.loadType));
+                .OrderBy(h => h.attr.loadType == RuntimeInitializeLoadType.AfterAssembliesLoaded ? 0 : 1);
             foreach (var h in hooks) h.m.Invoke(null, null);
-        }
-
-        static int Order(RuntimeInitializeLoadType t)
-        {
-            switch (t)
-            {
-                case RuntimeInitializeLoadType.SubsystemRegistration: return 0;
-                case RuntimeInitializeLoadType.AfterAssembliesLoaded: return 1;
-                case RuntimeInitializeLoadType.BeforeSplashScreen: return 2;
-                case RuntimeInitializeLoadType.BeforeSceneLoad: return 3;
-                default: return 4;
-            }
         }
 
         /// <summary>Advances one frame of the given length: Start, Update, then the coroutines.</summary>
@@ -70,16 +58,6 @@ namespace UnityEngine
             RunUntil(() => false, seconds);
         }
 
-        public static void ApplicationPause(bool paused)
-        {
-            foreach (MonoBehaviour mb in behaviours.ToArray()) Call(mb, "OnApplicationPause", paused);
-        }
-
-        public static void ApplicationQuit()
-        {
-            foreach (MonoBehaviour mb in behaviours.ToArray()) Call(mb, "OnApplicationQuit");
-        }
-
         internal static void Call(MonoBehaviour mb, string message, params object[] args)
         {
             for (Type t = mb.GetType(); t != null && t != typeof(MonoBehaviour); t = t.BaseType)
@@ -109,15 +87,6 @@ namespace UnityEngine
         public WaitForSeconds(float seconds) { this.seconds = seconds; }
     }
 
-    public sealed class WaitForSecondsRealtime : CustomYieldInstruction
-    {
-        readonly float end;
-        public WaitForSecondsRealtime(float seconds) { end = Time.realtimeSinceStartup + seconds; }
-        public override bool keepWaiting { get { return Time.realtimeSinceStartup < end; } }
-    }
-
-    public sealed class WaitForEndOfFrame : YieldInstruction { }
-
     public abstract class CustomYieldInstruction : IEnumerator
     {
         public abstract bool keepWaiting { get; }
@@ -131,13 +100,6 @@ namespace UnityEngine
         readonly Func<bool> predicate;
         public WaitUntil(Func<bool> predicate) { this.predicate = predicate; }
         public override bool keepWaiting { get { return !predicate(); } }
-    }
-
-    public sealed class WaitWhile : CustomYieldInstruction
-    {
-        readonly Func<bool> predicate;
-        public WaitWhile(Func<bool> predicate) { this.predicate = predicate; }
-        public override bool keepWaiting { get { return predicate(); } }
     }
 
     public class AsyncOperation : YieldInstruction

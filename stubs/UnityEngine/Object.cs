@@ -43,31 +43,20 @@ namespace UnityEngine
         public override int GetHashCode() { return base.GetHashCode(); }
     }
 
-    public enum HideFlags { None = 0, HideAndDontSave = 61 }
+    public enum HideFlags { HideAndDontSave = 61 }
 
     public class GameObject : Object
     {
         internal readonly List<Component> components = new List<Component>();
 
-        public GameObject() : this("New Game Object") { }
-
         public GameObject(string name)
         {
             this.name = name;
-            AddComponent<Transform>();
         }
-
-        public GameObject gameObject { get { return this; } }
-        public Transform transform { get { return GetComponent<Transform>(); } }
 
         public T AddComponent<T>() where T : Component, new()
         {
-            return (T)AddComponent(typeof(T));
-        }
-
-        public Component AddComponent(Type type)
-        {
-            Component c = (Component)Activator.CreateInstance(type, true);
+            T c = new T();
             c.gameObject = this;
             c.name = name;
             components.Add(c);
@@ -79,21 +68,11 @@ namespace UnityEngine
             }
             return c;
         }
-
-        public T GetComponent<T>() where T : class
-        {
-            foreach (Component c in components) if (c is T t) return t;
-            return null;
-        }
-
-        public void SetActive(bool value) { }
     }
 
     public class Component : Object
     {
         public GameObject gameObject { get; internal set; }
-        public Transform transform { get { return gameObject.transform; } }
-        public T GetComponent<T>() where T : class { return gameObject.GetComponent<T>(); }
     }
 
     public class Transform : Component { }

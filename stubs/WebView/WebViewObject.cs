@@ -42,8 +42,6 @@ public class WebViewObject : MonoBehaviour
 
     public void SetVisibility(bool v) { visible = v; }
 
-    public bool GetVisibility() { return visible; }
-
     void Update()
     {
         if (loading != null && loading.IsCompleted)

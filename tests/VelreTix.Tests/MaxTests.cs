@@ -20,6 +20,7 @@ namespace VelreTix.Tests
             SDKConfig.MaxBannerUnitId = "banner-unit";
             SDKConfig.MaxInterUnitId = "inter-unit";
             SDKConfig.MaxVideoUnitId = "video-unit";
+            MaxSdkAndroid.StandInRevenue = 0.001;
             (i25nl_jC, OxsZC3BO, y, p4hn_DV5) got = default;
             MaxManager.InitializeAds((a, b, c, d) => got = (a, b, c, d));
             return got;

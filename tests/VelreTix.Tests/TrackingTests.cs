@@ -69,10 +69,23 @@ namespace VelreTix.Tests
             RfaKAieg.HU8quNIf(-1);
             RfaKAieg.HU8quNIf(4);
             RfaKAieg.HU8quNIf(4);
-            Assert.Single(Sent(nameof(c.a.GOoVNREW)));
+            Assert.Single(Sent(nameof(c.a.GOoVNREW) + 4));
             RfaKAieg.HU8quNIf(5);
-            Assert.Equal(2, Sent(nameof(c.a.GOoVNREW)).Count);
+            Assert.Single(Sent(nameof(c.a.GOoVNREW) + 5));
+            Assert.Equal(2, AppsFlyer.Events.Count);
             Assert.Equal(5, PlayerPrefs.GetInt(nameof(c.a.yAFBRN9U)));
+        }
+
+        [Fact]
+        public void RevenueBelowTheThresholdIsKeptAndSentOnceTheSumReachesIt()
+        {
+            AppsFlyer.Clear();
+            PlayerPrefs.DeleteAll();
+            RfaKAieg.ewnzINVh(0.006);
+            Assert.Empty(Sent(nameof(c.a.b6zwurfQ)));
+            // The second call reads the first one's stored sum back: 0.012 sends 0.01.
+            RfaKAieg.ewnzINVh(0.006);
+            Assert.Equal("0.01", Sent(nameof(c.a.b6zwurfQ)).Single().Value[nameof(c.a.Mv6y7d4h)]);
         }
 
         [Fact]
