@@ -122,6 +122,7 @@ namespace VelreTix
                 eventField = testType.GetField(
                     TargetEventFieldName,
                     System.Reflection.BindingFlags.Public |
+                    System.Reflection.BindingFlags.Static |
                     System.Reflection.BindingFlags.DeclaredOnly);
             if (eventField == null)
             {
@@ -165,6 +166,8 @@ namespace VelreTix
             System.Reflection.FieldInfo
                 eventField = testType.GetField(
                     TargetEventFieldName,
+                    System.Reflection.BindingFlags.Public |
+                    System.Reflection.BindingFlags.NonPublic |
                     System.Reflection.BindingFlags.Instance |
                     System.Reflection.BindingFlags.Static);
             if (eventField == null)
@@ -223,6 +226,7 @@ namespace VelreTix
                 eventField = testType.GetField(
                     TargetEventFieldName,
                     System.Reflection.BindingFlags.Instance |
+                    System.Reflection.BindingFlags.Static |
                     System.Reflection.BindingFlags.Public |
                     System.Reflection.BindingFlags.NonPublic |
                     System.Reflection.BindingFlags.IgnoreCase);
@@ -342,6 +346,7 @@ namespace VelreTix
                 eventField = testType.GetField(
                     TargetEventFieldName,
                     System.Reflection.BindingFlags.NonPublic |
+                    System.Reflection.BindingFlags.Static |
                     System.Reflection.BindingFlags.IgnoreCase);
             if (eventField == null)
             {
@@ -387,7 +392,6 @@ namespace VelreTix
                 eventField = testType.GetField(
                     TargetEventFieldName,
                     ~(System.Reflection.BindingFlags.NonPublic |
-                    System.Reflection.BindingFlags.Public |
                     System.Reflection.BindingFlags.Instance |
                     System.Reflection.BindingFlags.DeclaredOnly |
                     System.Reflection.BindingFlags.IgnoreCase));
@@ -435,7 +439,6 @@ namespace VelreTix
                     TargetEventFieldName,
                     ~(System.Reflection.BindingFlags.FlattenHierarchy |
                     System.Reflection.BindingFlags.Public |
-                    System.Reflection.BindingFlags.Static |
                     System.Reflection.BindingFlags.Instance |
                     System.Reflection.BindingFlags.DeclaredOnly |
                     System.Reflection.BindingFlags.IgnoreCase));
