@@ -109,9 +109,9 @@ namespace VelreTix
 
         private void LoadAd(string loadTag)
         {
-            if ( this.splashAd != null )
+            if ( this.splashAd == null )
             {
-                this.splashAd.DestroyAd();
+                return;
             }
             BigoSplashRequest adRequest = new BigoSplashRequest();
             this.splashAd?.Load(adRequest);
@@ -146,7 +146,7 @@ namespace VelreTix
             this.closedCallback = null;
             // The not-ready reason passed by the caller is what distinguishes the different show
             // entry points in analytics.
-            n.XLjzUpnD(this.adInfo.ghWlcSjp, this.placement, this.requestId, notReadyReason);
+            n.XLjzUpnD(this.CurrentAdInfo().ghWlcSjp, this.placement, this.requestId, notReadyReason);
         }
 
         private void ApplyAdUnit(T0VBGHFZ adUnitConfig, string logPrefix)

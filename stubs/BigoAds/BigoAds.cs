@@ -1,7 +1,7 @@
 // Stand-in for the Bigo Ads Unity SDK (BigoSplashAd, BigoSplashRequest, the ad's bid, BGAdLossReason): no ad
 // network. A splash loads when asked and reports loaded a frame later, with a bid at BigoSplashAd.BidPrice (per
-// thousand; none while it is 0); Show reports shown, then dismissed, a frame apart. DestroyAd drops the loaded
-// ad and any load under way; the object can load again. Set BigoSplashAd.FailLoads to have loads fail.
+// thousand; none while it is 0); Show reports shown, then dismissed, a frame apart. A new load replaces one
+// under way. Set BigoSplashAd.FailLoads to have loads fail.
 using System;
 using System.Collections;
 using BigoAds.Scripts.Api.Constant;
@@ -45,13 +45,6 @@ namespace BigoAds.Scripts.Common
         public bool IsLoaded() { return loaded; }
 
         public BigoAdBid GetBid() { return bid; }
-
-        public void DestroyAd()
-        {
-            loadCount++;
-            loaded = false;
-            bid = null;
-        }
 
         public void Show()
         {
