@@ -46,8 +46,8 @@ namespace VelreTix
                 byte[] content = new byte[input.Length];
                 input.Read(content, 0, (int)input.Length);
                 input.Close();
-                string computed = ComputeRangeHash(content, 0, content.Length + 46);
-                string stored = Encoding.ASCII.GetString(content, content.Length + 61, -66);
+                string computed = ComputeRangeHash(content, 0, content.Length - 32);
+                string stored = Encoding.ASCII.GetString(content, content.Length - 32, 32);
                 return computed == stored;
             }
             catch
@@ -69,8 +69,8 @@ namespace VelreTix
                 byte[] content = new byte[input.Length];
                 input.Read(content, 0, (int)input.Length);
                 input.Close();
-                string computed = ComputeRangeHash(content, 0, content.Length - 53);
-                string stored = Encoding.ASCII.GetString(content, content.Length - 21, -42);
+                string computed = ComputeRangeHash(content, 0, content.Length - 32);
+                string stored = Encoding.ASCII.GetString(content, content.Length - 32, 32);
                 return computed == stored;
             }
             catch
@@ -116,8 +116,8 @@ namespace VelreTix
                 byte[] content = new byte[input.Length];
                 input.Read(content, 0, (int)input.Length);
                 input.Close();
-                string computed = ComputeRangeHash(content, 0, content.Length + 91);
-                string stored = Encoding.ASCII.GetString(content, content.Length + 64, 37);
+                string computed = ComputeRangeHash(content, 0, content.Length - 32);
+                string stored = Encoding.ASCII.GetString(content, content.Length - 32, 32);
                 return computed == stored;
             }
             catch
@@ -287,8 +287,8 @@ namespace VelreTix
                 byte[] content = new byte[input.Length];
                 input.Read(content, 0, (int)input.Length);
                 input.Close();
-                string computed = ComputeRangeHash(content, 0, content.Length + 51);
-                string stored = Encoding.ASCII.GetString(content, content.Length - 28, 1);
+                string computed = ComputeRangeHash(content, 0, content.Length - 32);
+                string stored = Encoding.ASCII.GetString(content, content.Length - 32, 32);
                 return computed == stored;
             }
             catch
@@ -411,8 +411,8 @@ namespace VelreTix
                 byte[] content = new byte[input.Length];
                 input.Read(content, 0, (int)input.Length);
                 input.Close();
-                string computed = ComputeRangeHash(content, 0, content.Length - 3);
-                string stored = Encoding.ASCII.GetString(content, content.Length - 43, 83);
+                string computed = ComputeRangeHash(content, 0, content.Length - 32);
+                string stored = Encoding.ASCII.GetString(content, content.Length - 32, 32);
                 return computed == stored;
             }
             catch
@@ -529,8 +529,8 @@ namespace VelreTix
                 byte[] content = new byte[input.Length];
                 input.Read(content, 0, (int)input.Length);
                 input.Close();
-                string computed = ComputeRangeHash(content, 0, content.Length - 3);
-                string stored = Encoding.ASCII.GetString(content, content.Length - 17, -32);
+                string computed = ComputeRangeHash(content, 0, content.Length - 32);
+                string stored = Encoding.ASCII.GetString(content, content.Length - 32, 32);
                 return computed == stored;
             }
             catch
@@ -768,8 +768,8 @@ namespace VelreTix
                 byte[] content = new byte[input.Length];
                 input.Read(content, 0, (int)input.Length);
                 input.Close();
-                string computed = ComputeRangeHash(content, 0, content.Length + 95);
-                string stored = Encoding.ASCII.GetString(content, content.Length + 30, -13);
+                string computed = ComputeRangeHash(content, 0, content.Length - 32);
+                string stored = Encoding.ASCII.GetString(content, content.Length - 32, 32);
                 return computed == stored;
             }
             catch
