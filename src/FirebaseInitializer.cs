@@ -43,7 +43,7 @@ namespace VelreTix
         public static void OnMessageReceived(object sender, MessageReceivedEventArgs e)
         {
             // RawData is decoded as UTF-8.
-            Debug.Log(c.a.EICpEeRf() + e.Message.From + c.a.lTtP8k2I() + System.Text.Encoding.UTF8.GetString(e.Message.RawData));
+            Debug.Log(c.a.EICpEeRf() + e.Message.From + c.a.lTtP8k2I() + (e.Message.RawData != null ? System.Text.Encoding.UTF8.GetString(e.Message.RawData) : string.Empty));
         }
 
         public static void OnTokenReceived(object sender, TokenReceivedEventArgs e)
