@@ -388,7 +388,10 @@ namespace VelreTix
             }
 
             m5tn1KmT.YGIGRtQF(response.ato);
-            m5tn1KmT.YGIGRtQF(response.u9utk1U3[0].atp[0].atq);
+            if (response.u9utk1U3.Length > 0 && response.u9utk1U3[0].atp.Length > 0)
+            {
+                m5tn1KmT.YGIGRtQF(response.u9utk1U3[0].atp[0].atq);
+            }
 
             avj(response);
             // The history keeps at most auf responses. Each one past that pushes out the oldest,

@@ -67,6 +67,20 @@ namespace VelreTix.Tests
         }
 
         [Fact]
+        public void ABidAnswerWithNoAdIsStoredAndLeavesTheAdNotReady()
+        {
+            string folder = Directory.CreateTempSubdirectory().FullName;
+            File.WriteAllText(Path.Combine(folder, "tpasRta5FzGrFZJB.json"), "{\"ato\": \"no-ad\", \"u9utk1U3\": []}");
+            using GameServer noAd = GameServer.Start(folder);
+            Environment.SetEnvironmentVariable("VELRETIX_SERVER_URL", noAd.Url);
+            var ad = new EkCGohlU();
+            ad.OizqDz9l();
+
+            Assert.True(Engine.RunUntil(() => PlayerPrefs.GetString(nameof(c.a.W0wvqbQz)).Contains("no-ad"), 30f));
+            Assert.False(ad.HTIHfMwk());
+        }
+
+        [Fact]
         public void APageTheViewCantLoadSendsANewBidRequest()
         {
             string folder = Directory.CreateTempSubdirectory().FullName;
