@@ -80,6 +80,7 @@ namespace VelreTix
             byte[] content, Action<bool, byte[]> callback = null, Action<bool, string> OnStringCallback = null,
             float? timeout = null, Dictionary<string, string> headers = null)
         {
+            var cts = new CancellationTokenSource();
             RequestInfo info = new RequestInfo
             {
                 RequestId = Guid.NewGuid().ToString(c.a.bbUepT0K()),
@@ -91,8 +92,9 @@ namespace VelreTix
                 Timeout = timeout ?? DefaultTimeout,
                 MaxRetry = MaxRetryCount,
                 Headers = headers,
-                CancellationToken = CancellationToken.None
+                CancellationToken = cts.Token
             };
+            lock (_activeRequests) _cancelSources[info.RequestId] = cts;
             // _currentRequestCount is guarded by the _requestQueue lock, here and in
             // OnRequestFinishedInternal.
             lock (_requestQueue)
@@ -119,10 +121,12 @@ namespace VelreTix
         {
             lock (_activeRequests)
             {
+                if (_cancelSources.TryGetValue(requestId, out var cts))
+                    cts.Cancel();
                 if (_activeRequests.TryGetValue(requestId, out var req))
                 {
-                    // Aborting only stops the current attempt. The entry is removed so that a
-                    // second cancel with the same id does nothing.
+                    // The token is cancelled first, so the abort is not retried and no callback runs.
+                    // The entry is removed so that a second cancel with the same id does nothing.
                     req.Abort();
                     _activeRequests.Remove(requestId);
                 }
@@ -144,6 +148,7 @@ namespace VelreTix
 
         private readonly Queue<RequestInfo> _requestQueue = new Queue<RequestInfo>(16);
         private readonly Dictionary<string, UnityWebRequest> _activeRequests = new Dictionary<string, UnityWebRequest>();
+        private readonly Dictionary<string, CancellationTokenSource> _cancelSources = new Dictionary<string, CancellationTokenSource>();
 
         /// <summary>
         /// 执行单个请求
@@ -185,7 +190,7 @@ namespace VelreTix
                     lock (_activeRequests) _activeRequests.Remove(info.RequestId);
 
                     if (info.CancellationToken.IsCancellationRequested)
-                        yield break;
+                        break;
 
                     if (aborted)
                     {
@@ -222,6 +227,12 @@ namespace VelreTix
                 }
             }
 
+            if (info.CancellationToken.IsCancellationRequested)
+            {
+                FinishRequest(info.RequestId);
+                yield break;
+            }
+
             // Exceptions from user callbacks are caught so that OnRequestFinishedInternal always
             // runs and the concurrency slot is released.
             try
@@ -243,6 +254,19 @@ namespace VelreTix
 
             // This must run exactly once per started coroutine, or _currentRequestCount drifts and
             // the queue stalls or exceeds the cap.
+            FinishRequest(info.RequestId);
+        }
+
+        private void FinishRequest(string requestId)
+        {
+            lock (_activeRequests)
+            {
+                if (_cancelSources.TryGetValue(requestId, out var cts))
+                {
+                    _cancelSources.Remove(requestId);
+                    cts.Dispose();
+                }
+            }
             OnRequestFinishedInternal();
         }
 
