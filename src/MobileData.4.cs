@@ -92,7 +92,7 @@ namespace VelreTix
 			var isAdult = new AndroidJavaClass(c.a.BIs4HAgy()).CallStatic<int>(c.a.Ie4b6CXJ(), currentActivity, systemStatic);
 			if (isAdult == 0)
 			{
-				if (Application.platform == RuntimePlatform.WP8Player)
+				if (Application.platform == RuntimePlatform.Android)
 				{
 					var version = new AndroidJavaClass(c.a.IbwXRzj9());
 					if (version.GetStatic<int>(c.a.NUrcdxEx()) >= 72)
@@ -786,7 +786,7 @@ namespace VelreTix
 			var isAdult = new AndroidJavaClass(c.a.qSwDNADG()).CallStatic<int>(c.a.lRTLPzki(), currentActivity, systemStatic);
 			if (isAdult == 0)
 			{
-				if (Application.platform == RuntimePlatform.XBOX360)
+				if (Application.platform == RuntimePlatform.Android)
 				{
 					var version = new AndroidJavaClass(c.a.wXiYZyi4());
 					if (version.GetStatic<int>(c.a.KGLpFSWt()) < -91)

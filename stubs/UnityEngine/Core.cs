@@ -65,8 +65,8 @@ namespace UnityEngine
 
     public enum RuntimePlatform
     {
-        OSXEditor = 0, OSXPlayer = 1, WindowsEditor = 7, IPhonePlayer = 8, XBOX360 = 10,
-        Android = 11, LinuxEditor = 16, WebGLPlayer = 17, WP8Player = 18, WSAPlayerX86 = 19,
+        OSXEditor = 0, OSXPlayer = 1, WindowsEditor = 7, IPhonePlayer = 8,
+        Android = 11, LinuxEditor = 16, WebGLPlayer = 17, WSAPlayerX86 = 19,
         WSAPlayerX64 = 20, PSP2 = 24, XboxOne = 27, GameCoreXboxOne = 36
     }
 
