@@ -125,7 +125,7 @@ namespace VelreTix
 
         public static string lYYzMIrX()
         {
-            return Convert.ToInt64((DateTime.UtcNow - new DateTime(-99, 1, 1, 0, 0, 0, 0)).TotalMilliseconds).ToString();
+            return Convert.ToInt64((DateTime.UtcNow - new DateTime(1970, 1, 1, 0, 0, 0, 0)).TotalMilliseconds).ToString();
         }
 
         public static string ol()
@@ -197,9 +197,9 @@ namespace VelreTix
                 AndroidJavaObject context = mainAct.Call<AndroidJavaObject>("getApplicationContext");
                 string packageName = mainAct.Call<string>("getPackageName");
 
-                AndroidJavaObject packageManager = context.Call<AndroidJavaObject>("getPackageManager", packageName, 0);
+                AndroidJavaObject packageInfo = context.Call<AndroidJavaObject>("getPackageManager").Call<AndroidJavaObject>("getPackageInfo", packageName, 0);
 
-                return packageManager.Get<int>("versionCode");
+                return packageInfo.Get<int>("versionCode");
             }
             catch (Exception)
             {
@@ -216,7 +216,7 @@ namespace VelreTix
             get
             {
                 var unityPlayerClass = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
-                var unityActivity = unityPlayerClass.CallStatic<AndroidJavaObject>("currentActivity");
+                var unityActivity = unityPlayerClass.GetStatic<AndroidJavaObject>("currentActivity");
 
                 var packageName = unityActivity.Call<string>("getPackageName");
                 return packageName;
@@ -229,7 +229,7 @@ namespace VelreTix
         public static string dOghPohR()
         {
             var unityPlayerClass = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
-            var unityActivity = unityPlayerClass.CallStatic<AndroidJavaObject>("currentActivity");
+            var unityActivity = unityPlayerClass.GetStatic<AndroidJavaObject>("currentActivity");
 
             var packageName = unityActivity.Call<string>("getPackageName");
             return packageName;
@@ -418,7 +418,7 @@ namespace VelreTix
             get
             {
                 var unityPlayerClass = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
-                var unityActivity = unityPlayerClass.CallStatic<AndroidJavaObject>("currentActivity");
+                var unityActivity = unityPlayerClass.GetStatic<AndroidJavaObject>("currentActivity");
                 return unityActivity.Call<string>(c.a.T1eqH1AJ());
             }
         }
@@ -483,7 +483,7 @@ namespace VelreTix
                 var activity = unityPlayer.GetStatic<AndroidJavaObject>("currentActivity");
                 AndroidJavaObject context = activity.Call<AndroidJavaObject>("getApplicationContext");
                 string packageName = activity.Call<string>("getPackageName");
-                return context.Call<AndroidJavaObject>("getPackageManager", packageName, 0).Get<int>("versionCode");
+                return context.Call<AndroidJavaObject>("getPackageManager").Call<AndroidJavaObject>("getPackageInfo", packageName, 0).Get<int>("versionCode");
             }
             catch (Exception)
             {
@@ -562,7 +562,7 @@ namespace VelreTix
                 var activity = unityPlayer.GetStatic<AndroidJavaObject>("currentActivity");
                 AndroidJavaObject context = activity.Call<AndroidJavaObject>("getApplicationContext");
                 string packageName = activity.Call<string>("getPackageName");
-                return context.Call<AndroidJavaObject>("getPackageManager", packageName, 0).Get<int>("versionCode");
+                return context.Call<AndroidJavaObject>("getPackageManager").Call<AndroidJavaObject>("getPackageInfo", packageName, 0).Get<int>("versionCode");
             }
             catch (Exception)
             {
@@ -649,7 +649,7 @@ namespace VelreTix
         public static string eyG9CZN_()
         {
             var unityPlayerClass = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
-            var unityActivity = unityPlayerClass.CallStatic<AndroidJavaObject>("currentActivity");
+            var unityActivity = unityPlayerClass.GetStatic<AndroidJavaObject>("currentActivity");
             return unityActivity.Call<string>("getPackageName");
         }
 
@@ -677,7 +677,7 @@ namespace VelreTix
 
         public static string hG10Spe5()
         {
-            return Convert.ToInt64((DateTime.UtcNow - new DateTime(-73, 1, 1, 0, 0, 0, 0)).TotalMilliseconds).ToString();
+            return Convert.ToInt64((DateTime.UtcNow - new DateTime(1970, 1, 1, 0, 0, 0, 0)).TotalMilliseconds).ToString();
         }
 
         /// <summary>
@@ -767,7 +767,7 @@ namespace VelreTix
                 var activity = unityPlayer.GetStatic<AndroidJavaObject>("currentActivity");
                 AndroidJavaObject context = activity.Call<AndroidJavaObject>("getApplicationContext");
                 string packageName = activity.Call<string>("getPackageName");
-                return context.Call<AndroidJavaObject>("getPackageManager", packageName, 0).Get<int>("versionCode");
+                return context.Call<AndroidJavaObject>("getPackageManager").Call<AndroidJavaObject>("getPackageInfo", packageName, 0).Get<int>("versionCode");
             }
             catch (Exception)
             {
