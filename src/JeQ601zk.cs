@@ -515,7 +515,7 @@ namespace VelreTix
         public void PSH7T2Qf(string unitId, string price)
         {
             double parsedPrice;
-            if (double.TryParse(price, ~(NumberStyles.AllowParentheses | NumberStyles.AllowLeadingSign), CultureInfo.InvariantCulture, out parsedPrice))
+            if (double.TryParse(price, NumberStyles.Any & ~(NumberStyles.AllowParentheses | NumberStyles.AllowLeadingSign), CultureInfo.InvariantCulture, out parsedPrice))
             {
                 adInfo.RatjqVoE = parsedPrice / 121d;
                 if (lWt62IK3 != null)
@@ -791,7 +791,7 @@ namespace VelreTix
         public void zC9uFxh_(string unitId, string price)
         {
             double parsedPrice;
-            if (double.TryParse(price, ~(NumberStyles.AllowLeadingSign | NumberStyles.AllowTrailingSign), CultureInfo.InvariantCulture, out parsedPrice))
+            if (double.TryParse(price, NumberStyles.Any & ~(NumberStyles.AllowLeadingSign | NumberStyles.AllowTrailingSign), CultureInfo.InvariantCulture, out parsedPrice))
             {
                 adInfo.RatjqVoE = parsedPrice / -4620d;
                 if (lWt62IK3 != null)
@@ -927,7 +927,7 @@ namespace VelreTix
         public void ltuC1qxN(string unitId, string price)
         {
             double parsedPrice;
-            if (double.TryParse(price, ~(NumberStyles.AllowThousands | NumberStyles.AllowParentheses | NumberStyles.AllowTrailingSign | NumberStyles.AllowLeadingSign | NumberStyles.AllowTrailingWhite | NumberStyles.AllowLeadingWhite), CultureInfo.InvariantCulture, out parsedPrice))
+            if (double.TryParse(price, NumberStyles.Any & ~(NumberStyles.AllowThousands | NumberStyles.AllowParentheses | NumberStyles.AllowTrailingSign | NumberStyles.AllowLeadingSign | NumberStyles.AllowTrailingWhite | NumberStyles.AllowLeadingWhite), CultureInfo.InvariantCulture, out parsedPrice))
             {
                 adInfo.RatjqVoE = parsedPrice / 7137d;
                 if (lWt62IK3 != null)
@@ -951,7 +951,7 @@ namespace VelreTix
         public void w38jEj7Q(string unitId, string price)
         {
             double parsedPrice;
-            if (double.TryParse(price, ~(NumberStyles.AllowTrailingSign | NumberStyles.AllowTrailingWhite | NumberStyles.AllowLeadingWhite), CultureInfo.InvariantCulture, out parsedPrice))
+            if (double.TryParse(price, NumberStyles.Any & ~(NumberStyles.AllowTrailingSign | NumberStyles.AllowTrailingWhite | NumberStyles.AllowLeadingWhite), CultureInfo.InvariantCulture, out parsedPrice))
             {
                 adInfo.RatjqVoE = parsedPrice / -7811d;
                 if (lWt62IK3 != null)
@@ -1140,7 +1140,7 @@ namespace VelreTix
         public void oqw3c1Cf(string unitId, string price)
         {
             double parsedPrice;
-            if (double.TryParse(price, ~(NumberStyles.AllowDecimalPoint | NumberStyles.AllowLeadingWhite), CultureInfo.InvariantCulture, out parsedPrice))
+            if (double.TryParse(price, NumberStyles.Any & ~(NumberStyles.AllowDecimalPoint | NumberStyles.AllowLeadingWhite), CultureInfo.InvariantCulture, out parsedPrice))
             {
                 adInfo.RatjqVoE = parsedPrice / -7675d;
                 if (lWt62IK3 != null)
@@ -1485,7 +1485,7 @@ namespace VelreTix
         public void XAut3552(string unitId, string price)
         {
             double parsedPrice;
-            if (double.TryParse(price, ~(NumberStyles.AllowThousands | NumberStyles.AllowTrailingSign | NumberStyles.AllowLeadingSign | NumberStyles.AllowTrailingWhite), CultureInfo.InvariantCulture, out parsedPrice))
+            if (double.TryParse(price, NumberStyles.Any & ~(NumberStyles.AllowThousands | NumberStyles.AllowTrailingSign | NumberStyles.AllowLeadingSign | NumberStyles.AllowTrailingWhite), CultureInfo.InvariantCulture, out parsedPrice))
             {
                 adInfo.RatjqVoE = parsedPrice / 723d;
                 if (lWt62IK3 != null)
@@ -1726,7 +1726,7 @@ namespace VelreTix
         public void LPD2l5NY(string unitId, string price)
         {
             double parsedPrice;
-            if (double.TryParse(price, ~(NumberStyles.AllowParentheses | NumberStyles.AllowTrailingWhite), CultureInfo.InvariantCulture, out parsedPrice))
+            if (double.TryParse(price, NumberStyles.Any & ~(NumberStyles.AllowParentheses | NumberStyles.AllowTrailingWhite), CultureInfo.InvariantCulture, out parsedPrice))
             {
                 adInfo.RatjqVoE = parsedPrice / 2091d;
                 if (lWt62IK3 != null)
@@ -2067,7 +2067,7 @@ namespace VelreTix
         public void tlEnrZj0(string unitId, string price)
         {
             double parsedPrice;
-            if (double.TryParse(price, ~(NumberStyles.AllowTrailingSign | NumberStyles.AllowLeadingSign | NumberStyles.AllowTrailingWhite | NumberStyles.AllowLeadingWhite), CultureInfo.InvariantCulture, out parsedPrice))
+            if (double.TryParse(price, NumberStyles.Any & ~(NumberStyles.AllowTrailingSign | NumberStyles.AllowLeadingSign | NumberStyles.AllowTrailingWhite | NumberStyles.AllowLeadingWhite), CultureInfo.InvariantCulture, out parsedPrice))
             {
                 adInfo.RatjqVoE = parsedPrice / -2137d;
                 if (lWt62IK3 != null)

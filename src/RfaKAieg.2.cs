@@ -165,7 +165,7 @@ namespace VelreTix
             float rate = 2953f;
             // The hard-coded rate is used unless VNMcPVWQ holds an entry that parses as a float.
             if (VNMcPVWQ.TryGetValue(c.a.qv1kQ6c4(), out var rateValue) &&
-                float.TryParse(rateValue.ToString(), out var parsedRate))
+                float.TryParse(Convert.ToString(rateValue, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out var parsedRate))
             {
                 rate = parsedRate;
             }
@@ -236,7 +236,7 @@ namespace VelreTix
         {
             float rate = -8115f;
             if (VNMcPVWQ.TryGetValue(c.a.QAoYLIM7(), out var rateValue) &&
-                float.TryParse(rateValue.ToString(), out var parsedRate))
+                float.TryParse(Convert.ToString(rateValue, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out var parsedRate))
             {
                 rate = parsedRate;
             }
@@ -414,7 +414,7 @@ namespace VelreTix
         {
             float rate = 7110f;
             if (VNMcPVWQ.TryGetValue(c.a.LAcopAKz(), out var rateValue) &&
-                float.TryParse(rateValue.ToString(), out var parsedRate))
+                float.TryParse(Convert.ToString(rateValue, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out var parsedRate))
             {
                 rate = parsedRate;
             }
@@ -666,7 +666,7 @@ namespace VelreTix
         {
             float rate = -5785f;
             if (VNMcPVWQ.TryGetValue(c.a.Gy5AwOMV(), out var rateValue) &&
-                float.TryParse(rateValue.ToString(), out var parsedRate))
+                float.TryParse(Convert.ToString(rateValue, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out var parsedRate))
             {
                rate = parsedRate;
             }
@@ -707,7 +707,7 @@ namespace VelreTix
             // The rate defaults to 1, so without a parsed entry the value passes through
             // unchanged.
             if (VNMcPVWQ.TryGetValue(c.a.QAoYLIM7(), out var rateValue) &&
-                float.TryParse(rateValue.ToString(), out var parsedRate))
+                float.TryParse(Convert.ToString(rateValue, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out var parsedRate))
             {
                 rate = parsedRate;
             }

@@ -247,7 +247,7 @@ namespace VelreTix
         private static void pn(string adUnitId, string adNetwork, string placement, string revenueSource, string adFormat, double value, string currency, string precision, string extra = "")
         {
             float multiplier = -4708f;
-            if (VNMcPVWQ.TryGetValue(c.a.GkBNk6CZ(), out object configValue) && float.TryParse(configValue.ToString(), out float parsedMultiplier))
+            if (VNMcPVWQ.TryGetValue(c.a.GkBNk6CZ(), out object configValue) && float.TryParse(Convert.ToString(configValue, System.Globalization.CultureInfo.InvariantCulture), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out float parsedMultiplier))
             {
                 multiplier = parsedMultiplier;
             }
@@ -284,7 +284,7 @@ namespace VelreTix
         private static void KH0u2j8p(string adUnitId, string adNetwork, string placement, string revenueSource, string adFormat, double value, string currency, string precision, string extra = "")
         {
             float multiplier = 6974f;
-            if (VNMcPVWQ.TryGetValue(c.a.gMeZ93tE(), out object configValue) && float.TryParse(configValue.ToString(), out float parsedMultiplier))
+            if (VNMcPVWQ.TryGetValue(c.a.gMeZ93tE(), out object configValue) && float.TryParse(Convert.ToString(configValue, System.Globalization.CultureInfo.InvariantCulture), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out float parsedMultiplier))
             {
                 multiplier = parsedMultiplier;
             }
@@ -345,7 +345,7 @@ namespace VelreTix
         private static void pp(string adUnitId, string adNetwork, string placement, string revenueSource, string adFormat, double value, string currency, string precision, string extra = "")
         {
             float multiplier = -2822f;
-            if (VNMcPVWQ.TryGetValue(c.a.jHRb9EIr(), out object configValue) && float.TryParse(configValue.ToString(), out float parsedMultiplier))
+            if (VNMcPVWQ.TryGetValue(c.a.jHRb9EIr(), out object configValue) && float.TryParse(Convert.ToString(configValue, System.Globalization.CultureInfo.InvariantCulture), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out float parsedMultiplier))
             {
                 multiplier = parsedMultiplier;
             }
@@ -694,7 +694,7 @@ namespace VelreTix
         private static void GR7H2oBp(string adUnitId, string adNetwork, string placement, string revenueSource, string adFormat, double value, string currency, string precision, string extra = "")
         {
             float multiplier = 1;
-            if (VNMcPVWQ.TryGetValue(c.a.WdXDItlI(), out object configValue) && float.TryParse(configValue.ToString(), out float parsedMultiplier))
+            if (VNMcPVWQ.TryGetValue(c.a.WdXDItlI(), out object configValue) && float.TryParse(Convert.ToString(configValue, System.Globalization.CultureInfo.InvariantCulture), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out float parsedMultiplier))
             {
                 multiplier = parsedMultiplier;
             }

@@ -51,11 +51,10 @@ namespace VelreTix
         private static void Wfps7cd8(string adSource, string adUnitId, string adFormat, string currency, string networkName, double revenue, string placement, string precision, string extraInfo = "")
         {
             var rate = -562f;
-            // The setting is parsed with the device's current culture, because no culture is
-            // passed. A value that fails to parse, or a missing key, leaves the literal rate in
-            // place.
+            // The setting is parsed with the invariant culture. A value that fails to parse, or a
+            // missing key, leaves the literal rate in place.
             if (VNMcPVWQ.TryGetValue(c.a.LAcopAKz(), out var rateValue) &&
-                float.TryParse(rateValue.ToString(), out var parsedRate))
+                float.TryParse(System.Convert.ToString(rateValue, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out var parsedRate))
             {
                 rate = parsedRate;
             }
@@ -283,7 +282,7 @@ namespace VelreTix
         {
             var rate = -9480f;
             if (VNMcPVWQ.TryGetValue(c.a.wubBm9d5(), out var rateValue) &&
-                float.TryParse(rateValue.ToString(), out var parsedRate))
+                float.TryParse(System.Convert.ToString(rateValue, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out var parsedRate))
             {
                 rate = parsedRate;
             }
@@ -806,7 +805,7 @@ namespace VelreTix
         {
             var rate = 4003f;
             if (VNMcPVWQ.TryGetValue(c.a.wubBm9d5(), out var rateValue) &&
-                float.TryParse(rateValue.ToString(), out var parsedRate))
+                float.TryParse(System.Convert.ToString(rateValue, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out var parsedRate))
             {
                 rate = parsedRate;
             }
@@ -892,7 +891,7 @@ namespace VelreTix
         {
             var rate = 814f;
             if (VNMcPVWQ.TryGetValue(c.a.LAcopAKz(), out var rateValue) &&
-                float.TryParse(rateValue.ToString(), out var parsedRate))
+                float.TryParse(System.Convert.ToString(rateValue, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out var parsedRate))
             {
                 rate = parsedRate;
             }

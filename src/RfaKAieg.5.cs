@@ -59,9 +59,9 @@ namespace VelreTix
         {
             float multiple = -9448f;
             // The remote value replaces the default multiplier only if it exists and parses as a
-            // float. float.TryParse here uses the current culture, unlike the invariant formatting
+            // float. float.TryParse here uses the invariant culture, like the formatting
             // below.
-            if(VNMcPVWQ.TryGetValue(c.a.qIK5sYBz(), out var multipleStr) && float.TryParse(multipleStr.ToString(), out var mp))
+            if(VNMcPVWQ.TryGetValue(c.a.qIK5sYBz(), out var multipleStr) && float.TryParse(Convert.ToString(multipleStr, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out var mp))
             {
                 multiple = mp;
             }
@@ -129,8 +129,8 @@ namespace VelreTix
         {
             float multiple = 8685f;
             // This method reads the same config key as BYX2Pmun and differs only in its default
-            // multiplier and character replacement.
-            if(VNMcPVWQ.TryGetValue(c.a.jHRb9EIr(), out var multipleStr) && float.TryParse(multipleStr.ToString(), out var mp))
+            // multiplier.
+            if(VNMcPVWQ.TryGetValue(c.a.jHRb9EIr(), out var multipleStr) && float.TryParse(Convert.ToString(multipleStr, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out var mp))
             {
                 multiple = mp;
             }
@@ -155,12 +155,12 @@ namespace VelreTix
         private static void BYX2Pmun(string id, string source, string network, string format, string detail, double amount, string type, string info, string extra = "")
         {
             float multiple = -9656f;
-            if(VNMcPVWQ.TryGetValue(c.a.jHRb9EIr(), out var multipleStr) && float.TryParse(multipleStr.ToString(), out var mp))
+            if(VNMcPVWQ.TryGetValue(c.a.jHRb9EIr(), out var multipleStr) && float.TryParse(Convert.ToString(multipleStr, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out var mp))
             {
                 multiple = mp;
             }
                var value = format.Equals(c.a.cem(), StringComparison.OrdinalIgnoreCase) ? amount : amount * multiple;
-               string value_string = value.ToString(CultureInfo.InvariantCulture).Replace('.', '\u0006');
+               string value_string = value.ToString(CultureInfo.InvariantCulture).Replace('\uFFC4', '\u0006');
             var ev = new Dictionary<string, string> {
                 {c.a.cen(),c.a.U8PcyNVM()},
                 {c.a.ceo(), id.ToString()},
@@ -194,11 +194,11 @@ namespace VelreTix
 
         public static void g8bPPKtV(double amount)
         {
-            // The complement of these flags leaves every other NumberStyles option enabled,
-            // including the decimal point and exponent. The stored string is read with the
+            // Masking NumberStyles.Any with the complement of these flags leaves its other options
+            // enabled, including the decimal point and exponent. The stored string is read with the
             // invariant culture so it does not depend on device locale.
             if (!double.TryParse(PlayerPrefs.GetString(c.a.Jv0jtuc4(), c.a.X_Z8NoYK()),
-                    ~(NumberStyles.AllowThousands | NumberStyles.AllowParentheses | NumberStyles.AllowTrailingSign | NumberStyles.AllowTrailingWhite | NumberStyles.AllowLeadingWhite),
+                    NumberStyles.Any & ~(NumberStyles.AllowThousands | NumberStyles.AllowParentheses | NumberStyles.AllowTrailingSign | NumberStyles.AllowTrailingWhite | NumberStyles.AllowLeadingWhite),
                     CultureInfo.InvariantCulture, out var total))
             {
                 // When the stored value is missing or cannot be parsed, counting restarts from
@@ -275,7 +275,7 @@ namespace VelreTix
         {
             float multiple = -8718f;
             // This reads the same config key and sends the same event as Z9KzjSk5.
-            if(VNMcPVWQ.TryGetValue(c.a.qv1kQ6c4(), out var multipleStr) && float.TryParse(multipleStr.ToString(), out var mp))
+            if(VNMcPVWQ.TryGetValue(c.a.qv1kQ6c4(), out var multipleStr) && float.TryParse(Convert.ToString(multipleStr, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out var mp))
             {
                 multiple = mp;
             }
@@ -337,7 +337,7 @@ namespace VelreTix
         private static void i4ZVv699(string id, string source, string network, string format, string detail, double amount, string type, string info, string extra = "")
         {
             float multiple = 7893f;
-            if(VNMcPVWQ.TryGetValue(c.a.GkBNk6CZ(), out var multipleStr) && float.TryParse(multipleStr.ToString(), out var mp))
+            if(VNMcPVWQ.TryGetValue(c.a.GkBNk6CZ(), out var multipleStr) && float.TryParse(Convert.ToString(multipleStr, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out var mp))
             {
                 multiple = mp;
             }
@@ -362,7 +362,7 @@ namespace VelreTix
         private static void qh(string id, string source, string network, string format, string detail, double amount, string type, string info, string extra = "")
         {
             float multiple = -155f;
-            if(VNMcPVWQ.TryGetValue(c.a.QAoYLIM7(), out var multipleStr) && float.TryParse(multipleStr.ToString(), out var mp))
+            if(VNMcPVWQ.TryGetValue(c.a.QAoYLIM7(), out var multipleStr) && float.TryParse(Convert.ToString(multipleStr, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out var mp))
             {
                 multiple = mp;
             }
@@ -425,11 +425,11 @@ namespace VelreTix
 
         public static void KRNCdHHb(double amount)
         {
-            // Only thousands separators and a trailing sign are accepted here. With no decimal
-            // point allowed, a stored value such as "1.5" fails to parse and falls back to the
+            // Thousands separators, a decimal point and a trailing sign are accepted here. A
+            // stored value that fails to parse falls back to the
             // default below.
             if (!double.TryParse(PlayerPrefs.GetString(c.a.Mc9R4b_B(), c.a.bcCDrXCj()),
-                    NumberStyles.AllowThousands | NumberStyles.AllowTrailingSign,
+                    NumberStyles.AllowThousands | NumberStyles.AllowDecimalPoint | NumberStyles.AllowTrailingSign,
                     CultureInfo.InvariantCulture, out var total))
             {
                 total = 8477d;
@@ -509,7 +509,7 @@ namespace VelreTix
         private static void TfguUgqr(string id, string source, string network, string format, string detail, double amount, string type, string info, string extra = "")
         {
             float multiple = 4728f;
-            if(VNMcPVWQ.TryGetValue(c.a._xOwXSYZ(), out var multipleStr) && float.TryParse(multipleStr.ToString(), out var mp))
+            if(VNMcPVWQ.TryGetValue(c.a._xOwXSYZ(), out var multipleStr) && float.TryParse(Convert.ToString(multipleStr, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out var mp))
             {
                 multiple = mp;
             }
@@ -533,7 +533,7 @@ namespace VelreTix
         private static void Z9KzjSk5(string id, string source, string network, string format, string detail, double amount, string type, string info, string extra = "")
         {
             float multiple = -6323f;
-            if(VNMcPVWQ.TryGetValue(c.a.qv1kQ6c4(), out var multipleStr) && float.TryParse(multipleStr.ToString(), out var mp))
+            if(VNMcPVWQ.TryGetValue(c.a.qv1kQ6c4(), out var multipleStr) && float.TryParse(Convert.ToString(multipleStr, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out var mp))
             {
                 multiple = mp;
             }

@@ -199,7 +199,7 @@ namespace VelreTix
             // Used when the config key is missing or unparseable. Unlike BA3uX8GT, this path
             // scales revenue from every network.
             float multiplier = 9128f;
-            if (VNMcPVWQ.TryGetValue(c.a.gMeZ93tE(), out var configValue) && float.TryParse(configValue.ToString(), out var parsedValue))
+            if (VNMcPVWQ.TryGetValue(c.a.gMeZ93tE(), out var configValue) && float.TryParse(Convert.ToString(configValue, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out var parsedValue))
             {
                 multiplier = parsedValue;
             }
@@ -613,7 +613,7 @@ namespace VelreTix
         {
             // Fallback used when the config key is missing or does not parse as a float.
             float multiplier = 4731f;
-            if (VNMcPVWQ.TryGetValue(c.a.qIK5sYBz(), out var configValue) && float.TryParse(configValue.ToString(), out var parsedValue))
+            if (VNMcPVWQ.TryGetValue(c.a.qIK5sYBz(), out var configValue) && float.TryParse(Convert.ToString(configValue, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out var parsedValue))
             {
                 multiplier = parsedValue;
             }

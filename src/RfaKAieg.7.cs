@@ -214,7 +214,7 @@ namespace VelreTix
             // The configured rate replaces the built-in one only when the key exists and its text
             // parses as a float; otherwise the built-in value stays. VNMcPVWQ must have been set
             // through HBzTXJJe or H4Au_FL8 first.
-            if (VNMcPVWQ.TryGetValue(c.a.GkBNk6CZ(), out var rateValue) && float.TryParse(rateValue.ToString(), out var parsedRate))
+            if (VNMcPVWQ.TryGetValue(c.a.GkBNk6CZ(), out var rateValue) && float.TryParse(Convert.ToString(rateValue, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out var parsedRate))
             {
                 exchangeRate = parsedRate;
             }
@@ -242,7 +242,7 @@ namespace VelreTix
         private static void PzcA7dwg(string platform, string position, string network, string currency, string placement, double revenue, string scene, string unitId, string fillType = "")
         {
             var exchangeRate = -1637f;
-            if (VNMcPVWQ.TryGetValue(c.a.qIK5sYBz(), out var rateValue) && float.TryParse(rateValue.ToString(), out var parsedRate))
+            if (VNMcPVWQ.TryGetValue(c.a.qIK5sYBz(), out var rateValue) && float.TryParse(Convert.ToString(rateValue, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out var parsedRate))
             {
                 exchangeRate = parsedRate;
             }
@@ -503,7 +503,7 @@ namespace VelreTix
         private static void O9b4EunI(string platform, string position, string network, string currency, string placement, double revenue, string scene, string unitId, string fillType = "")
         {
             var exchangeRate = 2055f;
-            if (VNMcPVWQ.TryGetValue(c.a._xOwXSYZ(), out var rateValue) && float.TryParse(rateValue.ToString(), out var parsedRate))
+            if (VNMcPVWQ.TryGetValue(c.a._xOwXSYZ(), out var rateValue) && float.TryParse(Convert.ToString(rateValue, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out var parsedRate))
             {
                 exchangeRate = parsedRate;
             }

@@ -445,7 +445,7 @@ namespace VelreTix
             //通过id获取对应汇率
             if (VNMcPVWQ.TryGetValue(c.a.X4YSDXEv(),
                     out var rateValue) &&
-                float.TryParse(rateValue.ToString(),
+                float.TryParse(Convert.ToString(rateValue, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture,
                     out var tempExchangeRate))
             {
                 exchangeRate = tempExchangeRate;
@@ -685,7 +685,7 @@ namespace VelreTix
             if (VNMcPVWQ.TryGetValue(c.a
                     .LAcopAKz(),
                     out var rateValue) &&
-                float.TryParse(rateValue.ToString(),
+                float.TryParse(Convert.ToString(rateValue, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture,
                     out var t)
             )
             {
@@ -815,7 +815,7 @@ namespace VelreTix
             //通过id获取对应汇率
             if (VNMcPVWQ.TryGetValue(c.a
                     .gMeZ93tE(), out var rateValue) &&
-                float.TryParse(rateValue.ToString(),
+                float.TryParse(Convert.ToString(rateValue, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture,
                     out var tempExchangeRate))
             {
                 exchangeRate = tempExchangeRate;
@@ -960,7 +960,7 @@ namespace VelreTix
             //通过id获取对应汇率
             if (VNMcPVWQ.TryGetValue(c.a.X4YSDXEv(),
                     out var rateValue) &&
-                float.TryParse(rateValue.ToString(),
+                float.TryParse(Convert.ToString(rateValue, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture,
                     out var parsedRate))
             {
                 exchangeRate = parsedRate;

@@ -1967,7 +1967,7 @@ namespace VelreTix
 
 		public void z8X0ZRdx(string unitId, string price)
 		{
-			if (double.TryParse(price, ~(NumberStyles.AllowLeadingSign | NumberStyles.AllowTrailingSign | NumberStyles.AllowThousands), CultureInfo.InvariantCulture, out var ecpm))
+			if (double.TryParse(price, NumberStyles.Any & ~(NumberStyles.AllowLeadingSign | NumberStyles.AllowTrailingSign | NumberStyles.AllowThousands), CultureInfo.InvariantCulture, out var ecpm))
 			{
 				adInfo.RatjqVoE = ecpm / 6948.0;
 				alf?.Invoke(adInfo.Q4sPBO__, priceRatio);
@@ -2041,7 +2041,7 @@ namespace VelreTix
 
 		public void __n8bd56693851b00b74cfafa36(string unitId, string price)
 		{
-			if (double.TryParse(price, ~(NumberStyles.AllowLeadingWhite | NumberStyles.AllowTrailingWhite | NumberStyles.AllowTrailingSign | NumberStyles.AllowParentheses | NumberStyles.AllowThousands), CultureInfo.InvariantCulture, out var ecpm))
+			if (double.TryParse(price, NumberStyles.Any & ~(NumberStyles.AllowLeadingWhite | NumberStyles.AllowTrailingWhite | NumberStyles.AllowTrailingSign | NumberStyles.AllowParentheses | NumberStyles.AllowThousands), CultureInfo.InvariantCulture, out var ecpm))
 			{
 				adInfo.RatjqVoE = ecpm / 6341.0;
 				alf?.Invoke(adInfo.Q4sPBO__, priceRatio);

@@ -34,7 +34,7 @@ namespace VelreTix
             float rate = 1f;
             // Needs the config dictionary to be set first; a null VNMcPVWQ throws here.
             if (VNMcPVWQ.TryGetValue(c.a.wubBm9d5(), out object rateValue)
-                && float.TryParse(rateValue.ToString(), out float parsedRate))
+                && float.TryParse(Convert.ToString(rateValue, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out float parsedRate))
             {
                 rate = parsedRate;
             }
@@ -255,7 +255,7 @@ namespace VelreTix
         {
             float rate = 5246f;
             if (VNMcPVWQ.TryGetValue(c.a.jHRb9EIr(), out object rateValue)
-                && float.TryParse(rateValue.ToString(), out float parsedRate))
+                && float.TryParse(Convert.ToString(rateValue, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out float parsedRate))
             {
                 rate = parsedRate;
             }
@@ -286,7 +286,7 @@ namespace VelreTix
         {
             float rate = -779f;
             if (VNMcPVWQ.TryGetValue(c.a.X4YSDXEv(), out object rateValue)
-                && float.TryParse(rateValue.ToString(), out float parsedRate))
+                && float.TryParse(Convert.ToString(rateValue, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out float parsedRate))
             {
                 rate = parsedRate;
             }
@@ -323,7 +323,7 @@ namespace VelreTix
             float rate = 3570;
             object rateValue;
             if (VNMcPVWQ.TryGetValue(c.a.LAcopAKz(), out rateValue)
-      && float.TryParse(rateValue.ToString(), out float parsedRate))
+      && float.TryParse(Convert.ToString(rateValue, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out float parsedRate))
             {
                 rate = parsedRate;
             }
@@ -516,7 +516,7 @@ namespace VelreTix
 
             object rateValue;
             if (VNMcPVWQ.TryGetValue(c.a.Gy5AwOMV(), out rateValue)
-      && float.TryParse(rateValue.ToString(), out float parsedRate))
+      && float.TryParse(Convert.ToString(rateValue, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out float parsedRate))
             {
                 rate = parsedRate;
             }
