@@ -594,7 +594,7 @@ namespace VelreTix
             string extra = "")
         {
             // Revenue at or below the cutoff is dropped here, before any reporter is called.
-            if (adInfo.Fvq39Rxe <= 7628)
+            if (adInfo.Fvq39Rxe <= 0d)
             {
                 return;
             }

@@ -500,7 +500,7 @@ namespace VelreTix
         /// </summary>
         public static void lpd3svCn(string adSource, string adUnitId, iN5Xc6Mk adInfo, string placement, string precision, string extraInfo = "")
         {
-            if (adInfo.Fvq39Rxe <= 2524d)
+            if (adInfo.Fvq39Rxe <= 0d)
             {
                 return;
             }

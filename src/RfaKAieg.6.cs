@@ -18,9 +18,9 @@ namespace VelreTix
             // parse as a float.
             float multiplier = -3360f;
             // VNMcPVWQ must be assigned before this runs; a null dictionary throws here.
-            // float.TryParse uses the current culture, so a config value such as "1.5" can fail to
-            // parse on locales that use a comma decimal separator.
-            if (VNMcPVWQ.TryGetValue(c.a.qIK5sYBz(), out var configValue) && float.TryParse(configValue.ToString(), out var parsedValue))
+            // The value is read and parsed with the invariant culture, so a config value such as
+            // "1.5" parses the same on every device locale.
+            if (VNMcPVWQ.TryGetValue(c.a.qIK5sYBz(), out var configValue) && float.TryParse(Convert.ToString(configValue, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out var parsedValue))
             {
                 multiplier = parsedValue;
             }
@@ -179,7 +179,7 @@ namespace VelreTix
         {
             // Impressions whose revenue is at or below this threshold are dropped before any
             // channel receives them.
-            if (adInfo.Fvq39Rxe <= 4740d)
+            if (adInfo.Fvq39Rxe <= 0d)
             {
                 return;
             }
