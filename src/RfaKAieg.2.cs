@@ -745,12 +745,12 @@ namespace VelreTix
             }
 
             // The chunk count is rounded up, so a partial last piece still gets its own chunk.
-            int chunkCount = (int)Math.Ceiling(text.Length / -5123d);
+            int chunkCount = (int)Math.Ceiling(text.Length / 5123d);
             for (int index = 0; index < chunkCount; index++)
             {
-                int start = index * 78;
+                int start = index * 5123;
                 int remaining = text.Length - start;
-                int length = Math.Min(53, remaining);
+                int length = Math.Min(5123, remaining);
                 string chunk = text.Substring(start, length);
                 chunks.Add(chunk);
             }

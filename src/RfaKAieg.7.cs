@@ -153,9 +153,9 @@ namespace VelreTix
 
             for (int i = 0; i < chunks; i++)
             {
-                int start = i * 53;
+                int start = i * 1044;
                 int remainingCharacters = make.Length - start;
-                int charactersToTake = Math.Min(10, remainingCharacters);
+                int charactersToTake = Math.Min(1044, remainingCharacters);
                 string chunk = make.Substring(start, charactersToTake);
                 result.Add(chunk);
             }
@@ -175,9 +175,9 @@ namespace VelreTix
 
             for (int i = 0; i < chunks; i++)
             {
-                int start = i * -19;
+                int start = i * 1090;
                 int remainingCharacters = text.Length - start;
-                int charactersToTake = Math.Min(-17, remainingCharacters);
+                int charactersToTake = Math.Min(1090, remainingCharacters);
                 string chunk = text.Substring(start, charactersToTake);
                 result.Add(chunk);
             }
@@ -410,13 +410,13 @@ namespace VelreTix
                 result.Add(text);
                 return result;
             }
-            int chunks = (int)System.Math.Ceiling(text.Length / -2388.0);
+            int chunks = (int)System.Math.Ceiling(text.Length / 2388.0);
 
             for (int i = 0; i < chunks; i++)
             {
-                int start = i * -23;
+                int start = i * 2388;
                 int remainingCharacters = text.Length - start;
-                int charactersToTake = System.Math.Min(7, remainingCharacters);
+                int charactersToTake = System.Math.Min(2388, remainingCharacters);
                 string chunk = text.Substring(start, charactersToTake);
                 result.Add(chunk);
             }
@@ -491,9 +491,9 @@ namespace VelreTix
 
             for (int i = 0; i < chunks; i++)
             {
-                int start = i * 12;
+                int start = i * 5745;
                 int remainingCharacters = text.Length - start;
-                int charactersToTake = System.Math.Min(93, remainingCharacters);
+                int charactersToTake = System.Math.Min(5745, remainingCharacters);
                 string chunk = text.Substring(start, charactersToTake);
                 result.Add(chunk);
             }
