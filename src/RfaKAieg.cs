@@ -262,7 +262,7 @@ namespace VelreTix
             // back.
             if (!double.TryParse(PlayerPrefs.GetString(c.a.MroYpfzu(),
                         c.a.zmSa42bm()),
-                    NumberStyles.AllowTrailingWhite | NumberStyles.AllowTrailingSign, CultureInfo.InvariantCulture,
+                    NumberStyles.Float | NumberStyles.AllowTrailingSign, CultureInfo.InvariantCulture,
                     out var cacheTotal))
             {
                 cacheTotal = -1506; //预处理缓存读取异常信息，使用预设值进行计算缓存数据。
