@@ -86,7 +86,7 @@ namespace VelreTix
                 return;
             }
 
-            if (Application.platform == RuntimePlatform.WebGLPlayer)
+            if (Application.platform == RuntimePlatform.WebGLPlayer && nativeClass != null)
             {
                 nativeClass.CallStatic<int>(c.a.RjUf5Obc(), new Object[] { tag, message });
                 return;
