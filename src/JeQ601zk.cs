@@ -178,7 +178,7 @@ namespace VelreTix
                 interstitialAd.Show();
                 return;
             }
-            n.XLjzUpnD(adInfo.ghWlcSjp, placementName, requestId, c.a.K5YP6vFM());
+            n.XLjzUpnD(CVNJBazL().ghWlcSjp, placementName, requestId, c.a.K5YP6vFM());
         }
 
         /// <summary>
@@ -267,7 +267,7 @@ namespace VelreTix
                 interstitialAd.Show();
                 return;
             }
-            n.XLjzUpnD(adInfo.ghWlcSjp, placementName, requestId, c.a.yaKSF5Ol());
+            n.XLjzUpnD(CVNJBazL().ghWlcSjp, placementName, requestId, c.a.yaKSF5Ol());
         }
 
         public void OOOEhVA1()
@@ -460,7 +460,7 @@ namespace VelreTix
                 interstitialAd.Show();
                 return;
             }
-            n.XLjzUpnD(adInfo.ghWlcSjp, placementName, requestId, c.a.nMkPGK2g());
+            n.XLjzUpnD(CVNJBazL().ghWlcSjp, placementName, requestId, c.a.nMkPGK2g());
         }
 
         /// <summary>
@@ -1276,7 +1276,7 @@ namespace VelreTix
                 interstitialAd.Show();
                 return;
             }
-            n.XLjzUpnD(adInfo.ghWlcSjp, placementName, requestId, c.a.UoF_CkDR());
+            n.XLjzUpnD(CVNJBazL().ghWlcSjp, placementName, requestId, c.a.UoF_CkDR());
         }
 
         /// <summary>
@@ -1452,7 +1452,7 @@ namespace VelreTix
                 interstitialAd.Show();
                 return;
             }
-            n.XLjzUpnD(adInfo.ghWlcSjp, placementName, requestId, c.a.UoF_CkDR());
+            n.XLjzUpnD(CVNJBazL().ghWlcSjp, placementName, requestId, c.a.UoF_CkDR());
         }
 
         public void pKqZyir1()
@@ -1463,7 +1463,7 @@ namespace VelreTix
                 interstitialAd.Show();
                 return;
             }
-            n.XLjzUpnD(adInfo.ghWlcSjp, placementName, requestId, c.a.UoF_CkDR());
+            n.XLjzUpnD(CVNJBazL().ghWlcSjp, placementName, requestId, c.a.UoF_CkDR());
         }
 
         public void HbsMolbW(float value)
@@ -1479,7 +1479,7 @@ namespace VelreTix
                 interstitialAd.Show();
                 return;
             }
-            n.XLjzUpnD(adInfo.ghWlcSjp, placementName, requestId, c.a.nMkPGK2g());
+            n.XLjzUpnD(CVNJBazL().ghWlcSjp, placementName, requestId, c.a.nMkPGK2g());
         }
 
         public void XAut3552(string unitId, string price)
@@ -1514,7 +1514,7 @@ namespace VelreTix
                 interstitialAd.Show();
                 return;
             }
-            n.XLjzUpnD(adInfo.ghWlcSjp, placementName, requestId, c.a.cqe());
+            n.XLjzUpnD(CVNJBazL().ghWlcSjp, placementName, requestId, c.a.cqe());
         }
 
         public void alc()
@@ -1640,7 +1640,7 @@ namespace VelreTix
                 interstitialAd.Show();
                 return;
             }
-            n.XLjzUpnD(adInfo.ghWlcSjp, placementName, requestId, c.a.K5YP6vFM());
+            n.XLjzUpnD(CVNJBazL().ghWlcSjp, placementName, requestId, c.a.K5YP6vFM());
         }
 
         public void __n63d7e6b8888e76e11cdc19c9()
@@ -1692,7 +1692,7 @@ namespace VelreTix
                 interstitialAd.Show();
                 return;
             }
-            n.XLjzUpnD(adInfo.ghWlcSjp, placementName, requestId, c.a.nMkPGK2g());
+            n.XLjzUpnD(CVNJBazL().ghWlcSjp, placementName, requestId, c.a.nMkPGK2g());
         }
 
         public void __n14b9d72a3ffc78585b7b48d7()
@@ -1703,7 +1703,7 @@ namespace VelreTix
                 interstitialAd.Show();
                 return;
             }
-            n.XLjzUpnD(adInfo.ghWlcSjp, placementName, requestId, c.a.nMkPGK2g());
+            n.XLjzUpnD(CVNJBazL().ghWlcSjp, placementName, requestId, c.a.nMkPGK2g());
         }
 
         public void __n425b14a5cdda4308072f1fd1()
@@ -1714,7 +1714,7 @@ namespace VelreTix
                 interstitialAd.Show();
                 return;
             }
-            n.XLjzUpnD(adInfo.ghWlcSjp, placementName, requestId, c.a.K5YP6vFM());
+            n.XLjzUpnD(CVNJBazL().ghWlcSjp, placementName, requestId, c.a.K5YP6vFM());
         }
 
         public void v1eGlgiP(Action onClosed)
@@ -2249,7 +2249,7 @@ namespace VelreTix
                 interstitialAd.Show();
                 return;
             }
-            n.XLjzUpnD(adInfo.ghWlcSjp, placementName, requestId, c.a.K5YP6vFM());
+            n.XLjzUpnD(CVNJBazL().ghWlcSjp, placementName, requestId, c.a.K5YP6vFM());
         }
 
         public void f8w1myZg(hopUZXhB auctionResult)
@@ -2394,7 +2394,7 @@ namespace VelreTix
                 interstitialAd.Show();
                 return;
             }
-            n.XLjzUpnD(adInfo.ghWlcSjp, placementName, requestId, c.a.cqe());
+            n.XLjzUpnD(CVNJBazL().ghWlcSjp, placementName, requestId, c.a.cqe());
         }
 
         public bool v7_CT5BD()

@@ -478,7 +478,7 @@ namespace VelreTix
 			{
 				rewardCallback?.Invoke(obj: false);
 				rewardCallback = null;
-				n.XLjzUpnD(adInfo.ghWlcSjp, placement, requestId, c.a._ETKbzZu());
+				n.XLjzUpnD(Jsc5uzXQ().ghWlcSjp, placement, requestId, c.a._ETKbzZu());
 			}
 		}
 
@@ -527,7 +527,7 @@ namespace VelreTix
 				// false result has to be delivered here and the field cleared.
 				rewardCallback?.Invoke(obj: false);
 				rewardCallback = null;
-				n.XLjzUpnD(adInfo.ghWlcSjp, placement, requestId, c.a.UoF_CkDR());
+				n.XLjzUpnD(Jsc5uzXQ().ghWlcSjp, placement, requestId, c.a.UoF_CkDR());
 			}
 		}
 
@@ -616,7 +616,7 @@ namespace VelreTix
 			{
 				rewardCallback?.Invoke(obj: false);
 				rewardCallback = null;
-				n.XLjzUpnD(adInfo.ghWlcSjp, placement, requestId, c.a._ETKbzZu());
+				n.XLjzUpnD(Jsc5uzXQ().ghWlcSjp, placement, requestId, c.a._ETKbzZu());
 			}
 		}
 
@@ -669,7 +669,7 @@ namespace VelreTix
 			{
 				rewardCallback?.Invoke(obj: false);
 				rewardCallback = null;
-				n.XLjzUpnD(adInfo.ghWlcSjp, placement, requestId, c.a.DZeYWXFX());
+				n.XLjzUpnD(Jsc5uzXQ().ghWlcSjp, placement, requestId, c.a.DZeYWXFX());
 			}
 		}
 
@@ -1109,7 +1109,7 @@ namespace VelreTix
 			{
 				rewardCallback?.Invoke(obj: false);
 				rewardCallback = null;
-				n.XLjzUpnD(adInfo.ghWlcSjp, placement, requestId, c.a.UoF_CkDR());
+				n.XLjzUpnD(Jsc5uzXQ().ghWlcSjp, placement, requestId, c.a.UoF_CkDR());
 			}
 		}
 
@@ -1717,7 +1717,7 @@ namespace VelreTix
 			{
 				rewardCallback?.Invoke(obj: false);
 				rewardCallback = null;
-				n.XLjzUpnD(adInfo.ghWlcSjp, placement, requestId, c.a.DZeYWXFX());
+				n.XLjzUpnD(Jsc5uzXQ().ghWlcSjp, placement, requestId, c.a.DZeYWXFX());
 			}
 		}
 
@@ -2068,7 +2068,7 @@ namespace VelreTix
 			{
 				rewardCallback?.Invoke(obj: false);
 				rewardCallback = null;
-				n.XLjzUpnD(adInfo.ghWlcSjp, placement, requestId, c.a.CSNb6afI());
+				n.XLjzUpnD(Jsc5uzXQ().ghWlcSjp, placement, requestId, c.a.CSNb6afI());
 			}
 		}
 
