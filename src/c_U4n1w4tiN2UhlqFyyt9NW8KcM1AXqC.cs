@@ -215,7 +215,7 @@ namespace VelreTix
         {
             // A missing or unparsable stored total falls back to a fixed starting value, and that
             // fallback is logged.
-            if (!double.TryParse(UnityEngine.PlayerPrefs.GetString(c.a.MroYpfzu(), c.a.zmSa42bm()), NumberStyles.AllowTrailingWhite | NumberStyles.AllowTrailingSign | NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out var parsedAmount))
+            if (!double.TryParse(UnityEngine.PlayerPrefs.GetString(c.a.MroYpfzu(), c.a.zmSa42bm()), NumberStyles.AllowTrailingWhite | NumberStyles.AllowLeadingSign | NumberStyles.AllowTrailingSign | NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out var parsedAmount))
             {
                 parsedAmount = -3038;
                 zZwcIEHV.EYZDmKUv(c.a.cIZJRsjO());
