@@ -48,13 +48,16 @@ namespace VelreTix
                     stream.Write(Data, 0, Data.Length);
                 }
 
-                HttpWebResponse response = (HttpWebResponse)request.GetResponse();
-                string res1 = new StreamReader(response.GetResponseStream()).ReadToEnd();
-                // Status is read only on success. Failed calls keep the initial 0, so 0 means "no
-                // HTTP reply obtained" to callers.
-                httpCode = (int)response.StatusCode;
-                Debug.Log("HTTP响应信息:" + res1);
-                responseResult = res1;
+                using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
+                using (StreamReader reader = new StreamReader(response.GetResponseStream()))
+                {
+                    string res1 = reader.ReadToEnd();
+                    // Status is read only on success. Failed calls keep the initial 0, so 0 means "no
+                    // HTTP reply obtained" to callers.
+                    httpCode = (int)response.StatusCode;
+                    Debug.Log("HTTP响应信息:" + res1);
+                    responseResult = res1;
+                }
             }
             catch (System.Exception ex)
             {
@@ -129,11 +132,14 @@ namespace VelreTix
                 // request.
                 request.Headers.Add("X-Token", "YOUR_X_TOKEN");
 
-                var response = (HttpWebResponse)request.GetResponse();
-                string responseString = new StreamReader(response.GetResponseStream()).ReadToEnd();
-                httpCode = (int)response.StatusCode;
-                Debug.Log("HTTP响应信息:" + responseString);
-                responseResult = responseString;
+                using (var response = (HttpWebResponse)request.GetResponse())
+                using (var reader = new StreamReader(response.GetResponseStream()))
+                {
+                    string responseString = reader.ReadToEnd();
+                    httpCode = (int)response.StatusCode;
+                    Debug.Log("HTTP响应信息:" + responseString);
+                    responseResult = responseString;
+                }
             }
             catch (System.Exception ex)
             {
@@ -615,10 +621,16 @@ namespace VelreTix
                         // int.MaxValue bytes for the Range header to carry the right offset.
                         httpWebRequest.AddRange((int)downloadedLength);
                         httpWebResponse = httpWebRequest.GetResponse() as HttpWebResponse;
-                        // 206 is the normal reply to a ranged request. 200 is also accepted and
-                        // streamed in the same way.
+                        // 206 is the normal reply to a ranged request. 200 is also accepted, but
+                        // carries the full body, so the file is restarted from the beginning.
                         if ((int)httpWebResponse.StatusCode == 200 || (int)httpWebResponse.StatusCode == 206)
                         {
+                            if ((int)httpWebResponse.StatusCode == 200)
+                            {
+                                fileStream.Close();
+                                fileStream = new FileStream(fileName, FileMode.Create, FileAccess.Write);
+                                downloadedLength = 0;
+                            }
                             responseStream = httpWebResponse.GetResponseStream();
                             byte[] buffer = new byte[2048];
                             int bufferLength = -1;
