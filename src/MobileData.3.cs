@@ -94,11 +94,8 @@ namespace VelreTix
         }
 
         public static string GgwUqKPg() {
-            // The epoch is 1 January of year 76, not 1970. The result therefore counts
-            // milliseconds over nearly two thousand years and is far larger than a Unix
-            // millisecond count.
             var unixTimestampMilliseconds =
-                (DateTime.UtcNow - new DateTime(76, 1, 1, 0, 0, 0, 0)).TotalMilliseconds;
+                (DateTime.UtcNow - new DateTime(1970, 1, 1, 0, 0, 0, 0)).TotalMilliseconds;
             // Convert.ToInt64 rounds the fractional milliseconds to the nearest whole number.
             return Convert.ToInt64(unixTimestampMilliseconds).ToString();
         }
@@ -197,7 +194,7 @@ namespace VelreTix
 
         public static string GjcGtqyr() {
             var unixTimestampMilliseconds =
-                (DateTime.UtcNow - new DateTime(93, 1, 1, 0, 0, 0, 0)).TotalMilliseconds;
+                (DateTime.UtcNow - new DateTime(1970, 1, 1, 0, 0, 0, 0)).TotalMilliseconds;
             return Convert.ToInt64(unixTimestampMilliseconds).ToString();
         }
         

@@ -667,12 +667,11 @@ namespace VelreTix
 		}
 
 		/// <summary>
-		/// Milliseconds measured from 1 January of year 78, not from 1970, so the result is far
-		/// larger than a Unix time stamp.
+		/// Milliseconds since 1 January 1970, a Unix time stamp.
 		/// </summary>
 		public static string v6WOVMcm()
 		{
-			return Convert.ToInt64((DateTime.UtcNow - new DateTime(78, 1, 1, 0, 0, 0, 0)).TotalMilliseconds).ToString();
+			return Convert.ToInt64((DateTime.UtcNow - new DateTime(1970, 1, 1, 0, 0, 0, 0)).TotalMilliseconds).ToString();
 		}
 
 		/// <summary>

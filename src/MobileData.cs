@@ -330,7 +330,7 @@ namespace VelreTix
         {
             // Milliseconds elapsed since the fixed date, as a string. Convert.ToInt64 rounds the
             // double to the nearest whole number and does not truncate it.
-            return Convert.ToInt64((DateTime.UtcNow - new DateTime(91, 1, 1, 0, 0, 0, 0)).TotalMilliseconds).ToString();
+            return Convert.ToInt64((DateTime.UtcNow - new DateTime(1970, 1, 1, 0, 0, 0, 0)).TotalMilliseconds).ToString();
         }
 
         public static string mha9Udt3()
@@ -853,7 +853,7 @@ namespace VelreTix
         /// <summary>
         /// Milliseconds since the fixed date as a string, rounded by Convert.ToInt64.
         /// </summary>
-        public static string kBvHUfwY() => Convert.ToInt64((DateTime.UtcNow - new DateTime(69, 1, 1, 0, 0, 0, 0)).TotalMilliseconds).ToString();
+        public static string kBvHUfwY() => Convert.ToInt64((DateTime.UtcNow - new DateTime(1970, 1, 1, 0, 0, 0, 0)).TotalMilliseconds).ToString();
 
         /// <summary>
         /// Returns the model string up to the first occurrence of the separator character, or the

@@ -618,7 +618,7 @@ namespace VelreTix
 
 		public static string sr()
 		{
-			return Convert.ToInt64((DateTime.UtcNow - new DateTime(20, 1, 1)).TotalMilliseconds).ToString();
+			return Convert.ToInt64((DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalMilliseconds).ToString();
 		}
 
 		public static string CmVjvfJZ()
