@@ -144,7 +144,7 @@ namespace VelreTix
         /// repeated in Post and Publish, so a change to it has to be made in all three. A null
         /// source throws NullReferenceException before anything is dispatched.
         /// </summary>
-        public static void Raise(Tf0hwmfP source)
+        public static void Raise(AdapterAdInfo source)
         {
             HycQLCQa.kf4nijl_<ADMaxDelegateMessage>(new ADMaxDelegateMessage
             {
@@ -186,9 +186,9 @@ namespace VelreTix
         }
 
         /// <summary>
-        /// Same mapping from source as Raise(Tf0hwmfP); keep the two in step.
+        /// Same mapping from source as Raise(AdapterAdInfo); keep the two in step.
         /// </summary>
-        public static void Post(Tf0hwmfP source)
+        public static void Post(AdapterAdInfo source)
         {
             HycQLCQa.kf4nijl_<ADMaxDelegateMessage>(new ADMaxDelegateMessage
             {
@@ -204,9 +204,9 @@ namespace VelreTix
         }
 
         /// <summary>
-        /// Same mapping from source as Raise(Tf0hwmfP); keep the two in step.
+        /// Same mapping from source as Raise(AdapterAdInfo); keep the two in step.
         /// </summary>
-        public static void Publish(Tf0hwmfP source)
+        public static void Publish(AdapterAdInfo source)
         {
             HycQLCQa.kf4nijl_<ADMaxDelegateMessage>(new ADMaxDelegateMessage
             {
@@ -238,9 +238,9 @@ namespace VelreTix
         }
 
         /// <summary>
-        /// Same mapping from source as Raise(Tf0hwmfP); keep the two in step.
+        /// Same mapping from source as Raise(AdapterAdInfo); keep the two in step.
         /// </summary>
-        public static void Emit(Tf0hwmfP source)
+        public static void Emit(AdapterAdInfo source)
         {
             HycQLCQa.kf4nijl_<ADMaxDelegateMessage>(new ADMaxDelegateMessage
             {

@@ -90,11 +90,11 @@ namespace VelreTix
         private static string SettingKey => BJKUwn1w.wk9S4AdV + BJKUwn1w.QL3IWNGh;
 
         // 创建一个初始化参数类
-        private static T0VBGHFZ CreateAdOptions()
+        private static AdUnitConfig CreateAdOptions()
         {
             // The ids are read at call time, so config applied after InitializeAds but before the
             // SDK finishes still reaches the ads built in OnFullInitialized.
-            return new T0VBGHFZ
+            return new AdUnitConfig
             {
                 // 插屏广告Id(为空时不加载)
                 dzVijZhI = SDKConfig.AdmobInterUnitId,
@@ -110,7 +110,7 @@ namespace VelreTix
         /// initializers check SDKConfig.AdmobSplashUnitId and OnFullInitialized checks
         /// options.JKj8BcRD.
         /// </summary>
-        private static f CreateSplashAd(T0VBGHFZ options)
+        private static f CreateSplashAd(AdUnitConfig options)
         {
             f splashAd = new f();
             // Options are applied before the load call, because loading uses the unit id taken
@@ -121,7 +121,7 @@ namespace VelreTix
         }
 
         // 创建插屏广告
-        private static E6E02u_K CreateInterstitialAd(T0VBGHFZ options)
+        private static E6E02u_K CreateInterstitialAd(AdUnitConfig options)
         {
             // An empty interstitial id yields null, and that null is passed on to the callback, so
             // receivers must accept a missing interstitial.
@@ -138,7 +138,7 @@ namespace VelreTix
         }
 
         // 创建视频广告
-        private static upOI0mf9 CreateRewardedAd(T0VBGHFZ options)
+        private static upOI0mf9 CreateRewardedAd(AdUnitConfig options)
         {
             // An empty rewarded id yields null, which is passed straight to the callback.
             if (string.IsNullOrEmpty(options.TsC4fvhj))
@@ -153,7 +153,7 @@ namespace VelreTix
             return rewardedAd;
         }
 
-        private static void ReportAdEvent(Tf0hwmfP adEvent)
+        private static void ReportAdEvent(AdapterAdInfo adEvent)
         {
             tRSlO60l.GCUqZwyK(adEvent);
         }
@@ -164,7 +164,7 @@ namespace VelreTix
         /// </summary>
         private static void PreloadAds(Action<f, E6E02u_K, upOI0mf9> callback)
         {
-            T0VBGHFZ options = CreateAdOptions();
+            AdUnitConfig options = CreateAdOptions();
             E6E02u_K interstitialAd = CreateInterstitialAd(options);
             upOI0mf9 rewardedAd = CreateRewardedAd(options);
             callback?.Invoke(null, interstitialAd, rewardedAd);
@@ -182,7 +182,7 @@ namespace VelreTix
         private static void OnFullInitialized(InitializationStatus status)
         {
             zZwcIEHV.Gvt_uOjd(c.a.cAHvYCPN() + JsonConvert.SerializeObject(status.getAdapterStatusMap()));
-            T0VBGHFZ options = CreateAdOptions();
+            AdUnitConfig options = CreateAdOptions();
             f splashAd = null;
             // Unlike the interstitial and rewarded creators, the splash creator has no empty-id
             // guard of its own, so the check happens here.

@@ -12,7 +12,7 @@ namespace VelreTix
     [OPS.Obfuscator.Attribute.NotObfuscatedCauseAttribute("Namespace: Because the type might be a type called through reflection.")]
     [OPS.Obfuscator.Attribute.NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
     [OPS.Obfuscator.Attribute.NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
-    public class BPiI3e24 : v, CW6CQ9FV
+    public class BPiI3e24 : ISplashSlot, IAdAdapter
     {
         /// <summary>
         /// This value is shared by all instances and is used as the network name in every analytics
@@ -32,7 +32,7 @@ namespace VelreTix
 
         public System.Action wifWxc4t;
 
-        private T0VBGHFZ adUnit;
+        private AdUnitConfig adUnit;
 
         private System.Action closedCallback;
 
@@ -40,7 +40,7 @@ namespace VelreTix
 
         private int retryAttempt;
 
-        private Tf0hwmfP adInfo;
+        private AdapterAdInfo adInfo;
 
         private string placement;
 
@@ -56,9 +56,9 @@ namespace VelreTix
             this.J5PfZ5zQ();
         }
 
-        private Tf0hwmfP CreateAdInfo()
+        private AdapterAdInfo CreateAdInfo()
         {
-            return new Tf0hwmfP(networkName)
+            return new AdapterAdInfo(networkName)
             {
                 Q4sPBO__ = this.adUnit?.JKj8BcRD,
                 ddx = n.hQXj_CLW.Is1CSCId.ToString(),
@@ -67,7 +67,7 @@ namespace VelreTix
             };
         }
 
-        private Tf0hwmfP CurrentAdInfo()
+        private AdapterAdInfo CurrentAdInfo()
         {
             // Before the first CreateSplashAd, a freshly built info object is returned on each
             // call. It is not stored, so changes made to it are lost.
@@ -149,13 +149,13 @@ namespace VelreTix
             n.XLjzUpnD(this.CurrentAdInfo().ghWlcSjp, this.placement, this.requestId, notReadyReason);
         }
 
-        private void ApplyAdUnit(T0VBGHFZ adUnitConfig, string logPrefix)
+        private void ApplyAdUnit(AdUnitConfig adUnitConfig, string logPrefix)
         {
             zZwcIEHV.Gvt_uOjd(logPrefix + adUnitConfig.y1Hpruq9());
             this.adUnit = adUnitConfig;
         }
 
-        private void ReportBidWin(hopUZXhB result, string logFormat, double factor, string secondPrice)
+        private void ReportBidWin(AuctionResult result, string logFormat, double factor, string secondPrice)
         {
             // When the SDK has no bid for the current ad, the auction result is silently ignored.
             BigoBaseAd<BigoSplashRequest>.BigoAdBid bidInfo = this.splashAd.GetBid();
@@ -168,7 +168,7 @@ namespace VelreTix
             }
         }
 
-        private void ReportBidLoss(hopUZXhB result, string logFormat, double factor, string winner, BGAdLossReason reason)
+        private void ReportBidLoss(AuctionResult result, string logFormat, double factor, string winner, BGAdLossReason reason)
         {
             BigoBaseAd<BigoSplashRequest>.BigoAdBid bidInfo = this.splashAd.GetBid();
             if ( bidInfo != null )
@@ -312,7 +312,7 @@ namespace VelreTix
             this.BjZgiLHz(callback);
         }
 
-        public Tf0hwmfP vy76vMqq()
+        public AdapterAdInfo vy76vMqq()
         {
             return this.CurrentAdInfo();
         }
@@ -322,17 +322,17 @@ namespace VelreTix
             this.LoadAd(c.a.M2y4wrfM());
         }
 
-        public void H_PMzEBH(hopUZXhB result)
+        public void H_PMzEBH(AuctionResult result)
         {
             this.ReportBidWin(result, c.a.cjz(), -780d, c.a.N6xDz1CA());
         }
 
-        public void fSTFYC3e(T0VBGHFZ adUnitConfig)
+        public void fSTFYC3e(AdUnitConfig adUnitConfig)
         {
             this.ApplyAdUnit(adUnitConfig, c.a.dhmEh5Pa());
         }
 
-        public void oW8xbHHe(T0VBGHFZ adUnitConfig)
+        public void oW8xbHHe(AdUnitConfig adUnitConfig)
         {
             this.ApplyAdUnit(adUnitConfig, c.a.dhmEh5Pa());
         }
@@ -347,7 +347,7 @@ namespace VelreTix
             this.ShowAd(callback, c.a.OJJeLxRY());
         }
 
-        public void ze3LQA3z(T0VBGHFZ adUnitConfig)
+        public void ze3LQA3z(AdUnitConfig adUnitConfig)
         {
             this.ApplyAdUnit(adUnitConfig, c.a.rIE_SA6Q());
         }
@@ -369,12 +369,12 @@ namespace VelreTix
             this.BjZgiLHz(callback);
         }
 
-        public void Wd3vzmCG(hopUZXhB result)
+        public void Wd3vzmCG(AuctionResult result)
         {
             this.ReportBidLoss(result, c.a.VeigWT4j(), 1186d, c.a.OanGXMEa(), unchecked((BGAdLossReason)(-24)));
         }
 
-        public void __n25e707e294bf58bd3d599aff(T0VBGHFZ adUnitConfig)
+        public void __n25e707e294bf58bd3d599aff(AdUnitConfig adUnitConfig)
         {
             this.ApplyAdUnit(adUnitConfig, c.a.vgAyTHgX());
         }
@@ -385,17 +385,17 @@ namespace VelreTix
             this.BjZgiLHz(callback);
         }
 
-        public Tf0hwmfP CTAP8uXI()
+        public AdapterAdInfo CTAP8uXI()
         {
             return this.CurrentAdInfo();
         }
 
-        public void rZdPjBfi(hopUZXhB result)
+        public void rZdPjBfi(AuctionResult result)
         {
             this.ReportBidWin(result, c.a.cjz(), 1000d, c.a.N6xDz1CA());
         }
 
-        public Tf0hwmfP ASaBfinS()
+        public AdapterAdInfo ASaBfinS()
         {
             return this.CurrentAdInfo();
         }
@@ -406,7 +406,7 @@ namespace VelreTix
             this.BjZgiLHz(null);
         }
 
-        public void __n671223ef59145d601b24166d(hopUZXhB result)
+        public void __n671223ef59145d601b24166d(AuctionResult result)
         {
             this.ReportBidWin(result, c.a.EOgtWD3E(), -3462d, c.a.cjw());
         }
@@ -416,7 +416,7 @@ namespace VelreTix
             this.ShowAd(callback, c.a.fQSapOVN());
         }
 
-        public void RIpk9Mjx(T0VBGHFZ adUnitConfig)
+        public void RIpk9Mjx(AdUnitConfig adUnitConfig)
         {
             this.ApplyAdUnit(adUnitConfig, c.a.HnHLLQar());
         }
@@ -436,47 +436,47 @@ namespace VelreTix
             this.CreateSplashAd(c.a.MMZsc03K());
         }
 
-        public void __n0089637ec08a8fbfa3c7b492(hopUZXhB result)
+        public void __n0089637ec08a8fbfa3c7b492(AuctionResult result)
         {
             this.ReportBidLoss(result, c.a.XgHk59mL(), -3885d, c.a.N6xDz1CA(), unchecked((BGAdLossReason)(-58)));
         }
 
-        public Tf0hwmfP Ty0184o3()
+        public AdapterAdInfo Ty0184o3()
         {
             return this.CurrentAdInfo();
         }
 
-        public Tf0hwmfP J53a4WE0()
+        public AdapterAdInfo J53a4WE0()
         {
             return this.CurrentAdInfo();
         }
 
-        public void UNyUjkXp(T0VBGHFZ adUnitConfig)
+        public void UNyUjkXp(AdUnitConfig adUnitConfig)
         {
             this.ApplyAdUnit(adUnitConfig, c.a.HnHLLQar());
         }
 
-        public void TWmRsawS(T0VBGHFZ adUnitConfig)
+        public void TWmRsawS(AdUnitConfig adUnitConfig)
         {
             this.ApplyAdUnit(adUnitConfig, c.a.o_nVg2fl());
         }
 
-        public Tf0hwmfP g30oi8ux()
+        public AdapterAdInfo g30oi8ux()
         {
             return this.CurrentAdInfo();
         }
 
-        public void nHgCkSQl(hopUZXhB result)
+        public void nHgCkSQl(AuctionResult result)
         {
             this.ReportBidWin(result, c.a.EOgtWD3E(), 1875d, c.a.cjw());
         }
 
-        public void KQuHVtA_(T0VBGHFZ adUnitConfig)
+        public void KQuHVtA_(AdUnitConfig adUnitConfig)
         {
             this.ApplyAdUnit(adUnitConfig, c.a.vgAyTHgX());
         }
 
-        public void ZhjDqZE9(hopUZXhB result)
+        public void ZhjDqZE9(AuctionResult result)
         {
             this.ReportBidLoss(result, c.a.XgHk59mL(), 7653d, c.a.N6xDz1CA(), (BGAdLossReason)11);
         }
@@ -486,7 +486,7 @@ namespace VelreTix
             this.ShowAd(callback, c.a.UoF_CkDR());
         }
 
-        public void nnRHnq6d(T0VBGHFZ adUnitConfig)
+        public void nnRHnq6d(AdUnitConfig adUnitConfig)
         {
             this.ApplyAdUnit(adUnitConfig, c.a.rIE_SA6Q());
         }
@@ -522,17 +522,17 @@ namespace VelreTix
             this.CreateSplashAd(c.a.i9N84gjt());
         }
 
-        public void RuzuCziP(hopUZXhB result)
+        public void RuzuCziP(AuctionResult result)
         {
             this.ReportBidLoss(result, c.a.mDnzwVTN(), 2965d, c.a.f30fAlQW(), unchecked((BGAdLossReason)(-72)));
         }
 
-        public void YggEMAnS(T0VBGHFZ adUnitConfig)
+        public void YggEMAnS(AdUnitConfig adUnitConfig)
         {
             this.ApplyAdUnit(adUnitConfig, c.a.dhmEh5Pa());
         }
 
-        public void znC4GzCg(T0VBGHFZ adUnitConfig)
+        public void znC4GzCg(AdUnitConfig adUnitConfig)
         {
             this.ApplyAdUnit(adUnitConfig, c.a.rIE_SA6Q());
         }
@@ -547,12 +547,12 @@ namespace VelreTix
             this.BjZgiLHz(null);
         }
 
-        public void __n81252606a4c58bcd65ddf808(hopUZXhB result)
+        public void __n81252606a4c58bcd65ddf808(AuctionResult result)
         {
             this.ReportBidLoss(result, c.a.VeigWT4j(), -1826d, c.a.OanGXMEa(), unchecked((BGAdLossReason)(-81)));
         }
 
-        public Tf0hwmfP IV13IQVV()
+        public AdapterAdInfo IV13IQVV()
         {
             return this.CurrentAdInfo();
         }
@@ -573,7 +573,7 @@ namespace VelreTix
             return this.ReadyPrice(0d, 0d);
         }
 
-        public Tf0hwmfP tK8vVi9d()
+        public AdapterAdInfo tK8vVi9d()
         {
             return this.CurrentAdInfo();
         }
@@ -599,17 +599,17 @@ namespace VelreTix
             this.LoadAd(c.a.QvQKOH_3());
         }
 
-        public void NGm2MTQm(hopUZXhB result)
+        public void NGm2MTQm(AuctionResult result)
         {
             this.ReportBidLoss(result, c.a.mDnzwVTN(), -1118d, c.a.f30fAlQW(), unchecked((BGAdLossReason)(-32)));
         }
 
-        public void zbyoEpAW(hopUZXhB result)
+        public void zbyoEpAW(AuctionResult result)
         {
             this.ReportBidLoss(result, c.a.XgHk59mL(), 1000d, c.a.N6xDz1CA(), (BGAdLossReason)101);
         }
 
-        public void EOogTWQI(hopUZXhB result)
+        public void EOogTWQI(AuctionResult result)
         {
             this.ReportBidLoss(result, c.a.ckc(), 8881d, c.a.aCYNFQ2n(), unchecked((BGAdLossReason)(-36)));
         }
@@ -620,7 +620,7 @@ namespace VelreTix
             this.BjZgiLHz(callback);
         }
 
-        public Tf0hwmfP Eds_Fd9N()
+        public AdapterAdInfo Eds_Fd9N()
         {
             return this.CurrentAdInfo();
         }
@@ -630,7 +630,7 @@ namespace VelreTix
             this.ShowAd(callback, c.a.cjy());
         }
 
-        public Tf0hwmfP fWiDsfFH()
+        public AdapterAdInfo fWiDsfFH()
         {
             return this.CurrentAdInfo();
         }
@@ -640,7 +640,7 @@ namespace VelreTix
             this.ShowAd(callback, c.a.cjy());
         }
 
-        public Tf0hwmfP AXbjYdAr()
+        public AdapterAdInfo AXbjYdAr()
         {
             return this.CurrentAdInfo();
         }
@@ -650,12 +650,12 @@ namespace VelreTix
             this.ShowAd(callback, c.a.UoF_CkDR());
         }
 
-        public void __n69edac17ed9c017fc3228876(hopUZXhB result)
+        public void __n69edac17ed9c017fc3228876(AuctionResult result)
         {
             this.ReportBidLoss(result, c.a.WMyJHNi5(), 2533d, c.a.rTv_4zMC(), (BGAdLossReason)80);
         }
 
-        public void nKhZmnRu(hopUZXhB result)
+        public void nKhZmnRu(AuctionResult result)
         {
             this.ReportBidLoss(result, c.a.VeigWT4j(), -1466d, c.a.OanGXMEa(), unchecked((BGAdLossReason)(-91)));
         }
@@ -675,12 +675,12 @@ namespace VelreTix
             this.ShowAd(callback, c.a.fQSapOVN());
         }
 
-        public void CpGmmg0g(hopUZXhB result)
+        public void CpGmmg0g(AuctionResult result)
         {
             this.ReportBidWin(result, c.a.cjz(), 6478d, c.a.N6xDz1CA());
         }
 
-        public void _HzlbDII(hopUZXhB result)
+        public void _HzlbDII(AuctionResult result)
         {
             this.ReportBidWin(result, c.a.cjz(), 9147d, c.a.N6xDz1CA());
         }
@@ -705,12 +705,12 @@ namespace VelreTix
             return c.a.cjx();
         }
 
-        public void GmMHL4JO(hopUZXhB result)
+        public void GmMHL4JO(AuctionResult result)
         {
             this.ReportBidWin(result, c.a.cjz(), -4283d, c.a.N6xDz1CA());
         }
 
-        public void f5EI9X6l(T0VBGHFZ adUnitConfig)
+        public void f5EI9X6l(AdUnitConfig adUnitConfig)
         {
             this.ApplyAdUnit(adUnitConfig, c.a.rIE_SA6Q());
         }
@@ -720,12 +720,12 @@ namespace VelreTix
             this.CreateSplashAd(c.a.MMZsc03K());
         }
 
-        public void UItCPru5(T0VBGHFZ adUnitConfig)
+        public void UItCPru5(AdUnitConfig adUnitConfig)
         {
             this.ApplyAdUnit(adUnitConfig, c.a.vgAyTHgX());
         }
 
-        public void qL7fMrt1(hopUZXhB result)
+        public void qL7fMrt1(AuctionResult result)
         {
             this.ReportBidLoss(result, c.a.WMyJHNi5(), 1889d, c.a.rTv_4zMC(), (BGAdLossReason)79);
         }
@@ -740,7 +740,7 @@ namespace VelreTix
             this.ShowAd(callback, c.a.UoF_CkDR());
         }
 
-        public Tf0hwmfP u0tEm2fL()
+        public AdapterAdInfo u0tEm2fL()
         {
             return this.CurrentAdInfo();
         }
@@ -761,7 +761,7 @@ namespace VelreTix
             this.ShowAd(callback, c.a.fQSapOVN());
         }
 
-        public void yM6DGe3k(T0VBGHFZ adUnitConfig)
+        public void yM6DGe3k(AdUnitConfig adUnitConfig)
         {
             this.ApplyAdUnit(adUnitConfig, c.a.o_nVg2fl());
         }
@@ -771,17 +771,17 @@ namespace VelreTix
             return this.ReadyPrice(3488d, 4669d);
         }
 
-        public void yN4qLPCI(hopUZXhB result)
+        public void yN4qLPCI(AuctionResult result)
         {
             this.ReportBidLoss(result, c.a.VeigWT4j(), 1501d, c.a.OanGXMEa(), unchecked((BGAdLossReason)(-34)));
         }
 
-        public Tf0hwmfP opYxuv_i()
+        public AdapterAdInfo opYxuv_i()
         {
             return this.CurrentAdInfo();
         }
 
-        public void NOt6gftw(hopUZXhB result)
+        public void NOt6gftw(AuctionResult result)
         {
             this.ReportBidLoss(result, c.a.WMyJHNi5(), 1114d, c.a.rTv_4zMC(), (BGAdLossReason)21);
         }
@@ -791,17 +791,17 @@ namespace VelreTix
             this.ShowAd(callback, c.a.fQSapOVN());
         }
 
-        public void deALMVbu(T0VBGHFZ adUnitConfig)
+        public void deALMVbu(AdUnitConfig adUnitConfig)
         {
             this.ApplyAdUnit(adUnitConfig, c.a.vgAyTHgX());
         }
 
-        public void sSRXpaeL(T0VBGHFZ adUnitConfig)
+        public void sSRXpaeL(AdUnitConfig adUnitConfig)
         {
             this.ApplyAdUnit(adUnitConfig, c.a.HnHLLQar());
         }
 
-        public void bkVbkKqN(hopUZXhB result)
+        public void bkVbkKqN(AuctionResult result)
         {
             this.ReportBidLoss(result, c.a.VeigWT4j(), 2185d, c.a.OanGXMEa(), unchecked((BGAdLossReason)(-65)));
         }
@@ -811,7 +811,7 @@ namespace VelreTix
             this.LoadAd(c.a.QvQKOH_3());
         }
 
-        public Tf0hwmfP vz_KgWBb()
+        public AdapterAdInfo vz_KgWBb()
         {
             return this.CurrentAdInfo();
         }
@@ -827,22 +827,22 @@ namespace VelreTix
             this.LoadAd(c.a.QvQKOH_3());
         }
 
-        public void ISUkYl8E(hopUZXhB result)
+        public void ISUkYl8E(AuctionResult result)
         {
             this.ReportBidWin(result, c.a.QMiXmmw6(), -5101d, c.a.cjt());
         }
 
-        public Tf0hwmfP OYY47zRD()
+        public AdapterAdInfo OYY47zRD()
         {
             return this.CurrentAdInfo();
         }
 
-        public void mL9CCiOR(T0VBGHFZ adUnitConfig)
+        public void mL9CCiOR(AdUnitConfig adUnitConfig)
         {
             this.ApplyAdUnit(adUnitConfig, c.a.HnHLLQar());
         }
 
-        public Tf0hwmfP ywyYELH6()
+        public AdapterAdInfo ywyYELH6()
         {
             return this.CurrentAdInfo();
         }

@@ -8,13 +8,13 @@ namespace VelreTix
     /// AdMob interstitial slot: loads through GoogleMobileAds, shows for a placement, raises OxAX4P3z
     /// when the shown ad is paid, calls back on close and loads the next one.
     /// </summary>
-    public class E6E02u_K : VUiiRBBT, CW6CQ9FV
+    public class E6E02u_K : IInterstitialSlot, IAdAdapter
     {
         public event Action OxAX4P3z;
 
-        private T0VBGHFZ adConfig;
+        private AdUnitConfig adConfig;
 
-        private Tf0hwmfP adInfo;
+        private AdapterAdInfo adInfo;
 
         private InterstitialAd interstitialAd;
 
@@ -22,11 +22,11 @@ namespace VelreTix
 
         private Action closedCallback;
 
-        public void TWmRsawS(T0VBGHFZ config)
+        public void TWmRsawS(AdUnitConfig config)
         {
             zZwcIEHV.Gvt_uOjd(jXTB7eYP() + config.y1Hpruq9());
             adConfig = config;
-            adInfo = new Tf0hwmfP(BJKUwn1w.wk9S4AdV)
+            adInfo = new AdapterAdInfo(BJKUwn1w.wk9S4AdV)
             {
                 Q4sPBO__ = config.dzVijZhI,
                 ghWlcSjp = n.o.sg,
@@ -66,7 +66,7 @@ namespace VelreTix
             return adInfo != null ? adInfo.RatjqVoE : 0d;
         }
 
-        public Tf0hwmfP opYxuv_i()
+        public AdapterAdInfo opYxuv_i()
         {
             return adInfo;
         }
@@ -76,12 +76,12 @@ namespace VelreTix
             return nameof(E6E02u_K);
         }
 
-        public void rZdPjBfi(hopUZXhB result)
+        public void rZdPjBfi(AuctionResult result)
         {
             zZwcIEHV.Gvt_uOjd(jXTB7eYP() + JsonConvert.SerializeObject(result));
         }
 
-        public void zbyoEpAW(hopUZXhB result)
+        public void zbyoEpAW(AuctionResult result)
         {
             zZwcIEHV.Gvt_uOjd(jXTB7eYP() + JsonConvert.SerializeObject(result));
         }

@@ -10,7 +10,7 @@ namespace VelreTix
 	/// Full-screen ad wrapper. Each init method creates a new loader and adInfo, show methods
 	/// display the ad or trigger a load, and failed loads retry with a capped exponential delay.
 	/// </summary>
-	public class EkCGohlU : Krvjevic, CW6CQ9FV
+	public class EkCGohlU : IRewardedSlot, IAdAdapter
 	{
 		public Action VyNUtcat;
 
@@ -34,7 +34,7 @@ namespace VelreTix
 
 		private string requestId;
 
-		private Tf0hwmfP adInfo;
+		private AdapterAdInfo adInfo;
 
 		/// <summary>
 		/// Computed once per type and shared by every instance. It tags all analytics events and
@@ -87,11 +87,11 @@ namespace VelreTix
 			F8GO4tRz(onResult);
 		}
 
-		public void NNRomWYi(hopUZXhB options)
+		public void NNRomWYi(AuctionResult options)
 		{
 		}
 
-		public void __na427f0f4321e1ce789246be9(hopUZXhB options)
+		public void __na427f0f4321e1ce789246be9(AuctionResult options)
 		{
 		}
 
@@ -104,7 +104,7 @@ namespace VelreTix
 			return false;
 		}
 
-		public void zucYmRQq(T0VBGHFZ config)
+		public void zucYmRQq(AdUnitConfig config)
 		{
 		}
 
@@ -114,7 +114,7 @@ namespace VelreTix
 			LoadAd();
 		}
 
-		public void NNqJNF_F(T0VBGHFZ config)
+		public void NNqJNF_F(AdUnitConfig config)
 		{
 		}
 
@@ -129,13 +129,13 @@ namespace VelreTix
 		/// updates to its request id and revenue. Before that it builds a new object that is not
 		/// stored, so each call returns a different instance.
 		/// </summary>
-		public Tf0hwmfP B3OTCIs4()
+		public AdapterAdInfo B3OTCIs4()
 		{
 			if (adInfo != null)
 			{
 				return adInfo;
 			}
-			return new Tf0hwmfP(SourceName)
+			return new AdapterAdInfo(SourceName)
 			{
 				ddx = n.hQXj_CLW.Is1CSCId.ToString(),
 				ghWlcSjp = n.o.umemPtRK.ToString()
@@ -172,7 +172,7 @@ namespace VelreTix
 		public void BlbI0SQ3()
 		{
 			requestId = DeviceValues.NewId1();
-			adInfo = new Tf0hwmfP
+			adInfo = new AdapterAdInfo
 			{
 				n0YDig3V = requestId,
 				kQimI3Us = SourceName,
@@ -204,7 +204,7 @@ namespace VelreTix
 		public void O5k2qOiz()
 		{
 			requestId = DeviceValues.NewId1();
-			adInfo = new Tf0hwmfP
+			adInfo = new AdapterAdInfo
 			{
 				n0YDig3V = requestId,
 				kQimI3Us = SourceName,
@@ -221,14 +221,14 @@ namespace VelreTix
 			adLoader.VQSVpF_I += OnAdFinished;
 		}
 
-		public void RJGxDo7U(hopUZXhB options)
+		public void RJGxDo7U(AuctionResult options)
 		{
 		}
 
 		public void kUYCVgLY()
 		{
 			requestId = DeviceValues.NewId1();
-			adInfo = new Tf0hwmfP
+			adInfo = new AdapterAdInfo
 			{
 				n0YDig3V = requestId,
 				kQimI3Us = SourceName,
@@ -245,7 +245,7 @@ namespace VelreTix
 			adLoader.VQSVpF_I += OnAdFinished;
 		}
 
-		public void GSXuwvox(T0VBGHFZ config)
+		public void GSXuwvox(AdUnitConfig config)
 		{
 		}
 
@@ -263,7 +263,7 @@ namespace VelreTix
 			Co7a_d6_.bX5x0s25();
 		}
 
-		public void rZdPjBfi(hopUZXhB options)
+		public void rZdPjBfi(AuctionResult options)
 		{
 		}
 
@@ -315,7 +315,7 @@ namespace VelreTix
 			n.BgzeSPFR(adInfo.ghWlcSjp, placement, requestId, SourceName, c.a.rUXcGgRm(), xMLdJ8Vv().ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void __nf8de9fed1afd3c4d62733232(hopUZXhB options)
+		public void __nf8de9fed1afd3c4d62733232(AuctionResult options)
 		{
 		}
 
@@ -341,7 +341,7 @@ namespace VelreTix
 		public void OizqDz9l()
 		{
 			requestId = DeviceValues.NewId1();
-			adInfo = new Tf0hwmfP
+			adInfo = new AdapterAdInfo
 			{
 				n0YDig3V = requestId,
 				kQimI3Us = SourceName,
@@ -367,7 +367,7 @@ namespace VelreTix
 		public void yq7i8omj()
 		{
 			requestId = DeviceValues.NewId1();
-			adInfo = new Tf0hwmfP
+			adInfo = new AdapterAdInfo
 			{
 				n0YDig3V = requestId,
 				kQimI3Us = SourceName,
@@ -395,14 +395,14 @@ namespace VelreTix
 			n.GZs0TM6Z(adInfo.ghWlcSjp, placement, requestId, adInfo.ddx, adInfo.Q4sPBO__, adInfo.BHHpReMq, adInfo.kQimI3Us, c.a.YE0NJfYD());
 		}
 
-		public void MAkchDau(hopUZXhB options)
+		public void MAkchDau(AuctionResult options)
 		{
 		}
 
 		public void TJxzCX7b()
 		{
 			requestId = DeviceValues.NewId1();
-			adInfo = new Tf0hwmfP
+			adInfo = new AdapterAdInfo
 			{
 				n0YDig3V = requestId,
 				kQimI3Us = SourceName,
@@ -419,7 +419,7 @@ namespace VelreTix
 			adLoader.VQSVpF_I += OnAdFinished;
 		}
 
-		public void yrvB9LOc(hopUZXhB options)
+		public void yrvB9LOc(AuctionResult options)
 		{
 		}
 
@@ -432,7 +432,7 @@ namespace VelreTix
 			return false;
 		}
 
-		public void __n0a9d49ff657aa06f8a242aa8(hopUZXhB options)
+		public void __n0a9d49ff657aa06f8a242aa8(AuctionResult options)
 		{
 		}
 
@@ -449,7 +449,7 @@ namespace VelreTix
 		public void aiCFPPKy()
 		{
 			requestId = DeviceValues.NewId1();
-			adInfo = new Tf0hwmfP
+			adInfo = new AdapterAdInfo
 			{
 				n0YDig3V = requestId,
 				kQimI3Us = SourceName,
@@ -466,7 +466,7 @@ namespace VelreTix
 			adLoader.VQSVpF_I += OnAdFinished;
 		}
 
-		public void S1eD40ru(hopUZXhB options)
+		public void S1eD40ru(AuctionResult options)
 		{
 		}
 
@@ -480,7 +480,7 @@ namespace VelreTix
 		public void BpLd7q0m()
 		{
 			requestId = DeviceValues.NewId1();
-			adInfo = new Tf0hwmfP
+			adInfo = new AdapterAdInfo
 			{
 				n0YDig3V = requestId,
 				kQimI3Us = SourceName,
@@ -497,13 +497,13 @@ namespace VelreTix
 			adLoader.VQSVpF_I += OnAdFinished;
 		}
 
-		public Tf0hwmfP EQLV7egY()
+		public AdapterAdInfo EQLV7egY()
 		{
 			if (adInfo != null)
 			{
 				return adInfo;
 			}
-			return new Tf0hwmfP(SourceName)
+			return new AdapterAdInfo(SourceName)
 			{
 				ddx = n.hQXj_CLW.Is1CSCId.ToString(),
 				ghWlcSjp = n.o.umemPtRK.ToString()
@@ -518,7 +518,7 @@ namespace VelreTix
 		public void __n1bdba77c55d2b0e44a936d9d()
 		{
 			requestId = DeviceValues.NewId1();
-			adInfo = new Tf0hwmfP
+			adInfo = new AdapterAdInfo
 			{
 				n0YDig3V = requestId,
 				kQimI3Us = SourceName,
@@ -538,7 +538,7 @@ namespace VelreTix
 		public void lfh23Ah5()
 		{
 			requestId = DeviceValues.NewId1();
-			adInfo = new Tf0hwmfP
+			adInfo = new AdapterAdInfo
 			{
 				n0YDig3V = requestId,
 				kQimI3Us = SourceName,
@@ -599,19 +599,19 @@ namespace VelreTix
 			F8GO4tRz(onResult);
 		}
 
-		public void JaRQw8zc(T0VBGHFZ config)
+		public void JaRQw8zc(AdUnitConfig config)
 		{
 		}
 
-		public void __n2947a5726988418e877517a5(hopUZXhB options)
+		public void __n2947a5726988418e877517a5(AuctionResult options)
 		{
 		}
 
-		public void OPA_8S56(T0VBGHFZ config)
+		public void OPA_8S56(AdUnitConfig config)
 		{
 		}
 
-		public void __n4b31952f350e279fee9346ed(hopUZXhB options)
+		public void __n4b31952f350e279fee9346ed(AuctionResult options)
 		{
 		}
 
@@ -626,7 +626,7 @@ namespace VelreTix
 			n.BgzeSPFR(adInfo.ghWlcSjp, placement, requestId, SourceName, c.a.JW3eZgcx(), xMLdJ8Vv().ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void __n20ccc49da7a93960f62d6700(hopUZXhB options)
+		public void __n20ccc49da7a93960f62d6700(AuctionResult options)
 		{
 		}
 
@@ -684,7 +684,7 @@ namespace VelreTix
 			return false;
 		}
 
-		public void bZgOfTSJ(hopUZXhB options)
+		public void bZgOfTSJ(AuctionResult options)
 		{
 		}
 
@@ -694,7 +694,7 @@ namespace VelreTix
 			closedCallback?.Invoke();
 		}
 
-		public void __ndf591b18da184f81024f3679(hopUZXhB options)
+		public void __ndf591b18da184f81024f3679(AuctionResult options)
 		{
 		}
 
@@ -781,7 +781,7 @@ namespace VelreTix
 		public void EYdeNn6A()
 		{
 			requestId = DeviceValues.NewId1();
-			adInfo = new Tf0hwmfP
+			adInfo = new AdapterAdInfo
 			{
 				n0YDig3V = requestId,
 				kQimI3Us = SourceName,
@@ -803,7 +803,7 @@ namespace VelreTix
 			n.BgzeSPFR(adInfo.ghWlcSjp, placement, requestId, SourceName, c.a.M2y4wrfM(), xMLdJ8Vv().ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void jFdB_e36(T0VBGHFZ config)
+		public void jFdB_e36(AdUnitConfig config)
 		{
 		}
 
@@ -854,7 +854,7 @@ namespace VelreTix
 			Co7a_d6_.bX5x0s25();
 		}
 
-		public void __nd626fedff02a3dc586b4ba38(hopUZXhB options)
+		public void __nd626fedff02a3dc586b4ba38(AuctionResult options)
 		{
 		}
 
@@ -865,7 +865,7 @@ namespace VelreTix
 			F8GO4tRz(onResult);
 		}
 
-		public void H7J9hzSI(hopUZXhB options)
+		public void H7J9hzSI(AuctionResult options)
 		{
 		}
 
@@ -886,11 +886,11 @@ namespace VelreTix
 			return adLoader.tjgFRutx();
 		}
 
-		public void __n2c81fb4569ed16c6391d73a2(T0VBGHFZ config)
+		public void __n2c81fb4569ed16c6391d73a2(AdUnitConfig config)
 		{
 		}
 
-		public void xJLSrSFD(hopUZXhB options)
+		public void xJLSrSFD(AuctionResult options)
 		{
 		}
 
@@ -899,7 +899,7 @@ namespace VelreTix
 			F8GO4tRz(null);
 		}
 
-		public void ZwxGwwBI(T0VBGHFZ config)
+		public void ZwxGwwBI(AdUnitConfig config)
 		{
 		}
 
@@ -908,7 +908,7 @@ namespace VelreTix
 			return c.a.B2DqrynC();
 		}
 
-		public void hvJpLPQh(T0VBGHFZ config)
+		public void hvJpLPQh(AdUnitConfig config)
 		{
 		}
 
@@ -929,7 +929,7 @@ namespace VelreTix
 			F8GO4tRz(onResult);
 		}
 
-		public void __n8a4c0b21550274d191967645(hopUZXhB options)
+		public void __n8a4c0b21550274d191967645(AuctionResult options)
 		{
 		}
 
@@ -943,14 +943,14 @@ namespace VelreTix
 			n.BgzeSPFR(adInfo.ghWlcSjp, placement, requestId, SourceName, c.a.rUXcGgRm(), xMLdJ8Vv().ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void I9df3Ck0(T0VBGHFZ config)
+		public void I9df3Ck0(AdUnitConfig config)
 		{
 		}
 
 		public void iYFqmDBZ()
 		{
 			requestId = DeviceValues.NewId1();
-			adInfo = new Tf0hwmfP
+			adInfo = new AdapterAdInfo
 			{
 				n0YDig3V = requestId,
 				kQimI3Us = SourceName,
@@ -982,7 +982,7 @@ namespace VelreTix
 		public void jUifSs9C()
 		{
 			requestId = DeviceValues.NewId1();
-			adInfo = new Tf0hwmfP
+			adInfo = new AdapterAdInfo
 			{
 				n0YDig3V = requestId,
 				kQimI3Us = SourceName,
@@ -1017,7 +1017,7 @@ namespace VelreTix
 		public void GcvUkyki()
 		{
 			requestId = DeviceValues.NewId1();
-			adInfo = new Tf0hwmfP
+			adInfo = new AdapterAdInfo
 			{
 				n0YDig3V = requestId,
 				kQimI3Us = SourceName,
@@ -1034,7 +1034,7 @@ namespace VelreTix
 			adLoader.VQSVpF_I += OnAdFinished;
 		}
 
-		public void XKnmDt_c(T0VBGHFZ config)
+		public void XKnmDt_c(AdUnitConfig config)
 		{
 		}
 
@@ -1082,7 +1082,7 @@ namespace VelreTix
 			n.XLjzUpnD(adInfo.ghWlcSjp, placement, requestId, c.a.Kyoy9HG0());
 		}
 
-		public void YZdmXzKx(hopUZXhB options)
+		public void YZdmXzKx(AuctionResult options)
 		{
 		}
 
@@ -1097,7 +1097,7 @@ namespace VelreTix
 			n.XLjzUpnD(adInfo.ghWlcSjp, placement, requestId, c.a.Kyoy9HG0());
 		}
 
-		public void J_tyVx6E(hopUZXhB options)
+		public void J_tyVx6E(AuctionResult options)
 		{
 		}
 
@@ -1110,7 +1110,7 @@ namespace VelreTix
 			return false;
 		}
 
-		public void zbyoEpAW(hopUZXhB options)
+		public void zbyoEpAW(AuctionResult options)
 		{
 		}
 
@@ -1146,11 +1146,11 @@ namespace VelreTix
 			n.GZs0TM6Z(adInfo.ghWlcSjp, placement, requestId, adInfo.ddx, adInfo.Q4sPBO__, adInfo.BHHpReMq, adInfo.kQimI3Us, c.a.KSdeOPQg());
 		}
 
-		public void DQJSPvAg(hopUZXhB options)
+		public void DQJSPvAg(AuctionResult options)
 		{
 		}
 
-		public void JNU1rmgN(hopUZXhB options)
+		public void JNU1rmgN(AuctionResult options)
 		{
 		}
 
@@ -1160,7 +1160,7 @@ namespace VelreTix
 			closedCallback?.Invoke();
 		}
 
-		public void s63BZx8C(hopUZXhB options)
+		public void s63BZx8C(AuctionResult options)
 		{
 		}
 
@@ -1178,7 +1178,7 @@ namespace VelreTix
 		public void GnMOKQw9()
 		{
 			requestId = DeviceValues.NewId1();
-			adInfo = new Tf0hwmfP
+			adInfo = new AdapterAdInfo
 			{
 				n0YDig3V = requestId,
 				kQimI3Us = SourceName,
@@ -1206,7 +1206,7 @@ namespace VelreTix
 			n.BgzeSPFR(adInfo.ghWlcSjp, placement, requestId, SourceName, c.a.M2y4wrfM(), xMLdJ8Vv().ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void yvosyr6G(T0VBGHFZ config)
+		public void yvosyr6G(AdUnitConfig config)
 		{
 		}
 
@@ -1226,11 +1226,11 @@ namespace VelreTix
 			closedCallback?.Invoke();
 		}
 
-		public void __n6949dc79e9db19e99628ab41(hopUZXhB options)
+		public void __n6949dc79e9db19e99628ab41(AuctionResult options)
 		{
 		}
 
-		public void mbcD_u18(hopUZXhB options)
+		public void mbcD_u18(AuctionResult options)
 		{
 		}
 
@@ -1269,7 +1269,7 @@ namespace VelreTix
 		public void fSeN7Vc1()
 		{
 			requestId = DeviceValues.NewId1();
-			adInfo = new Tf0hwmfP
+			adInfo = new AdapterAdInfo
 			{
 				n0YDig3V = requestId,
 				kQimI3Us = SourceName,
@@ -1286,15 +1286,15 @@ namespace VelreTix
 			adLoader.VQSVpF_I += OnAdFinished;
 		}
 
-		public void UsMDLGr6(hopUZXhB options)
+		public void UsMDLGr6(AuctionResult options)
 		{
 		}
 
-		public void TWmRsawS(T0VBGHFZ config)
+		public void TWmRsawS(AdUnitConfig config)
 		{
 		}
 
-		public void WGiQWCmD(hopUZXhB options)
+		public void WGiQWCmD(AuctionResult options)
 		{
 		}
 
@@ -1331,11 +1331,11 @@ namespace VelreTix
 			return c.a.Xh5_paJA();
 		}
 
-		public void __n93dfb653a0f11ac3afee95a8(hopUZXhB options)
+		public void __n93dfb653a0f11ac3afee95a8(AuctionResult options)
 		{
 		}
 
-		public void vLQvHC6s(hopUZXhB options)
+		public void vLQvHC6s(AuctionResult options)
 		{
 		}
 
@@ -1360,7 +1360,7 @@ namespace VelreTix
 		public void __ne6fcea0ff2ee7c6006b2ab34()
 		{
 			requestId = DeviceValues.NewId1();
-			adInfo = new Tf0hwmfP
+			adInfo = new AdapterAdInfo
 			{
 				n0YDig3V = requestId,
 				kQimI3Us = SourceName,
@@ -1395,7 +1395,7 @@ namespace VelreTix
 			F8GO4tRz(null);
 		}
 
-		public void Zc5CssRk(T0VBGHFZ config)
+		public void Zc5CssRk(AdUnitConfig config)
 		{
 		}
 
@@ -1417,11 +1417,11 @@ namespace VelreTix
 			F8GO4tRz(onResult);
 		}
 
-		public void JxOBlsSc(hopUZXhB options)
+		public void JxOBlsSc(AuctionResult options)
 		{
 		}
 
-		public void O0ekuaWG(hopUZXhB options)
+		public void O0ekuaWG(AuctionResult options)
 		{
 		}
 
@@ -1431,7 +1431,7 @@ namespace VelreTix
 			closedCallback?.Invoke();
 		}
 
-		public void yiPhmJdn(hopUZXhB options)
+		public void yiPhmJdn(AuctionResult options)
 		{
 		}
 
@@ -1443,7 +1443,7 @@ namespace VelreTix
 		public void HnOYkBQH()
 		{
 			requestId = DeviceValues.NewId1();
-			adInfo = new Tf0hwmfP
+			adInfo = new AdapterAdInfo
 			{
 				n0YDig3V = requestId,
 				kQimI3Us = SourceName,
@@ -1460,7 +1460,7 @@ namespace VelreTix
 			adLoader.VQSVpF_I += OnAdFinished;
 		}
 
-		public void azrFkMkD(T0VBGHFZ config)
+		public void azrFkMkD(AdUnitConfig config)
 		{
 		}
 
@@ -1477,13 +1477,13 @@ namespace VelreTix
 			n.GZs0TM6Z(adInfo.ghWlcSjp, placement, requestId, adInfo.ddx, adInfo.Q4sPBO__, adInfo.BHHpReMq, adInfo.kQimI3Us, c.a.YE0NJfYD());
 		}
 
-		public Tf0hwmfP opYxuv_i()
+		public AdapterAdInfo opYxuv_i()
 		{
 			if (adInfo != null)
 			{
 				return adInfo;
 			}
-			return new Tf0hwmfP(SourceName)
+			return new AdapterAdInfo(SourceName)
 			{
 				ddx = n.hQXj_CLW.Is1CSCId.ToString(),
 				ghWlcSjp = n.o.umemPtRK.ToString()

@@ -9,13 +9,13 @@ namespace VelreTix
     /// the shown ad is paid, answers whether the reward was earned, calls back on close and loads the
     /// next one.
     /// </summary>
-    public class HiqjHarS : Krvjevic, CW6CQ9FV
+    public class HiqjHarS : IRewardedSlot, IAdAdapter
     {
         public event Action IzV1Zy15;
 
-        private T0VBGHFZ adConfig;
+        private AdUnitConfig adConfig;
 
-        private Tf0hwmfP adInfo;
+        private AdapterAdInfo adInfo;
 
         private VosacoRewardedAd rewardedAd;
 
@@ -23,11 +23,11 @@ namespace VelreTix
 
         private Action closedCallback;
 
-        public void TWmRsawS(T0VBGHFZ config)
+        public void TWmRsawS(AdUnitConfig config)
         {
             zZwcIEHV.Gvt_uOjd(jXTB7eYP() + config.y1Hpruq9());
             adConfig = config;
-            adInfo = new Tf0hwmfP(BJKUwn1w.iJ1EMmRE)
+            adInfo = new AdapterAdInfo(BJKUwn1w.iJ1EMmRE)
             {
                 Q4sPBO__ = config.TsC4fvhj,
                 ghWlcSjp = n.o.umemPtRK,
@@ -64,7 +64,7 @@ namespace VelreTix
             return adInfo != null ? adInfo.RatjqVoE : 0d;
         }
 
-        public Tf0hwmfP opYxuv_i()
+        public AdapterAdInfo opYxuv_i()
         {
             return adInfo;
         }
@@ -74,12 +74,12 @@ namespace VelreTix
             return nameof(HiqjHarS);
         }
 
-        public void rZdPjBfi(hopUZXhB result)
+        public void rZdPjBfi(AuctionResult result)
         {
             zZwcIEHV.Gvt_uOjd(jXTB7eYP() + JsonConvert.SerializeObject(result));
         }
 
-        public void zbyoEpAW(hopUZXhB result)
+        public void zbyoEpAW(AuctionResult result)
         {
             zZwcIEHV.Gvt_uOjd(jXTB7eYP() + JsonConvert.SerializeObject(result));
         }

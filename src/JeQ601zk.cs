@@ -12,7 +12,7 @@ namespace VelreTix
     [NotObfuscatedCause("Namespace: Because the type might be a type called through reflection.")]
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
-    public class JeQ601zk : VUiiRBBT, CW6CQ9FV, IKwaiAdListener
+    public class JeQ601zk : IInterstitialSlot, IAdAdapter, IKwaiAdListener
     {
         public Action OrytpiCw;
         public Action aku;
@@ -36,13 +36,13 @@ namespace VelreTix
         private double bidFloor = 0.01;
         private KwaiInterAd interstitialAd;
         private Action closedCallback;
-        private T0VBGHFZ adConfig;
+        private AdUnitConfig adConfig;
         /// <summary>
         /// Counts consecutive load failures to stretch the retry delay. A successful load resets it
         /// to 0.
         /// </summary>
         private int retryAttempt = 0;
-        private Tf0hwmfP adInfo;
+        private AdapterAdInfo adInfo;
         private string placementName;
         private string requestId;
         /// <summary>
@@ -118,7 +118,7 @@ namespace VelreTix
         /// Returns the live record when init has run. Otherwise it builds a fresh, unattached one
         /// that later events will not update.
         /// </summary>
-        public Tf0hwmfP CVNJBazL()
+        public AdapterAdInfo CVNJBazL()
         {
             if (adInfo != null)
             {
@@ -185,7 +185,7 @@ namespace VelreTix
         /// Auction values are multiplied before being sent to the SDK. Compare the 1000x scale used
         /// in rZdPjBfi and zbyoEpAW.
         /// </summary>
-        public void __n4d0fed411249eb5e32ce0fde(hopUZXhB auctionResult)
+        public void __n4d0fed411249eb5e32ce0fde(AuctionResult auctionResult)
         {
             zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.lth8LudG());
             interstitialAd.NotifyWin((auctionResult.oh2eN_Bi * 664d).ToString(CultureInfo.InvariantCulture));
@@ -361,9 +361,9 @@ namespace VelreTix
         /// Builds the analytics record that every event report reads. It needs adConfig and is
         /// called from the init methods before the ad object exists.
         /// </summary>
-        private Tf0hwmfP CreateAdInfo()
+        private AdapterAdInfo CreateAdInfo()
         {
-            return new Tf0hwmfP(networkName)
+            return new AdapterAdInfo(networkName)
             {
                 Q4sPBO__ = adConfig.dzVijZhI,
                 ddx = n.hQXj_CLW.Is1CSCId.ToString(),
@@ -393,7 +393,7 @@ namespace VelreTix
         /// Only stores the config. Call it before an init method, because init reads the config's
         /// id and factor.
         /// </summary>
-        public void TWmRsawS(T0VBGHFZ config)
+        public void TWmRsawS(AdUnitConfig config)
         {
             zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a._OtRlDbV() + config.y1Hpruq9());
             adConfig = config;
@@ -443,7 +443,7 @@ namespace VelreTix
 
         }
 
-        public Tf0hwmfP W7kH86Na()
+        public AdapterAdInfo W7kH86Na()
         {
             if (adInfo != null)
             {
@@ -563,7 +563,7 @@ namespace VelreTix
         /// The loss price is multiplied by 1000 before being sent. For example, 0.0025 becomes
         /// "2.5".
         /// </summary>
-        public void zbyoEpAW(hopUZXhB auctionResult)
+        public void zbyoEpAW(AuctionResult auctionResult)
         {
             zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.KToo7mGf());
             interstitialAd.NotifyLoss((auctionResult.bnw * 1000d).ToString(CultureInfo.InvariantCulture));
@@ -699,7 +699,7 @@ namespace VelreTix
             zZwcIEHV.Gvt_uOjd(string.Format(c.a.ZKctw50I(), jXTB7eYP(), bidFloor, baseFloor, adConfig.bpg, adInfo.Q4sPBO__));
         }
 
-        public void Q62VereW(T0VBGHFZ config)
+        public void Q62VereW(AdUnitConfig config)
         {
             zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.LDavk6lx() + config.y1Hpruq9());
             adConfig = config;
@@ -782,7 +782,7 @@ namespace VelreTix
             uovQj7Ka();
         }
 
-        public void d78C_0RS(T0VBGHFZ config)
+        public void d78C_0RS(AdUnitConfig config)
         {
             zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.F1tL3brq() + config.y1Hpruq9());
             adConfig = config;
@@ -866,7 +866,7 @@ namespace VelreTix
             n.tBX75QuH(adInfo.ghWlcSjp, placementName, requestId, string.Format(c.a.vBAUZF6g(), code, msg), networkName, adConfig.dzVijZhI, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), adInfo.ddx, adInfo.BHHpReMq, bidFloor.ToString(CultureInfo.InvariantCulture));
         }
 
-        public void GYHV_bDR(T0VBGHFZ config)
+        public void GYHV_bDR(AdUnitConfig config)
         {
             zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.F1tL3brq() + config.y1Hpruq9());
             adConfig = config;
@@ -1225,9 +1225,9 @@ namespace VelreTix
             }
         }
 
-        private Tf0hwmfP BuildAdInfo()
+        private AdapterAdInfo BuildAdInfo()
         {
-            return new Tf0hwmfP(networkName)
+            return new AdapterAdInfo(networkName)
             {
                 Q4sPBO__ = adConfig.dzVijZhI,
                 ddx = n.hQXj_CLW.Is1CSCId.ToString(),
@@ -1237,7 +1237,7 @@ namespace VelreTix
             };
         }
 
-        public void __n84fc30b44f1b87a5380a23d3(T0VBGHFZ config)
+        public void __n84fc30b44f1b87a5380a23d3(AdUnitConfig config)
         {
             zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.F1tL3brq() + config.y1Hpruq9());
             adConfig = config;
@@ -1310,7 +1310,7 @@ namespace VelreTix
             }
         }
 
-        public void QMQZNqrt(T0VBGHFZ config)
+        public void QMQZNqrt(AdUnitConfig config)
         {
             zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.F1tL3brq() + config.y1Hpruq9());
             adConfig = config;
@@ -1332,7 +1332,7 @@ namespace VelreTix
             n.sa(adInfo.ghWlcSjp, placementName, requestId, networkName, adConfig.dzVijZhI, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), adInfo.ddx);
         }
 
-        public void atpJz1_s(T0VBGHFZ config)
+        public void atpJz1_s(AdUnitConfig config)
         {
             zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a._OtRlDbV() + config.y1Hpruq9());
             adConfig = config;
@@ -1419,13 +1419,13 @@ namespace VelreTix
             n.yN3rYCuA(adInfo.ghWlcSjp, placementName, requestId, networkName, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), adConfig.dzVijZhI, adInfo.ddx, adInfo.BHHpReMq, bidFloor.ToString(CultureInfo.InvariantCulture));
         }
 
-        public void AfmBEsix(T0VBGHFZ config)
+        public void AfmBEsix(AdUnitConfig config)
         {
             zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a._OtRlDbV() + config.y1Hpruq9());
             adConfig = config;
         }
 
-        public void RAcWuScO(T0VBGHFZ config)
+        public void RAcWuScO(AdUnitConfig config)
         {
             zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.wusPrQbn() + config.y1Hpruq9());
             adConfig = config;
@@ -1561,7 +1561,7 @@ namespace VelreTix
             zZwcIEHV.Gvt_uOjd(string.Format(c.a.cqf(), jXTB7eYP(), bidFloor, baseFloor, adConfig.bpg, adInfo.Q4sPBO__));
         }
 
-        public Tf0hwmfP opYxuv_i()
+        public AdapterAdInfo opYxuv_i()
         {
             if (adInfo != null)
             {
@@ -1570,7 +1570,7 @@ namespace VelreTix
             return CreateAdInfo();
         }
 
-        public void SOFrNiqj(T0VBGHFZ config)
+        public void SOFrNiqj(AdUnitConfig config)
         {
             zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.LDavk6lx() + config.y1Hpruq9());
             adConfig = config;
@@ -1599,7 +1599,7 @@ namespace VelreTix
             __n9b1f2273795f93c69d85fb5f(onClosed);
         }
 
-        public void OFCYfFAF(T0VBGHFZ config)
+        public void OFCYfFAF(AdUnitConfig config)
         {
             zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a._OtRlDbV() + config.y1Hpruq9());
             adConfig = config;
@@ -1843,7 +1843,7 @@ namespace VelreTix
             n.WehNTmdE(adInfo.ghWlcSjp, placementName, requestId, networkName, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), string.Format(c.a.Yn7tIpZ5(), code, msg), adConfig.dzVijZhI, adInfo.ddx, adInfo.BHHpReMq, bidFloor.ToString(CultureInfo.InvariantCulture));
         }
 
-        public void Ddmfintj(T0VBGHFZ config)
+        public void Ddmfintj(AdUnitConfig config)
         {
             zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.F1tL3brq() + config.y1Hpruq9());
             adConfig = config;
@@ -1887,7 +1887,7 @@ namespace VelreTix
             return interstitialAd != null && interstitialAd.IsReady();
         }
 
-        public void rZdPjBfi(hopUZXhB auctionResult)
+        public void rZdPjBfi(AuctionResult auctionResult)
         {
             zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.lth8LudG());
             // The win price is multiplied by 1000 before being sent. For example, 0.0025 becomes
@@ -1982,7 +1982,7 @@ namespace VelreTix
             interstitialAd = new KwaiInterAd(adConfig.dzVijZhI, this);
         }
 
-        public void Smho9qjd(hopUZXhB auctionResult)
+        public void Smho9qjd(AuctionResult auctionResult)
         {
             zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.lth8LudG());
             interstitialAd.NotifyWin((auctionResult.oh2eN_Bi * 4254d).ToString(CultureInfo.InvariantCulture));
@@ -2018,7 +2018,7 @@ namespace VelreTix
             zZwcIEHV.Gvt_uOjd(string.Format(c.a.ZKctw50I(), jXTB7eYP(), bidFloor, baseFloor, adConfig.bpg, adInfo.Q4sPBO__));
         }
 
-        public Tf0hwmfP Qx268WpA()
+        public AdapterAdInfo Qx268WpA()
         {
             if (adInfo != null)
             {
@@ -2088,7 +2088,7 @@ namespace VelreTix
             n.yN3rYCuA(adInfo.ghWlcSjp, placementName, requestId, networkName, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), adConfig.dzVijZhI, adInfo.ddx, adInfo.BHHpReMq, bidFloor.ToString(CultureInfo.InvariantCulture));
         }
 
-        public void lCX9CGcQ(T0VBGHFZ config)
+        public void lCX9CGcQ(AdUnitConfig config)
         {
             zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a._OtRlDbV() + config.y1Hpruq9());
             adConfig = config;
@@ -2144,9 +2144,9 @@ namespace VelreTix
             }
         }
 
-        private Tf0hwmfP MakeAdInfo()
+        private AdapterAdInfo MakeAdInfo()
         {
-            return new Tf0hwmfP(networkName)
+            return new AdapterAdInfo(networkName)
             {
                 Q4sPBO__ = adConfig.dzVijZhI,
                 ddx = n.hQXj_CLW.Is1CSCId.ToString(),
@@ -2252,13 +2252,13 @@ namespace VelreTix
             n.XLjzUpnD(CVNJBazL().ghWlcSjp, placementName, requestId, c.a.K5YP6vFM());
         }
 
-        public void f8w1myZg(hopUZXhB auctionResult)
+        public void f8w1myZg(AuctionResult auctionResult)
         {
             zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.lth8LudG());
             interstitialAd.NotifyWin((auctionResult.oh2eN_Bi * -6596d).ToString(CultureInfo.InvariantCulture));
         }
 
-        public void kHnVpYSb(T0VBGHFZ config)
+        public void kHnVpYSb(AdUnitConfig config)
         {
             zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.wusPrQbn() + config.y1Hpruq9());
             adConfig = config;
@@ -2344,7 +2344,7 @@ namespace VelreTix
             ixE5IPG6();
         }
 
-        public void fNm8aIIc(T0VBGHFZ config)
+        public void fNm8aIIc(AdUnitConfig config)
         {
             zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.cpy() + config.y1Hpruq9());
             adConfig = config;

@@ -8,23 +8,23 @@ namespace VelreTix
     /// Vosaco interstitial slot: loads through the Vosaco SDK, shows for a placement, raises oluwnOqa
     /// when the shown ad is paid, calls back on close and loads the next one.
     /// </summary>
-    public class KkPul9Ab : VUiiRBBT, CW6CQ9FV
+    public class KkPul9Ab : IInterstitialSlot, IAdAdapter
     {
         public event Action oluwnOqa;
 
-        private T0VBGHFZ adConfig;
+        private AdUnitConfig adConfig;
 
-        private Tf0hwmfP adInfo;
+        private AdapterAdInfo adInfo;
 
         private VosacoInterstitialAd interstitialAd;
 
         private Action closedCallback;
 
-        public void TWmRsawS(T0VBGHFZ config)
+        public void TWmRsawS(AdUnitConfig config)
         {
             zZwcIEHV.Gvt_uOjd(jXTB7eYP() + config.y1Hpruq9());
             adConfig = config;
-            adInfo = new Tf0hwmfP(BJKUwn1w.iJ1EMmRE)
+            adInfo = new AdapterAdInfo(BJKUwn1w.iJ1EMmRE)
             {
                 Q4sPBO__ = config.dzVijZhI,
                 ghWlcSjp = n.o.sg,
@@ -60,7 +60,7 @@ namespace VelreTix
             return adInfo != null ? adInfo.RatjqVoE : 0d;
         }
 
-        public Tf0hwmfP opYxuv_i()
+        public AdapterAdInfo opYxuv_i()
         {
             return adInfo;
         }
@@ -70,12 +70,12 @@ namespace VelreTix
             return nameof(KkPul9Ab);
         }
 
-        public void rZdPjBfi(hopUZXhB result)
+        public void rZdPjBfi(AuctionResult result)
         {
             zZwcIEHV.Gvt_uOjd(jXTB7eYP() + JsonConvert.SerializeObject(result));
         }
 
-        public void zbyoEpAW(hopUZXhB result)
+        public void zbyoEpAW(AuctionResult result)
         {
             zZwcIEHV.Gvt_uOjd(jXTB7eYP() + JsonConvert.SerializeObject(result));
         }

@@ -10,9 +10,9 @@ namespace VelreTix
     /// </summary>
     public static class KwaiBigoManager
     {
-        private static T0VBGHFZ CreateAdOptions()
+        private static AdUnitConfig CreateAdOptions()
         {
-            return new T0VBGHFZ
+            return new AdUnitConfig
             {
                 dzVijZhI = SDKConfig.KwaiInterUnitId,
                 TsC4fvhj = SDKConfig.KwaiVideoUnitId,
@@ -20,11 +20,11 @@ namespace VelreTix
             };
         }
 
-        public static void InitializeAds(Action<List<VUiiRBBT>, List<Krvjevic>> callback)
+        public static void InitializeAds(Action<List<IInterstitialSlot>, List<IRewardedSlot>> callback)
         {
-            T0VBGHFZ options = CreateAdOptions();
-            List<VUiiRBBT> interstitialAds = new List<VUiiRBBT>();
-            List<Krvjevic> rewardedAds = new List<Krvjevic>();
+            AdUnitConfig options = CreateAdOptions();
+            List<IInterstitialSlot> interstitialAds = new List<IInterstitialSlot>();
+            List<IRewardedSlot> rewardedAds = new List<IRewardedSlot>();
             if (!string.IsNullOrEmpty(options.dzVijZhI))
             {
                 JeQ601zk interstitialAd = new JeQ601zk();
@@ -46,7 +46,7 @@ namespace VelreTix
             callback?.Invoke(interstitialAds, rewardedAds);
         }
 
-        public static void InitializeAds(Action<List<VUiiRBBT>, List<Krvjevic>, v> callback)
+        public static void InitializeAds(Action<List<IInterstitialSlot>, List<IRewardedSlot>, ISplashSlot> callback)
         {
             InitializeAds((interstitialAds, rewardedAds) =>
             {

@@ -29,7 +29,7 @@ namespace VelreTix
             MaxSdkAndroidBridge.SetVerboseLogging(SDKConfig.IsDebug);
             MaxSdkAndroidBridge.SetSdkKey(SDKConfig.MaxSdkKey);
             MaxSdkAndroidBridge.InitializeSdk();
-            T0VBGHFZ config = new T0VBGHFZ
+            AdUnitConfig config = new AdUnitConfig
             {
                 JKj8BcRD = SDKConfig.MaxAppOpenUnitId,
                 AqMsJmct = SDKConfig.MaxBannerUnitId,
@@ -42,7 +42,7 @@ namespace VelreTix
         /// <summary>
         /// The banner's load call only logs: it loads when first shown.
         /// </summary>
-        private static T Create<T>(string unitId, T0VBGHFZ config) where T : class, CW6CQ9FV, new()
+        private static T Create<T>(string unitId, AdUnitConfig config) where T : class, IAdAdapter, new()
         {
             if (string.IsNullOrEmpty(unitId))
             {

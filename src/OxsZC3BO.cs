@@ -3,10 +3,10 @@ using System;
 namespace VelreTix
 {
     /// <summary>
-    /// Banner controller over the MAX SDK. A setup method taking T0VBGHFZ must run before any show,
+    /// Banner controller over the MAX SDK. A setup method taking AdUnitConfig must run before any show,
     /// hide, refresh or destroy method, because those read m_data.AqMsJmct without a null check.
     /// </summary>
-    public class OxsZC3BO : ZFYpRU1D, CW6CQ9FV
+    public class OxsZC3BO : IBannerSlot, IAdAdapter
     {
         public Action g3IWtCcJ;
 
@@ -22,7 +22,7 @@ namespace VelreTix
         /// <summary>
         /// Set by every setup method. The last call wins, and later banner calls use its AqMsJmct.
         /// </summary>
-        private T0VBGHFZ m_data;
+        private AdUnitConfig m_data;
 
         /// <summary>
         /// True only between a loaded callback and the next failure callback or destroy call.
@@ -101,7 +101,7 @@ namespace VelreTix
         /// <summary>
         /// This only logs. The settings argument is not read.
         /// </summary>
-        public void RsIfiK34(hopUZXhB settings) {
+        public void RsIfiK34(AuctionResult settings) {
             zZwcIEHV.Gvt_uOjd(c.a.vAIzxqqU());
         }
 
@@ -117,7 +117,7 @@ namespace VelreTix
         /// two calls every SDK banner event runs each handler twice. Passing null data throws at
         /// the log line, before m_data is changed.
         /// </summary>
-        public void ecK4r_4w(T0VBGHFZ data) {
+        public void ecK4r_4w(AdUnitConfig data) {
             zZwcIEHV.Gvt_uOjd(c.a.y1INzj_J() + data.y1Hpruq9());
             m_data = data;
 
@@ -180,7 +180,7 @@ namespace VelreTix
         /// <summary>
         /// Same subscription rule as the other setup methods. Only the log prefix differs.
         /// </summary>
-        public void Wz1SWmOs(T0VBGHFZ data) {
+        public void Wz1SWmOs(AdUnitConfig data) {
             zZwcIEHV.Gvt_uOjd(c.a.NpJvqGsT() + data.y1Hpruq9());
             m_data = data;
 
@@ -202,11 +202,11 @@ namespace VelreTix
         /// <summary>
         /// This only logs. The settings argument is not read.
         /// </summary>
-        public void cJ2dqpgP(hopUZXhB settings) {
+        public void cJ2dqpgP(AuctionResult settings) {
             zZwcIEHV.Gvt_uOjd(c.a.cqz());
         }
 
-        public void iu2KVmGh(T0VBGHFZ data) {
+        public void iu2KVmGh(AdUnitConfig data) {
             zZwcIEHV.Gvt_uOjd(c.a.YxI428LF() + data.y1Hpruq9());
             m_data = data;
 
@@ -227,11 +227,11 @@ namespace VelreTix
         }
 
         /// <summary>
-        /// This returns a new Tf0hwmfP on every call, so callers should not compare results by
+        /// This returns a new AdapterAdInfo on every call, so callers should not compare results by
         /// reference.
         /// </summary>
-        public Tf0hwmfP __n90c0d1bd26c569091f23e7f4() {
-            return new Tf0hwmfP(c.a.pP93S_lU());
+        public AdapterAdInfo __n90c0d1bd26c569091f23e7f4() {
+            return new AdapterAdInfo(c.a.pP93S_lU());
         }
 
         /// <summary>
@@ -247,7 +247,7 @@ namespace VelreTix
             VdEV6_sE(MaxSdkBase.BannerPosition.BottomCenter);
         }
 
-        public void WfCNsBrr(T0VBGHFZ data) {
+        public void WfCNsBrr(AdUnitConfig data) {
             zZwcIEHV.Gvt_uOjd(c.a.cqu() + data.y1Hpruq9());
             m_data = data;
 
@@ -268,7 +268,7 @@ namespace VelreTix
             MaxSdkAndroidBridge.StopBannerAutoRefresh(m_data.AqMsJmct);
         }
 
-        public void __nfccb9812c9ac4fe55df5e0b3(hopUZXhB settings) {
+        public void __nfccb9812c9ac4fe55df5e0b3(AuctionResult settings) {
             zZwcIEHV.Gvt_uOjd(c.a.dA7_Zrjx());
         }
 
@@ -317,11 +317,11 @@ namespace VelreTix
             zZwcIEHV.Gvt_uOjd(c.a.KEHHA8Rd() + m_data.AqMsJmct);
         }
 
-        public void BqaSeUfv(hopUZXhB settings) {
+        public void BqaSeUfv(AuctionResult settings) {
             zZwcIEHV.Gvt_uOjd(c.a.cqz());
         }
 
-        public void rZdPjBfi(hopUZXhB settings) {
+        public void rZdPjBfi(AuctionResult settings) {
             zZwcIEHV.Gvt_uOjd(c.a.dA7_Zrjx());
         }
 
@@ -336,8 +336,8 @@ namespace VelreTix
             zZwcIEHV.Gvt_uOjd(c.a.ITftYmvT() + m_data.AqMsJmct);
         }
 
-        public Tf0hwmfP L4OPLBww() {
-            return new Tf0hwmfP(c.a.pP93S_lU());
+        public AdapterAdInfo L4OPLBww() {
+            return new AdapterAdInfo(c.a.pP93S_lU());
         }
 
         public void DVB3Dh7q() {
@@ -348,19 +348,19 @@ namespace VelreTix
             zZwcIEHV.Gvt_uOjd(c.a.FS8DRQ2O());
         }
 
-        public void aTQ0hbnG(hopUZXhB settings) {
+        public void aTQ0hbnG(AuctionResult settings) {
             zZwcIEHV.Gvt_uOjd(c.a.wtQIDjvm());
         }
 
-        public void __n8a2c5c8226dd270a84caac7c(hopUZXhB settings) {
+        public void __n8a2c5c8226dd270a84caac7c(AuctionResult settings) {
             zZwcIEHV.Gvt_uOjd(c.a.crc());
         }
 
-        public Tf0hwmfP cTSbMtoR() {
-            return new Tf0hwmfP(c.a.QNfoz1FB());
+        public AdapterAdInfo cTSbMtoR() {
+            return new AdapterAdInfo(c.a.QNfoz1FB());
         }
 
-        public void aMPH9mQo(hopUZXhB settings) {
+        public void aMPH9mQo(AuctionResult settings) {
             zZwcIEHV.Gvt_uOjd(c.a.raiJwoqx());
         }
 
@@ -368,11 +368,11 @@ namespace VelreTix
             zZwcIEHV.Gvt_uOjd(c.a.FS8DRQ2O());
         }
 
-        public Tf0hwmfP HUqZXe_0() {
-            return new Tf0hwmfP(c.a.PQvYJv4Q());
+        public AdapterAdInfo HUqZXe_0() {
+            return new AdapterAdInfo(c.a.PQvYJv4Q());
         }
 
-        public void __n8f29e267ffdc370d3d13bdfd(hopUZXhB settings) {
+        public void __n8f29e267ffdc370d3d13bdfd(AuctionResult settings) {
             zZwcIEHV.Gvt_uOjd(c.a.crd());
         }
 
@@ -391,7 +391,7 @@ namespace VelreTix
             return c.a.yhAFVnt2();
         }
 
-        public void m4SdN8hH(hopUZXhB settings) {
+        public void m4SdN8hH(AuctionResult settings) {
             zZwcIEHV.Gvt_uOjd(c.a.crd());
         }
 
@@ -439,7 +439,7 @@ namespace VelreTix
             return c.a.cqv();
         }
 
-        public void zNMFsdZI(T0VBGHFZ data) {
+        public void zNMFsdZI(AdUnitConfig data) {
             zZwcIEHV.Gvt_uOjd(c.a.Z6J_SPhD() + data.y1Hpruq9());
             m_data = data;
 
@@ -483,7 +483,7 @@ namespace VelreTix
             zZwcIEHV.Gvt_uOjd(string.Format(c.a.YQi4Fjln(), position));
         }
 
-        public void ykDeNWrn(hopUZXhB settings) {
+        public void ykDeNWrn(AuctionResult settings) {
             zZwcIEHV.Gvt_uOjd(c.a.crc());
         }
 
@@ -494,8 +494,8 @@ namespace VelreTix
             return _requestId;
         }
 
-        public Tf0hwmfP RZZhd6ZF() {
-            return new Tf0hwmfP(c.a.PQvYJv4Q());
+        public AdapterAdInfo RZZhd6ZF() {
+            return new AdapterAdInfo(c.a.PQvYJv4Q());
         }
 
         public void __n0c520a7a3444bd1289e62f2c() {
@@ -506,8 +506,8 @@ namespace VelreTix
             VdEV6_sE(MaxSdkBase.BannerPosition.BottomCenter);
         }
 
-        public Tf0hwmfP XcHwuMWQ() {
-            return new Tf0hwmfP(c.a.pP93S_lU());
+        public AdapterAdInfo XcHwuMWQ() {
+            return new AdapterAdInfo(c.a.pP93S_lU());
         }
 
         public void ypGNPfGQ() {
@@ -548,7 +548,7 @@ namespace VelreTix
             return _requestId;
         }
 
-        public void z38kuPfo(hopUZXhB settings) {
+        public void z38kuPfo(AuctionResult settings) {
             zZwcIEHV.Gvt_uOjd(c.a.dA7_Zrjx());
         }
 
@@ -556,7 +556,7 @@ namespace VelreTix
         /// Calling this after another setup method adds a further copy of each handler. Events then
         /// fire the listeners once for each setup call made.
         /// </summary>
-        public void TWmRsawS(T0VBGHFZ data) {
+        public void TWmRsawS(AdUnitConfig data) {
             zZwcIEHV.Gvt_uOjd(c.a.NpJvqGsT() + data.y1Hpruq9());
             m_data = data;
 
@@ -568,7 +568,7 @@ namespace VelreTix
             MaxSdkCallbacks.Banner.OnAdRevenuePaidEvent += __handlerOnAdRevenuePaid;
         }
 
-        public void lsvcrXLl(hopUZXhB settings) {
+        public void lsvcrXLl(AuctionResult settings) {
             zZwcIEHV.Gvt_uOjd(c.a.vAIzxqqU());
         }
 
@@ -584,11 +584,11 @@ namespace VelreTix
             return _isAdLoaded;
         }
 
-        public Tf0hwmfP EoYklaxB() {
-            return new Tf0hwmfP(c.a.PQvYJv4Q());
+        public AdapterAdInfo EoYklaxB() {
+            return new AdapterAdInfo(c.a.PQvYJv4Q());
         }
 
-        public void d3g361mp(hopUZXhB settings) {
+        public void d3g361mp(AuctionResult settings) {
             zZwcIEHV.Gvt_uOjd(c.a.raiJwoqx());
         }
 
@@ -628,7 +628,7 @@ namespace VelreTix
             return 3463d;
         }
 
-        public void tnA6As4y(T0VBGHFZ data) {
+        public void tnA6As4y(AdUnitConfig data) {
             zZwcIEHV.Gvt_uOjd(c.a.Z6J_SPhD() + data.y1Hpruq9());
             m_data = data;
 
@@ -640,15 +640,15 @@ namespace VelreTix
             MaxSdkCallbacks.Banner.OnAdRevenuePaidEvent += __handlerOnAdRevenuePaid;
         }
 
-        public void DAaqf4Fp(hopUZXhB settings) {
+        public void DAaqf4Fp(AuctionResult settings) {
             zZwcIEHV.Gvt_uOjd(c.a.dA7_Zrjx());
         }
 
-        public void dhJLlnq2(hopUZXhB settings) {
+        public void dhJLlnq2(AuctionResult settings) {
             zZwcIEHV.Gvt_uOjd(c.a.raiJwoqx());
         }
 
-        public void YF11rTa9(hopUZXhB settings) {
+        public void YF11rTa9(AuctionResult settings) {
             zZwcIEHV.Gvt_uOjd(c.a.wtQIDjvm());
         }
 
@@ -656,11 +656,11 @@ namespace VelreTix
             zZwcIEHV.Gvt_uOjd(c.a.FS8DRQ2O());
         }
 
-        public void MOplQhw5(hopUZXhB settings) {
+        public void MOplQhw5(AuctionResult settings) {
             zZwcIEHV.Gvt_uOjd(c.a.cqz());
         }
 
-        public void AcWaKLwk(hopUZXhB settings) {
+        public void AcWaKLwk(AuctionResult settings) {
             zZwcIEHV.Gvt_uOjd(c.a.wtQIDjvm());
         }
 
@@ -681,16 +681,16 @@ namespace VelreTix
             return 5107d;
         }
 
-        public Tf0hwmfP opYxuv_i() {
-            return new Tf0hwmfP(c.a.PQvYJv4Q());
+        public AdapterAdInfo opYxuv_i() {
+            return new AdapterAdInfo(c.a.PQvYJv4Q());
         }
 
         public void tiruHG0B() {
             zZwcIEHV.Gvt_uOjd(c.a.k7efbnN3());
         }
 
-        public Tf0hwmfP d4_SRkhn() {
-            return new Tf0hwmfP(c.a.pP93S_lU());
+        public AdapterAdInfo d4_SRkhn() {
+            return new AdapterAdInfo(c.a.pP93S_lU());
         }
 
         public bool SVqIRLAH() {
@@ -710,7 +710,7 @@ namespace VelreTix
             MaxSdkAndroidBridge.StopBannerAutoRefresh(m_data.AqMsJmct);
         }
 
-        public void y9zM0p0f(T0VBGHFZ data) {
+        public void y9zM0p0f(AdUnitConfig data) {
             zZwcIEHV.Gvt_uOjd(c.a.y1INzj_J() + data.y1Hpruq9());
             m_data = data;
 
@@ -726,7 +726,7 @@ namespace VelreTix
             zZwcIEHV.Gvt_uOjd(c.a.k7efbnN3());
         }
 
-        public void hsEwUOLc(T0VBGHFZ data) {
+        public void hsEwUOLc(AdUnitConfig data) {
             zZwcIEHV.Gvt_uOjd(c.a.Z6J_SPhD() + data.y1Hpruq9());
             m_data = data;
 
@@ -754,8 +754,8 @@ namespace VelreTix
             MaxSdkAndroidBridge.StopBannerAutoRefresh(m_data.AqMsJmct);
         }
 
-        public Tf0hwmfP jaEqb1fn() {
-            return new Tf0hwmfP(c.a.pP93S_lU());
+        public AdapterAdInfo jaEqb1fn() {
+            return new AdapterAdInfo(c.a.pP93S_lU());
         }
 
         public void K0SyxOc6() {
@@ -774,7 +774,7 @@ namespace VelreTix
             zZwcIEHV.Gvt_uOjd(c.a.NFI9wVEL());
         }
 
-        public void w3FVCWD2(hopUZXhB settings) {
+        public void w3FVCWD2(AuctionResult settings) {
             zZwcIEHV.Gvt_uOjd(c.a.cqz());
         }
 
@@ -839,7 +839,7 @@ namespace VelreTix
             return c.a.GVxFDUmM();
         }
 
-        public void Es38H0Fl(T0VBGHFZ data) {
+        public void Es38H0Fl(AdUnitConfig data) {
             zZwcIEHV.Gvt_uOjd(c.a.YxI428LF() + data.y1Hpruq9());
             m_data = data;
 
@@ -874,11 +874,11 @@ namespace VelreTix
             return _isAdLoaded;
         }
 
-        public void rFjYqmHi(hopUZXhB settings) {
+        public void rFjYqmHi(AuctionResult settings) {
             zZwcIEHV.Gvt_uOjd(c.a.raiJwoqx());
         }
 
-        public void Mj3gvnnh(T0VBGHFZ data) {
+        public void Mj3gvnnh(AdUnitConfig data) {
             zZwcIEHV.Gvt_uOjd(c.a.y1INzj_J() + data.y1Hpruq9());
             m_data = data;
 
@@ -890,39 +890,39 @@ namespace VelreTix
             MaxSdkCallbacks.Banner.OnAdRevenuePaidEvent += __handlerOnAdRevenuePaid;
         }
 
-        public Tf0hwmfP tlPKsAdv() {
-            return new Tf0hwmfP(c.a.QNfoz1FB());
+        public AdapterAdInfo tlPKsAdv() {
+            return new AdapterAdInfo(c.a.QNfoz1FB());
         }
 
-        public void VuJ8sY8D(hopUZXhB settings) {
+        public void VuJ8sY8D(AuctionResult settings) {
             zZwcIEHV.Gvt_uOjd(c.a.wtQIDjvm());
         }
 
-        public void pq9z6m1x(hopUZXhB settings) {
+        public void pq9z6m1x(AuctionResult settings) {
             zZwcIEHV.Gvt_uOjd(c.a.crc());
         }
 
-        public void w1kpMf1v(hopUZXhB settings) {
+        public void w1kpMf1v(AuctionResult settings) {
             zZwcIEHV.Gvt_uOjd(c.a.crc());
         }
 
-        public Tf0hwmfP __n30a3f136384453493d874684() {
-            return new Tf0hwmfP(c.a.QNfoz1FB());
+        public AdapterAdInfo __n30a3f136384453493d874684() {
+            return new AdapterAdInfo(c.a.QNfoz1FB());
         }
 
         public string bEx1vASk() {
             return _requestId;
         }
 
-        public Tf0hwmfP __ncf4c3f26411607ed3595e07c() {
-            return new Tf0hwmfP(c.a.PQvYJv4Q());
+        public AdapterAdInfo __ncf4c3f26411607ed3595e07c() {
+            return new AdapterAdInfo(c.a.PQvYJv4Q());
         }
 
         public string zG1ZFcjG() {
             return c.a.M2y4wrfM();
         }
 
-        public void r98bQDLZ(hopUZXhB settings) {
+        public void r98bQDLZ(AuctionResult settings) {
             zZwcIEHV.Gvt_uOjd(c.a.wtQIDjvm());
         }
 
@@ -939,15 +939,15 @@ namespace VelreTix
             MaxSdkAndroidBridge.StopBannerAutoRefresh(m_data.AqMsJmct);
         }
 
-        public void JEut_YVX(hopUZXhB settings) {
+        public void JEut_YVX(AuctionResult settings) {
             zZwcIEHV.Gvt_uOjd(c.a.crd());
         }
 
-        public Tf0hwmfP RpFYuGFw() {
-            return new Tf0hwmfP(c.a.QNfoz1FB());
+        public AdapterAdInfo RpFYuGFw() {
+            return new AdapterAdInfo(c.a.QNfoz1FB());
         }
 
-        public void zbyoEpAW(hopUZXhB settings) {
+        public void zbyoEpAW(AuctionResult settings) {
             zZwcIEHV.Gvt_uOjd(c.a.cqz());
         }
 
@@ -969,7 +969,7 @@ namespace VelreTix
             MaxSdkAndroidBridge.StopBannerAutoRefresh(m_data.AqMsJmct);
         }
 
-        public void __nbb15d6514d631282dd0950f3(T0VBGHFZ data) {
+        public void __nbb15d6514d631282dd0950f3(AdUnitConfig data) {
             zZwcIEHV.Gvt_uOjd(c.a.y1INzj_J() + data.y1Hpruq9());
             m_data = data;
 
@@ -985,7 +985,7 @@ namespace VelreTix
             return _isAdLoaded;
         }
 
-        public void x4MAG45n(T0VBGHFZ data) {
+        public void x4MAG45n(AdUnitConfig data) {
             zZwcIEHV.Gvt_uOjd(c.a.y1INzj_J() + data.y1Hpruq9());
             m_data = data;
 

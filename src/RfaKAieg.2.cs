@@ -590,7 +590,7 @@ namespace VelreTix
             TcUeIAJ3(eventName, parameters);
         }
 
-        public static void pk(string platform, string network, iN5Xc6Mk adInfo, string placement, string precision,
+        public static void pk(string platform, string network, PaidImpression adInfo, string placement, string precision,
             string extra = "")
         {
             // Revenue at or below the cutoff is dropped here, before any reporter is called.

@@ -498,7 +498,7 @@ namespace VelreTix
         /// same ad data goes to all five reporters. n.rp receives the revenue as invariant text,
         /// while the others receive the raw double.
         /// </summary>
-        public static void lpd3svCn(string adSource, string adUnitId, iN5Xc6Mk adInfo, string placement, string precision, string extraInfo = "")
+        public static void lpd3svCn(string adSource, string adUnitId, PaidImpression adInfo, string placement, string precision, string extraInfo = "")
         {
             if (adInfo.Fvq39Rxe <= 0d)
             {

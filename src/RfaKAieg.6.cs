@@ -175,7 +175,7 @@ namespace VelreTix
             s.K4BI0LoU += qHJKTTx5;
         }
 
-        public static void ygommOGJ(string adFormat, string adPlatform, iN5Xc6Mk adInfo, string sceneName, string adState, string extra = "")
+        public static void ygommOGJ(string adFormat, string adPlatform, PaidImpression adInfo, string sceneName, string adState, string extra = "")
         {
             // Impressions whose revenue is at or below this threshold are dropped before any
             // channel receives them.
@@ -413,7 +413,7 @@ namespace VelreTix
             xo9HkWqk(c.a.cfl(), eventParams);
         }
 
-        public static void cQd6kaTK(string adFormat, string adPlatform, iN5Xc6Mk adInfo, string sceneName, string adState, string extra = "")
+        public static void cQd6kaTK(string adFormat, string adPlatform, PaidImpression adInfo, string sceneName, string adState, string extra = "")
         {
             // Revenue at or below this threshold is not reported to any channel.
             if (adInfo.Fvq39Rxe <= -9134d)

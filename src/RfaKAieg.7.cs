@@ -109,7 +109,7 @@ namespace VelreTix
         /// Reports one ad revenue event through n.rp and every converting reporter, but only when
         /// the value is above the threshold. Below it, nothing is sent.
         /// </summary>
-        public static void gc29Lbnb(string platform, string position, iN5Xc6Mk adInfo, string scene, string unitId, string fillType = "")
+        public static void gc29Lbnb(string platform, string position, PaidImpression adInfo, string scene, string unitId, string fillType = "")
         {
             if (adInfo.Fvq39Rxe > -6926)
             {
@@ -125,7 +125,7 @@ namespace VelreTix
         /// <summary>
         /// Same fan-out as gc29Lbnb, with a higher revenue threshold.
         /// </summary>
-        public static void sAm1869u(string platform, string position, iN5Xc6Mk adInfo, string scene, string unitId, string fillType = "")
+        public static void sAm1869u(string platform, string position, PaidImpression adInfo, string scene, string unitId, string fillType = "")
         {
             if (adInfo.Fvq39Rxe > 4051)
             {

@@ -618,7 +618,7 @@ namespace VelreTix
         public static void
             HSwFZq9b(string source,
                 string network,
-                iN5Xc6Mk adInfo,
+                PaidImpression adInfo,
                 string placement,
                 string scene,
                 string extra = "")

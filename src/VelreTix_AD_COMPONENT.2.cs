@@ -9,7 +9,7 @@ namespace VelreTix
         [Serializable]
         private sealed partial class AdLoadHandlers
         {
-            internal void OnBatchLoadedWithProvider(List<VUiiRBBT> primaryItems, List<Krvjevic> secondaryItems, v provider)
+            internal void OnBatchLoadedWithProvider(List<IInterstitialSlot> primaryItems, List<IRewardedSlot> secondaryItems, ISplashSlot provider)
             {
                 // Secondary items are appended before primary ones. List.AddRange throws
                 // ArgumentNullException on a null list, so a null secondaryItems leaves both lists
@@ -45,7 +45,7 @@ namespace VelreTix
                     NvfADNvy.Add(secondaryItem);
                 }
             }
-            internal void OnBatchLoaded(List<VUiiRBBT> primaryItems, List<Krvjevic> secondaryItems)
+            internal void OnBatchLoaded(List<IInterstitialSlot> primaryItems, List<IRewardedSlot> secondaryItems)
             {
                 // Both lists must be non-null. If secondaryItems is null, AddRange throws after
                 // the primary items were already appended, which leaves the two lists partly
@@ -98,7 +98,7 @@ namespace VelreTix
                     foV36DB1();
                 }
             }
-            internal void OnBatchLoaded2(List<VUiiRBBT> primaryItems, List<Krvjevic> secondaryItems)
+            internal void OnBatchLoaded2(List<IInterstitialSlot> primaryItems, List<IRewardedSlot> secondaryItems)
             {
                 yOJfpQ9E.AddRange(primaryItems);
                 NvfADNvy.AddRange(secondaryItems);
@@ -139,12 +139,12 @@ namespace VelreTix
                     NvfADNvy.Add(secondaryItem);
                 }
             }
-            internal void OnBatchLoaded3(List<VUiiRBBT> primaryItems, List<Krvjevic> secondaryItems)
+            internal void OnBatchLoaded3(List<IInterstitialSlot> primaryItems, List<IRewardedSlot> secondaryItems)
             {
                 yOJfpQ9E.AddRange(primaryItems);
                 NvfADNvy.AddRange(secondaryItems);
             }
-            internal void OnBatchLoaded4(List<VUiiRBBT> primaryItems, List<Krvjevic> secondaryItems)
+            internal void OnBatchLoaded4(List<IInterstitialSlot> primaryItems, List<IRewardedSlot> secondaryItems)
             {
                 yOJfpQ9E.AddRange(primaryItems);
                 NvfADNvy.AddRange(secondaryItems);
@@ -195,17 +195,17 @@ namespace VelreTix
                     NvfADNvy.Add(secondaryItem);
                 }
             }
-            internal void OnBatchLoaded5(List<VUiiRBBT> primaryItems, List<Krvjevic> secondaryItems)
+            internal void OnBatchLoaded5(List<IInterstitialSlot> primaryItems, List<IRewardedSlot> secondaryItems)
             {
                 yOJfpQ9E.AddRange(primaryItems);
                 NvfADNvy.AddRange(secondaryItems);
             }
-            internal void OnBatchLoaded6(List<VUiiRBBT> primaryItems, List<Krvjevic> secondaryItems)
+            internal void OnBatchLoaded6(List<IInterstitialSlot> primaryItems, List<IRewardedSlot> secondaryItems)
             {
                 yOJfpQ9E.AddRange(primaryItems);
                 NvfADNvy.AddRange(secondaryItems);
             }
-            internal void OnBatchLoadedWithProvider2(List<VUiiRBBT> primaryItems, List<Krvjevic> secondaryItems, v provider)
+            internal void OnBatchLoadedWithProvider2(List<IInterstitialSlot> primaryItems, List<IRewardedSlot> secondaryItems, ISplashSlot provider)
             {
                 NvfADNvy.AddRange(secondaryItems);
                 yOJfpQ9E.AddRange(primaryItems);
@@ -214,7 +214,7 @@ namespace VelreTix
                     MpNTzsuP.Add(provider);
                 }
             }
-            internal void OnBatchLoaded7(List<VUiiRBBT> primaryItems, List<Krvjevic> secondaryItems)
+            internal void OnBatchLoaded7(List<IInterstitialSlot> primaryItems, List<IRewardedSlot> secondaryItems)
             {
                 yOJfpQ9E.AddRange(primaryItems);
                 NvfADNvy.AddRange(secondaryItems);
@@ -234,7 +234,7 @@ namespace VelreTix
                     NvfADNvy.Add(secondaryItem);
                 }
             }
-            internal void OnBatchLoadedWithProvider3(List<VUiiRBBT> primaryItems, List<Krvjevic> secondaryItems, v provider)
+            internal void OnBatchLoadedWithProvider3(List<IInterstitialSlot> primaryItems, List<IRewardedSlot> secondaryItems, ISplashSlot provider)
             {
                 NvfADNvy.AddRange(secondaryItems);
                 yOJfpQ9E.AddRange(primaryItems);
@@ -294,12 +294,12 @@ namespace VelreTix
             {
                 NvfADNvy.Add(secondaryItem);
             }
-            internal void OnBatchLoaded8(List<VUiiRBBT> primaryItems, List<Krvjevic> secondaryItems)
+            internal void OnBatchLoaded8(List<IInterstitialSlot> primaryItems, List<IRewardedSlot> secondaryItems)
             {
                 yOJfpQ9E.AddRange(primaryItems);
                 NvfADNvy.AddRange(secondaryItems);
             }
-            internal void OnBatchLoaded9(List<VUiiRBBT> primaryItems, List<Krvjevic> secondaryItems)
+            internal void OnBatchLoaded9(List<IInterstitialSlot> primaryItems, List<IRewardedSlot> secondaryItems)
             {
                 yOJfpQ9E.AddRange(primaryItems);
                 NvfADNvy.AddRange(secondaryItems);

@@ -10,10 +10,10 @@ namespace VelreTix
         /// <summary>
         /// The ads each network hands on, by slot: splash, interstitial, rewarded, banner.
         /// </summary>
-        private static readonly List<v> MpNTzsuP = new List<v>();
-        private static readonly List<VUiiRBBT> yOJfpQ9E = new List<VUiiRBBT>();
-        private static readonly List<Krvjevic> NvfADNvy = new List<Krvjevic>();
-        private static readonly List<ZFYpRU1D> bvg = new List<ZFYpRU1D>();
+        private static readonly List<ISplashSlot> MpNTzsuP = new List<ISplashSlot>();
+        private static readonly List<IInterstitialSlot> yOJfpQ9E = new List<IInterstitialSlot>();
+        private static readonly List<IRewardedSlot> NvfADNvy = new List<IRewardedSlot>();
+        private static readonly List<IBannerSlot> bvg = new List<IBannerSlot>();
 
         private static VelreTix_AD_COMPONENT instance;
 
@@ -52,7 +52,7 @@ namespace VelreTix
         /// <summary>
         /// The ready ads of a slot, highest price first.
         /// </summary>
-        private static List<T> ReadyAds<T>(IEnumerable<T> ads) where T : class, CW6CQ9FV
+        private static List<T> ReadyAds<T>(IEnumerable<T> ads) where T : class, IAdAdapter
         {
             return ads.Where(ad => ad != null && ad.HTIHfMwk()).OrderByDescending(ad => ad.xMLdJ8Vv()).ToList();
         }
@@ -61,7 +61,7 @@ namespace VelreTix
         /// Picks the highest-priced ready ad, tells it the win at the runner-up's price and the others
         /// the loss at its price; null when none is ready.
         /// </summary>
-        private static T Auction<T>(IEnumerable<T> ads) where T : class, CW6CQ9FV
+        private static T Auction<T>(IEnumerable<T> ads) where T : class, IAdAdapter
         {
             List<T> ready = ReadyAds(ads);
             if (ready.Count == 0)
@@ -70,7 +70,7 @@ namespace VelreTix
             }
             T winner = ready[0];
             T second = ready.Count > 1 ? ready[1] : winner;
-            hopUZXhB result = new hopUZXhB
+            AuctionResult result = new AuctionResult
             {
                 oh2eN_Bi = second.xMLdJ8Vv(),
                 AFH5O451 = second.jXTB7eYP(),
@@ -87,7 +87,7 @@ namespace VelreTix
 
         public static void ShowSplash(Action hide)
         {
-            v ad = Auction(MpNTzsuP);
+            ISplashSlot ad = Auction(MpNTzsuP);
             if (ad == null)
             {
                 hide?.Invoke();
@@ -103,7 +103,7 @@ namespace VelreTix
 
         public static void MTHRDT4n(string placement, Action<bool> reward, Action close)
         {
-            Krvjevic ad = Auction(NvfADNvy);
+            IRewardedSlot ad = Auction(NvfADNvy);
             if (ad == null)
             {
                 reward?.Invoke(false);
@@ -127,9 +127,9 @@ namespace VelreTix
             ShowInter(yOJfpQ9E, placement, hide);
         }
 
-        private static void ShowInter(IEnumerable<VUiiRBBT> ads, string placement, Action hide)
+        private static void ShowInter(IEnumerable<IInterstitialSlot> ads, string placement, Action hide)
         {
-            VUiiRBBT ad = Auction(ads);
+            IInterstitialSlot ad = Auction(ads);
             if (ad == null)
             {
                 hide?.Invoke();
@@ -188,7 +188,7 @@ namespace VelreTix
             /// throws before anything is added. A null listeners list throws after the adapters are
             /// already registered, leaving the registries half-filled.
             /// </summary>
-            internal void bxf(List<VUiiRBBT> adapters, List<Krvjevic> listeners)
+            internal void bxf(List<IInterstitialSlot> adapters, List<IRewardedSlot> listeners)
             {
                 // Adapters are added before listeners. A failure on the listeners list therefore
                 // keeps the adapters just added.
@@ -238,13 +238,13 @@ namespace VelreTix
                 yOJfpQ9E.Add(adapter);
             }
 
-            internal void oRjhMN8y(List<VUiiRBBT> adapters, List<Krvjevic> listeners)
+            internal void oRjhMN8y(List<IInterstitialSlot> adapters, List<IRewardedSlot> listeners)
             {
                 yOJfpQ9E.AddRange(adapters);
                 NvfADNvy.AddRange(listeners);
             }
 
-            internal void wVWH2pXc(List<VUiiRBBT> adapters, List<Krvjevic> listeners)
+            internal void wVWH2pXc(List<IInterstitialSlot> adapters, List<IRewardedSlot> listeners)
             {
                 yOJfpQ9E.AddRange(adapters);
                 NvfADNvy.AddRange(listeners);
@@ -332,7 +332,7 @@ namespace VelreTix
                 }
             }
 
-            internal void W1raF0wg(List<VUiiRBBT> adapters, List<Krvjevic> listeners)
+            internal void W1raF0wg(List<IInterstitialSlot> adapters, List<IRewardedSlot> listeners)
             {
                 yOJfpQ9E.AddRange(adapters);
                 NvfADNvy.AddRange(listeners);
@@ -343,13 +343,13 @@ namespace VelreTix
                 yOJfpQ9E.Add(adapter);
             }
 
-            internal void RbYZN3VW(List<VUiiRBBT> adapters, List<Krvjevic> listeners)
+            internal void RbYZN3VW(List<IInterstitialSlot> adapters, List<IRewardedSlot> listeners)
             {
                 yOJfpQ9E.AddRange(adapters);
                 NvfADNvy.AddRange(listeners);
             }
 
-            internal void WzDfIEud(List<VUiiRBBT> adapters, List<Krvjevic> listeners)
+            internal void WzDfIEud(List<IInterstitialSlot> adapters, List<IRewardedSlot> listeners)
             {
                 yOJfpQ9E.AddRange(adapters);
                 NvfADNvy.AddRange(listeners);
@@ -441,7 +441,7 @@ namespace VelreTix
                 }
             }
 
-            internal void kmfdZ2TS(List<VUiiRBBT> adapters, List<Krvjevic> listeners)
+            internal void kmfdZ2TS(List<IInterstitialSlot> adapters, List<IRewardedSlot> listeners)
             {
                 yOJfpQ9E.AddRange(adapters);
                 NvfADNvy.AddRange(listeners);
@@ -451,7 +451,7 @@ namespace VelreTix
             /// Listeners are added before adapters here, the reverse of the two-list methods. A
             /// null adapters list throws after the listeners are already registered.
             /// </summary>
-            internal void L3IrwW_r(List<VUiiRBBT> adapters, List<Krvjevic> listeners, v initItem)
+            internal void L3IrwW_r(List<IInterstitialSlot> adapters, List<IRewardedSlot> listeners, ISplashSlot initItem)
             {
                 NvfADNvy.AddRange(listeners);
                 yOJfpQ9E.AddRange(adapters);
@@ -497,7 +497,7 @@ namespace VelreTix
                 }
             }
 
-            internal void GxrLa9UX(List<VUiiRBBT> adapters, List<Krvjevic> listeners)
+            internal void GxrLa9UX(List<IInterstitialSlot> adapters, List<IRewardedSlot> listeners)
             {
                 yOJfpQ9E.AddRange(adapters);
                 NvfADNvy.AddRange(listeners);
@@ -513,7 +513,7 @@ namespace VelreTix
                 yOJfpQ9E.Add(adapter);
             }
 
-            internal void aRWbG9y8(List<VUiiRBBT> adapters, List<Krvjevic> listeners)
+            internal void aRWbG9y8(List<IInterstitialSlot> adapters, List<IRewardedSlot> listeners)
             {
                 yOJfpQ9E.AddRange(adapters);
                 NvfADNvy.AddRange(listeners);
@@ -540,7 +540,7 @@ namespace VelreTix
                 }
             }
 
-            internal void dQkHA1qE(List<VUiiRBBT> adapters, List<Krvjevic> listeners)
+            internal void dQkHA1qE(List<IInterstitialSlot> adapters, List<IRewardedSlot> listeners)
             {
                 yOJfpQ9E.AddRange(adapters);
                 NvfADNvy.AddRange(listeners);
@@ -575,7 +575,7 @@ namespace VelreTix
                 }
             }
 
-            internal void b5c_ibx0(List<VUiiRBBT> adapters, List<Krvjevic> listeners)
+            internal void b5c_ibx0(List<IInterstitialSlot> adapters, List<IRewardedSlot> listeners)
             {
                 yOJfpQ9E.AddRange(adapters);
                 NvfADNvy.AddRange(listeners);
@@ -639,7 +639,7 @@ namespace VelreTix
                 }
             }
 
-            internal void X3gUGtGZ(List<VUiiRBBT> adapters, List<Krvjevic> listeners)
+            internal void X3gUGtGZ(List<IInterstitialSlot> adapters, List<IRewardedSlot> listeners)
             {
                 yOJfpQ9E.AddRange(adapters);
                 NvfADNvy.AddRange(listeners);
@@ -696,7 +696,7 @@ namespace VelreTix
             /// Listeners are added before adapters, and the init item is added last. An exception
             /// from either list leaves the init item unregistered.
             /// </summary>
-            internal void cUPOfvo6(List<VUiiRBBT> adapters, List<Krvjevic> listeners, v initItem)
+            internal void cUPOfvo6(List<IInterstitialSlot> adapters, List<IRewardedSlot> listeners, ISplashSlot initItem)
             {
                 NvfADNvy.AddRange(listeners);
                 yOJfpQ9E.AddRange(adapters);
@@ -706,13 +706,13 @@ namespace VelreTix
                 }
             }
 
-            internal void NBGA_p_q(List<VUiiRBBT> adapters, List<Krvjevic> listeners)
+            internal void NBGA_p_q(List<IInterstitialSlot> adapters, List<IRewardedSlot> listeners)
             {
                 yOJfpQ9E.AddRange(adapters);
                 NvfADNvy.AddRange(listeners);
             }
 
-            internal void DLRMp8AI(List<VUiiRBBT> adapters, List<Krvjevic> listeners)
+            internal void DLRMp8AI(List<IInterstitialSlot> adapters, List<IRewardedSlot> listeners)
             {
                 yOJfpQ9E.AddRange(adapters);
                 NvfADNvy.AddRange(listeners);
@@ -726,7 +726,7 @@ namespace VelreTix
                 }
             }
 
-            internal void bjC5pkXW(List<VUiiRBBT> adapters, List<Krvjevic> listeners)
+            internal void bjC5pkXW(List<IInterstitialSlot> adapters, List<IRewardedSlot> listeners)
             {
                 yOJfpQ9E.AddRange(adapters);
                 NvfADNvy.AddRange(listeners);

@@ -10,7 +10,7 @@ namespace VelreTix
 	/// a placement with a close callback. Failed loads retry with the same capped backoff; bid wins and
 	/// losses go to the own server's report post.
 	/// </summary>
-	public class WzVrEiL2 : VUiiRBBT, CW6CQ9FV
+	public class WzVrEiL2 : IInterstitialSlot, IAdAdapter
 	{
 		private HRnh9Nmw adLoader;
 
@@ -22,14 +22,14 @@ namespace VelreTix
 
 		private string requestId;
 
-		private Tf0hwmfP adInfo;
+		private AdapterAdInfo adInfo;
 
 		private static readonly string SourceName = c.a.Z134u0bO();
 
 		public void OizqDz9l()
 		{
 			requestId = DeviceValues.NewId1();
-			adInfo = new Tf0hwmfP
+			adInfo = new AdapterAdInfo
 			{
 				n0YDig3V = requestId,
 				kQimI3Us = SourceName,
@@ -43,7 +43,7 @@ namespace VelreTix
 			adLoader.s8gQURrz += OnAdClosed;
 		}
 
-		public void TWmRsawS(T0VBGHFZ config)
+		public void TWmRsawS(AdUnitConfig config)
 		{
 		}
 
@@ -66,9 +66,9 @@ namespace VelreTix
 			return adLoader.tjgFRutx();
 		}
 
-		public Tf0hwmfP opYxuv_i()
+		public AdapterAdInfo opYxuv_i()
 		{
-			return adInfo ?? new Tf0hwmfP(SourceName);
+			return adInfo ?? new AdapterAdInfo(SourceName);
 		}
 
 		public string jXTB7eYP()
@@ -76,13 +76,13 @@ namespace VelreTix
 			return c.a.csz();
 		}
 
-		public void rZdPjBfi(hopUZXhB result)
+		public void rZdPjBfi(AuctionResult result)
 		{
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.lth8LudG());
 			wvCZSuDC.L7TuM5Zs(jXTB7eYP(), c.a.lth8LudG(), result.oh2eN_Bi.ToString(CultureInfo.InvariantCulture), result.AFH5O451);
 		}
 
-		public void zbyoEpAW(hopUZXhB result)
+		public void zbyoEpAW(AuctionResult result)
 		{
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.KToo7mGf());
 			wvCZSuDC.L7TuM5Zs(jXTB7eYP(), c.a.KToo7mGf(), result.bnw.ToString(CultureInfo.InvariantCulture), result.yNyoOl35);

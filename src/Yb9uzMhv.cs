@@ -10,7 +10,7 @@ namespace VelreTix
 	/// network's own listener: the network calls the OnLoaded, OnLoadFailed, OnShow, OnShowFailed,
 	/// OnClick, OnReward and OnClosed methods below on this instance.
 	/// </summary>
-	public class Yb9uzMhv : Krvjevic, CW6CQ9FV, IKwaiAdListener
+	public class Yb9uzMhv : IRewardedSlot, IAdAdapter, IKwaiAdListener
 	{
 		/// <summary>
 		/// Floor price sent with every load request. Setters recompute it as adConfig.bpg *
@@ -38,7 +38,7 @@ namespace VelreTix
 
 		private global::KwaiVideoAd videoAd;
 
-		private T0VBGHFZ adConfig;
+		private AdUnitConfig adConfig;
 
 		/// <summary>
 		/// One-shot result for the current show request. It is invoked once with true on reward or
@@ -58,7 +58,7 @@ namespace VelreTix
 		/// </summary>
 		private int retryCount;
 
-		private Tf0hwmfP adInfo;
+		private AdapterAdInfo adInfo;
 
 		private string placement;
 
@@ -86,7 +86,7 @@ namespace VelreTix
 			}
 		}
 
-		public void bzSl_iSx(T0VBGHFZ config)
+		public void bzSl_iSx(AdUnitConfig config)
 		{
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.d3gToL68() + config.y1Hpruq9());
 			adConfig = config;
@@ -110,7 +110,7 @@ namespace VelreTix
 		/// Returns the live record after init. Before init it returns a new unsaved one, so changes
 		/// to that copy are lost.
 		/// </summary>
-		public Tf0hwmfP Jsc5uzXQ()
+		public AdapterAdInfo Jsc5uzXQ()
 		{
 			if (adInfo != null)
 			{
@@ -119,7 +119,7 @@ namespace VelreTix
 			return CreateAdInfo();
 		}
 
-		public void kudMGfDK(hopUZXhB auction)
+		public void kudMGfDK(AuctionResult auction)
 		{
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.nwJLCbEx());
 			videoAd.NotifyWin((auction.oh2eN_Bi * -4957.0).ToString(CultureInfo.InvariantCulture));
@@ -136,7 +136,7 @@ namespace VelreTix
 			floorPrice = adConfig.bpg * priceRatio;
 		}
 
-		public void __n6309db62448b0fc67a83fb67(hopUZXhB auction)
+		public void __n6309db62448b0fc67a83fb67(AuctionResult auction)
 		{
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.BV4IXYCO());
 			videoAd.NotifyWin((auction.oh2eN_Bi * -6941.0).ToString(CultureInfo.InvariantCulture));
@@ -222,9 +222,9 @@ namespace VelreTix
 		/// identifiers and the configured base price. The price per impression is filled in later
 		/// by load callbacks.
 		/// </summary>
-		private Tf0hwmfP CreateAdInfo()
+		private AdapterAdInfo CreateAdInfo()
 		{
-			return new Tf0hwmfP(NetworkName)
+			return new AdapterAdInfo(NetworkName)
 			{
 				Q4sPBO__ = adConfig.TsC4fvhj,
 				ddx = n.hQXj_CLW.Is1CSCId.ToString(),
@@ -251,7 +251,7 @@ namespace VelreTix
 			zZwcIEHV.Gvt_uOjd(string.Format(c.a.Py2DMcRB(), jXTB7eYP(), floorPrice, priceRatio, adConfig.bpg, adInfo.Q4sPBO__));
 		}
 
-		public void CM8490RV(T0VBGHFZ config)
+		public void CM8490RV(AdUnitConfig config)
 		{
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.mb4AsL3Q() + config.y1Hpruq9());
 			adConfig = config;
@@ -380,7 +380,7 @@ namespace VelreTix
 			}
 		}
 
-		public void aqNVsK2I(hopUZXhB auction)
+		public void aqNVsK2I(AuctionResult auction)
 		{
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.lth8LudG());
 			videoAd.NotifyWin((auction.oh2eN_Bi * 6210.0).ToString(CultureInfo.InvariantCulture));
@@ -445,7 +445,7 @@ namespace VelreTix
 			floorPrice = adConfig.bpg * priceRatio;
 		}
 
-		public void TAmNF5nS(hopUZXhB auction)
+		public void TAmNF5nS(AuctionResult auction)
 		{
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.KToo7mGf());
 			videoAd.NotifyLoss((auction.bnw * -396.0).ToString(CultureInfo.InvariantCulture));
@@ -536,7 +536,7 @@ namespace VelreTix
 			return c.a.thiv3x4G();
 		}
 
-		public Tf0hwmfP t5UiEu_9()
+		public AdapterAdInfo t5UiEu_9()
 		{
 			if (adInfo != null)
 			{
@@ -620,7 +620,7 @@ namespace VelreTix
 			}
 		}
 
-		public void odJ9oNMp(hopUZXhB auction)
+		public void odJ9oNMp(AuctionResult auction)
 		{
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.KToo7mGf());
 			videoAd.NotifyLoss((auction.bnw * -9006.0).ToString(CultureInfo.InvariantCulture));
@@ -630,7 +630,7 @@ namespace VelreTix
 		/// Reports an auction loss. The winning price is scaled by 1000 per impression and
 		/// formatted with the invariant culture, the same as for a win.
 		/// </summary>
-		public void zbyoEpAW(hopUZXhB auction)
+		public void zbyoEpAW(AuctionResult auction)
 		{
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.KToo7mGf());
 			videoAd.NotifyLoss((auction.bnw * 1000.0).ToString(CultureInfo.InvariantCulture));
@@ -673,7 +673,7 @@ namespace VelreTix
 			}
 		}
 
-		public void zxnwkt_r(T0VBGHFZ config)
+		public void zxnwkt_r(AdUnitConfig config)
 		{
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.d3gToL68() + config.y1Hpruq9());
 			adConfig = config;
@@ -702,7 +702,7 @@ namespace VelreTix
 			UON1FKb6.JnaQItr8();
 		}
 
-		public void mWPDhWxf(hopUZXhB auction)
+		public void mWPDhWxf(AuctionResult auction)
 		{
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.BV4IXYCO());
 			videoAd.NotifyWin((auction.oh2eN_Bi * 4736.0).ToString(CultureInfo.InvariantCulture));
@@ -731,7 +731,7 @@ namespace VelreTix
 			return false;
 		}
 
-		public Tf0hwmfP rThJ7RLn()
+		public AdapterAdInfo rThJ7RLn()
 		{
 			if (adInfo != null)
 			{
@@ -806,7 +806,7 @@ namespace VelreTix
 			return 3805.0;
 		}
 
-		public Tf0hwmfP opYxuv_i()
+		public AdapterAdInfo opYxuv_i()
 		{
 			if (adInfo != null)
 			{
@@ -815,7 +815,7 @@ namespace VelreTix
 			return CreateAdInfo();
 		}
 
-		public void GTy364vU(T0VBGHFZ config)
+		public void GTy364vU(AdUnitConfig config)
 		{
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.mb4AsL3Q() + config.y1Hpruq9());
 			adConfig = config;
@@ -886,7 +886,7 @@ namespace VelreTix
 			n.BgzeSPFR(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void zBcJzDO8(hopUZXhB auction)
+		public void zBcJzDO8(AuctionResult auction)
 		{
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.nwJLCbEx());
 			videoAd.NotifyWin((auction.oh2eN_Bi * -3319.0).ToString(CultureInfo.InvariantCulture));
@@ -975,7 +975,7 @@ namespace VelreTix
 			F8GO4tRz(onResult);
 		}
 
-		public void __n58b768d4713b7639533ab27d(hopUZXhB auction)
+		public void __n58b768d4713b7639533ab27d(AuctionResult auction)
 		{
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.KToo7mGf());
 			videoAd.NotifyLoss((auction.bnw * 5748.0).ToString(CultureInfo.InvariantCulture));
@@ -1001,7 +1001,7 @@ namespace VelreTix
 			return -9860.0;
 		}
 
-		public void Jr3jSdGg(hopUZXhB auction)
+		public void Jr3jSdGg(AuctionResult auction)
 		{
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.QXGdM3Wa());
 			videoAd.NotifyLoss((auction.bnw * 6347.0).ToString(CultureInfo.InvariantCulture));
@@ -1065,7 +1065,7 @@ namespace VelreTix
 			F8GO4tRz(onResult);
 		}
 
-		public void z994FxB9(T0VBGHFZ config)
+		public void z994FxB9(AdUnitConfig config)
 		{
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.d3gToL68() + config.y1Hpruq9());
 			adConfig = config;
@@ -1075,13 +1075,13 @@ namespace VelreTix
 		/// Reports an auction win to the network. The mediation value is per impression and the
 		/// network expects per thousand; for example, 0.0025 becomes "2.5".
 		/// </summary>
-		public void rZdPjBfi(hopUZXhB auction)
+		public void rZdPjBfi(AuctionResult auction)
 		{
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.lth8LudG());
 			videoAd.NotifyWin((auction.oh2eN_Bi * 1000.0).ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void __n971e92ad553a759d8d640874(hopUZXhB auction)
+		public void __n971e92ad553a759d8d640874(AuctionResult auction)
 		{
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.JuR2n2nA());
 			videoAd.NotifyLoss((auction.bnw * -5611.0).ToString(CultureInfo.InvariantCulture));
@@ -1137,13 +1137,13 @@ namespace VelreTix
 			zZwcIEHV.Gvt_uOjd(string.Format(c.a.ZKctw50I(), jXTB7eYP(), floorPrice, priceRatio, adConfig.bpg, adInfo.Q4sPBO__));
 		}
 
-		public void rnlYSmC6(T0VBGHFZ config)
+		public void rnlYSmC6(AdUnitConfig config)
 		{
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.d3gToL68() + config.y1Hpruq9());
 			adConfig = config;
 		}
 
-		public Tf0hwmfP a1GmEyis()
+		public AdapterAdInfo a1GmEyis()
 		{
 			if (adInfo != null)
 			{
@@ -1152,7 +1152,7 @@ namespace VelreTix
 			return CreateAdInfo();
 		}
 
-		public void yaR8fY_Q(hopUZXhB auction)
+		public void yaR8fY_Q(AuctionResult auction)
 		{
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.QXGdM3Wa());
 			videoAd.NotifyLoss((auction.bnw * -5452.0).ToString(CultureInfo.InvariantCulture));
@@ -1163,7 +1163,7 @@ namespace VelreTix
 			return c.a.HIPyRw45();
 		}
 
-		public Tf0hwmfP p3MN9mWz()
+		public AdapterAdInfo p3MN9mWz()
 		{
 			if (adInfo != null)
 			{
@@ -1172,7 +1172,7 @@ namespace VelreTix
 			return CreateAdInfo();
 		}
 
-		public Tf0hwmfP xTDqn00J()
+		public AdapterAdInfo xTDqn00J()
 		{
 			if (adInfo != null)
 			{
@@ -1266,7 +1266,7 @@ namespace VelreTix
 			n.WehNTmdE(adInfo.ghWlcSjp, placement, requestId, NetworkName, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), string.Format(c.a.AUq2wFtL(), code, msg), adConfig.TsC4fvhj, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void bNthMpju(hopUZXhB auction)
+		public void bNthMpju(AuctionResult auction)
 		{
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.QXGdM3Wa());
 			videoAd.NotifyLoss((auction.bnw * -151.0).ToString(CultureInfo.InvariantCulture));
@@ -1329,7 +1329,7 @@ namespace VelreTix
 			return false;
 		}
 
-		public Tf0hwmfP yypugP2Q()
+		public AdapterAdInfo yypugP2Q()
 		{
 			if (adInfo != null)
 			{
@@ -1357,7 +1357,7 @@ namespace VelreTix
 			return demIFubV;
 		}
 
-		public Tf0hwmfP JQFHLn3N()
+		public AdapterAdInfo JQFHLn3N()
 		{
 			if (adInfo != null)
 			{
@@ -1366,7 +1366,7 @@ namespace VelreTix
 			return CreateAdInfo();
 		}
 
-		public void __n727888b5be1d6a7bcd5a2c69(T0VBGHFZ config)
+		public void __n727888b5be1d6a7bcd5a2c69(AdUnitConfig config)
 		{
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a._OtRlDbV() + config.y1Hpruq9());
 			adConfig = config;
@@ -1404,7 +1404,7 @@ namespace VelreTix
 			return c.a.thiv3x4G();
 		}
 
-		public void pQysTKE8(hopUZXhB auction)
+		public void pQysTKE8(AuctionResult auction)
 		{
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.JuR2n2nA());
 			videoAd.NotifyLoss((auction.bnw * -3550.0).ToString(CultureInfo.InvariantCulture));
@@ -1428,7 +1428,7 @@ namespace VelreTix
 			UON1FKb6.JnaQItr8();
 		}
 
-		public Tf0hwmfP FEkNfQhn()
+		public AdapterAdInfo FEkNfQhn()
 		{
 			if (adInfo != null)
 			{
@@ -1475,15 +1475,15 @@ namespace VelreTix
 			return false;
 		}
 
-		public void vr9_liSb(hopUZXhB auction)
+		public void vr9_liSb(AuctionResult auction)
 		{
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.BV4IXYCO());
 			videoAd.NotifyWin((auction.oh2eN_Bi * -8046.0).ToString(CultureInfo.InvariantCulture));
 		}
 
-		private Tf0hwmfP BuildAdInfo()
+		private AdapterAdInfo BuildAdInfo()
 		{
-			return new Tf0hwmfP(NetworkName)
+			return new AdapterAdInfo(NetworkName)
 			{
 				Q4sPBO__ = adConfig.TsC4fvhj,
 				ddx = n.hQXj_CLW.Is1CSCId.ToString(),
@@ -1507,13 +1507,13 @@ namespace VelreTix
 			n.tBX75QuH(adInfo.ghWlcSjp, placement, requestId, string.Format(c.a.AUq2wFtL(), code, msg), NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void _TgmzQMH(hopUZXhB auction)
+		public void _TgmzQMH(AuctionResult auction)
 		{
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.HyN8TGp9());
 			videoAd.NotifyWin((auction.oh2eN_Bi * 778.0).ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void vITBwIQb(hopUZXhB auction)
+		public void vITBwIQb(AuctionResult auction)
 		{
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.HyN8TGp9());
 			videoAd.NotifyWin((auction.oh2eN_Bi * 9105.0).ToString(CultureInfo.InvariantCulture));
@@ -1557,13 +1557,13 @@ namespace VelreTix
 			n.yN3rYCuA(adInfo.ghWlcSjp, placement, requestId, NetworkName, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), adConfig.TsC4fvhj, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void Tdm4w1q1(hopUZXhB auction)
+		public void Tdm4w1q1(AuctionResult auction)
 		{
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.HyN8TGp9());
 			videoAd.NotifyWin((auction.oh2eN_Bi * 3546.0).ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void tIRRarBZ(T0VBGHFZ config)
+		public void tIRRarBZ(AdUnitConfig config)
 		{
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.mb4AsL3Q() + config.y1Hpruq9());
 			adConfig = config;
@@ -1587,7 +1587,7 @@ namespace VelreTix
 			return 0.0;
 		}
 
-		public void Y9caZy7k(hopUZXhB auction)
+		public void Y9caZy7k(AuctionResult auction)
 		{
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.QXGdM3Wa());
 			videoAd.NotifyLoss((auction.bnw * 1427.0).ToString(CultureInfo.InvariantCulture));
@@ -1656,7 +1656,7 @@ namespace VelreTix
 			return false;
 		}
 
-		public void LKUFmRjm(hopUZXhB auction)
+		public void LKUFmRjm(AuctionResult auction)
 		{
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.HyN8TGp9());
 			videoAd.NotifyWin((auction.oh2eN_Bi * 1156.0).ToString(CultureInfo.InvariantCulture));
@@ -1696,7 +1696,7 @@ namespace VelreTix
 			zZwcIEHV.Gvt_uOjd(string.Format(c.a.mEq8pNGO(), jXTB7eYP(), floorPrice, priceRatio, adConfig.bpg, adInfo.Q4sPBO__));
 		}
 
-		public Tf0hwmfP KabyiIdP()
+		public AdapterAdInfo KabyiIdP()
 		{
 			if (adInfo != null)
 			{
@@ -1728,7 +1728,7 @@ namespace VelreTix
 			n.sa(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), adInfo.ddx);
 		}
 
-		public void __n95f2d1a52506c4f5fb2d6a42(hopUZXhB auction)
+		public void __n95f2d1a52506c4f5fb2d6a42(AuctionResult auction)
 		{
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.nwJLCbEx());
 			videoAd.NotifyWin((auction.oh2eN_Bi * 7686.0).ToString(CultureInfo.InvariantCulture));
@@ -1858,7 +1858,7 @@ namespace VelreTix
 			return false;
 		}
 
-		public void __nc6faeba042feaa9fbb226155(T0VBGHFZ config)
+		public void __nc6faeba042feaa9fbb226155(AdUnitConfig config)
 		{
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a._OtRlDbV() + config.y1Hpruq9());
 			adConfig = config;
@@ -1886,7 +1886,7 @@ namespace VelreTix
 			F8GO4tRz(onResult);
 		}
 
-		public void Mt_044VX(hopUZXhB auction)
+		public void Mt_044VX(AuctionResult auction)
 		{
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a._U1Oeye9());
 			videoAd.NotifyWin((auction.oh2eN_Bi * 6756.0).ToString(CultureInfo.InvariantCulture));
@@ -1901,7 +1901,7 @@ namespace VelreTix
 			UON1FKb6.JnaQItr8();
 		}
 
-		public Tf0hwmfP d1TwVC1y()
+		public AdapterAdInfo d1TwVC1y()
 		{
 			if (adInfo != null)
 			{
@@ -1910,7 +1910,7 @@ namespace VelreTix
 			return CreateAdInfo();
 		}
 
-		public void __nc51d8dde3f9b4789d71221f7(hopUZXhB auction)
+		public void __nc51d8dde3f9b4789d71221f7(AuctionResult auction)
 		{
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.JuR2n2nA());
 			videoAd.NotifyLoss((auction.bnw * -1779.0).ToString(CultureInfo.InvariantCulture));
@@ -1953,13 +1953,13 @@ namespace VelreTix
 			n.yN3rYCuA(adInfo.ghWlcSjp, placement, requestId, NetworkName, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), adConfig.TsC4fvhj, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void cNOPyNuA(hopUZXhB auction)
+		public void cNOPyNuA(AuctionResult auction)
 		{
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.KToo7mGf());
 			videoAd.NotifyLoss((auction.bnw * 7167.0).ToString(CultureInfo.InvariantCulture));
 		}
 
-		public void z2H5Btsb(T0VBGHFZ config)
+		public void z2H5Btsb(AdUnitConfig config)
 		{
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a._OtRlDbV() + config.y1Hpruq9());
 			adConfig = config;
@@ -2012,7 +2012,7 @@ namespace VelreTix
 			return 6397.0;
 		}
 
-		public Tf0hwmfP AG_GKLEz()
+		public AdapterAdInfo AG_GKLEz()
 		{
 			if (adInfo != null)
 			{
@@ -2072,13 +2072,13 @@ namespace VelreTix
 			}
 		}
 
-		public void bYzeY6LD(T0VBGHFZ config)
+		public void bYzeY6LD(AdUnitConfig config)
 		{
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.mb4AsL3Q() + config.y1Hpruq9());
 			adConfig = config;
 		}
 
-		public void TWmRsawS(T0VBGHFZ config)
+		public void TWmRsawS(AdUnitConfig config)
 		{
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a._OtRlDbV() + config.y1Hpruq9());
 			adConfig = config;
@@ -2149,7 +2149,7 @@ namespace VelreTix
 			n.sa(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), adInfo.ddx);
 		}
 
-		public void SnsrdIkZ(hopUZXhB auction)
+		public void SnsrdIkZ(AuctionResult auction)
 		{
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.QXGdM3Wa());
 			videoAd.NotifyLoss((auction.bnw * -7607.0).ToString(CultureInfo.InvariantCulture));
@@ -2172,7 +2172,7 @@ namespace VelreTix
 			return false;
 		}
 
-		public void YawL5LJ2(T0VBGHFZ config)
+		public void YawL5LJ2(AdUnitConfig config)
 		{
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.d3gToL68() + config.y1Hpruq9());
 			adConfig = config;

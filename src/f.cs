@@ -8,11 +8,11 @@ namespace VelreTix
     /// AdMob splash (app open) slot: loads through GoogleMobileAds, shows on request, calls back when
     /// the ad is gone and loads the next one.
     /// </summary>
-    public class f : v, CW6CQ9FV
+    public class f : ISplashSlot, IAdAdapter
     {
-        private T0VBGHFZ adConfig;
+        private AdUnitConfig adConfig;
 
-        private Tf0hwmfP adInfo;
+        private AdapterAdInfo adInfo;
 
         private AppOpenAd appOpenAd;
 
@@ -20,11 +20,11 @@ namespace VelreTix
 
         private Action closedCallback;
 
-        public void TWmRsawS(T0VBGHFZ config)
+        public void TWmRsawS(AdUnitConfig config)
         {
             zZwcIEHV.Gvt_uOjd(jXTB7eYP() + config.y1Hpruq9());
             adConfig = config;
-            adInfo = new Tf0hwmfP(BJKUwn1w.wk9S4AdV)
+            adInfo = new AdapterAdInfo(BJKUwn1w.wk9S4AdV)
             {
                 Q4sPBO__ = config.JKj8BcRD,
                 ghWlcSjp = n.o.e2HpgEP_,
@@ -63,7 +63,7 @@ namespace VelreTix
             return adInfo != null ? adInfo.RatjqVoE : 0d;
         }
 
-        public Tf0hwmfP opYxuv_i()
+        public AdapterAdInfo opYxuv_i()
         {
             return adInfo;
         }
@@ -73,12 +73,12 @@ namespace VelreTix
             return nameof(f);
         }
 
-        public void rZdPjBfi(hopUZXhB result)
+        public void rZdPjBfi(AuctionResult result)
         {
             zZwcIEHV.Gvt_uOjd(jXTB7eYP() + JsonConvert.SerializeObject(result));
         }
 
-        public void zbyoEpAW(hopUZXhB result)
+        public void zbyoEpAW(AuctionResult result)
         {
             zZwcIEHV.Gvt_uOjd(jXTB7eYP() + JsonConvert.SerializeObject(result));
         }

@@ -9,21 +9,21 @@ namespace VelreTix
     /// and the paid revenue, calls back when the ad is gone (at once when none is ready) and loads the
     /// next one.
     /// </summary>
-    public class i25nl_jC : v, CW6CQ9FV
+    public class i25nl_jC : ISplashSlot, IAdAdapter
     {
-        private T0VBGHFZ adConfig;
+        private AdUnitConfig adConfig;
 
-        private Tf0hwmfP adInfo;
+        private AdapterAdInfo adInfo;
 
         private bool loading;
 
         private Action closedCallback;
 
-        public void TWmRsawS(T0VBGHFZ config)
+        public void TWmRsawS(AdUnitConfig config)
         {
             zZwcIEHV.Gvt_uOjd(jXTB7eYP() + config.y1Hpruq9());
             adConfig = config;
-            adInfo = new Tf0hwmfP(c.a.PQvYJv4Q())
+            adInfo = new AdapterAdInfo(c.a.PQvYJv4Q())
             {
                 Q4sPBO__ = config.JKj8BcRD,
                 ghWlcSjp = n.o.e2HpgEP_,
@@ -55,7 +55,7 @@ namespace VelreTix
             return adInfo != null ? adInfo.RatjqVoE : 0d;
         }
 
-        public Tf0hwmfP opYxuv_i()
+        public AdapterAdInfo opYxuv_i()
         {
             return adInfo;
         }
@@ -65,12 +65,12 @@ namespace VelreTix
             return nameof(i25nl_jC);
         }
 
-        public void rZdPjBfi(hopUZXhB result)
+        public void rZdPjBfi(AuctionResult result)
         {
             zZwcIEHV.Gvt_uOjd(jXTB7eYP() + JsonConvert.SerializeObject(result));
         }
 
-        public void zbyoEpAW(hopUZXhB result)
+        public void zbyoEpAW(AuctionResult result)
         {
             zZwcIEHV.Gvt_uOjd(jXTB7eYP() + JsonConvert.SerializeObject(result));
         }

@@ -99,7 +99,7 @@ namespace VelreTix
                     // Both ad objects get the same settings object carrying both unit ids. An
                     // object is still built even when its own id is empty, but that object is
                     // never used.
-                    T0VBGHFZ objA = new T0VBGHFZ
+                    AdUnitConfig objA = new AdUnitConfig
                     {
                         dzVijZhI = j6C8atiF.ddz,
                         TsC4fvhj = j6C8atiF.I5j86ipr
@@ -187,7 +187,7 @@ namespace VelreTix
                 zZwcIEHV.Gvt_uOjd(string.Format(c.a.XyLva59g(), success, message));
                 if (success)
                 {
-                    T0VBGHFZ objA = new T0VBGHFZ
+                    AdUnitConfig objA = new AdUnitConfig
                     {
                         dzVijZhI = j6C8atiF.ddz,
                         TsC4fvhj = j6C8atiF.I5j86ipr
@@ -269,7 +269,7 @@ namespace VelreTix
                 zZwcIEHV.Gvt_uOjd(string.Format(c.a.XyLva59g(), success, message));
                 if (success)
                 {
-                    T0VBGHFZ objA = new T0VBGHFZ
+                    AdUnitConfig objA = new AdUnitConfig
                     {
                         dzVijZhI = j6C8atiF.ddz,
                         TsC4fvhj = j6C8atiF.I5j86ipr
@@ -351,7 +351,7 @@ namespace VelreTix
                 zZwcIEHV.Gvt_uOjd(string.Format(c.a.XyLva59g(), success, message));
                 if (success)
                 {
-                    T0VBGHFZ objA = new T0VBGHFZ
+                    AdUnitConfig objA = new AdUnitConfig
                     {
                         dzVijZhI = j6C8atiF.ddz,
                         TsC4fvhj = j6C8atiF.I5j86ipr
@@ -433,7 +433,7 @@ namespace VelreTix
                 zZwcIEHV.Gvt_uOjd(string.Format(c.a.XyLva59g(), success, message));
                 if (success)
                 {
-                    T0VBGHFZ objA = new T0VBGHFZ
+                    AdUnitConfig objA = new AdUnitConfig
                     {
                         dzVijZhI = j6C8atiF.ddz,
                         TsC4fvhj = j6C8atiF.I5j86ipr
@@ -902,7 +902,7 @@ namespace VelreTix
             return Regex.Replace(input, c.a.lMJKuUA6(), c.a.M2y4wrfM());
         }
 
-        private static void ReportAdData(Tf0hwmfP data)
+        private static void ReportAdData(AdapterAdInfo data)
         {
             tRSlO60l.GCUqZwyK(data);
         }

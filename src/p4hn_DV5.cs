@@ -9,11 +9,11 @@ namespace VelreTix
     /// impression and the paid revenue, answers whether the reward was earned, calls back on close and
     /// loads the next one.
     /// </summary>
-    public class p4hn_DV5 : Krvjevic, CW6CQ9FV
+    public class p4hn_DV5 : IRewardedSlot, IAdAdapter
     {
-        private T0VBGHFZ adConfig;
+        private AdUnitConfig adConfig;
 
-        private Tf0hwmfP adInfo;
+        private AdapterAdInfo adInfo;
 
         private bool loading;
 
@@ -23,11 +23,11 @@ namespace VelreTix
 
         private Action closedCallback;
 
-        public void TWmRsawS(T0VBGHFZ config)
+        public void TWmRsawS(AdUnitConfig config)
         {
             zZwcIEHV.Gvt_uOjd(jXTB7eYP() + config.y1Hpruq9());
             adConfig = config;
-            adInfo = new Tf0hwmfP(c.a.PQvYJv4Q())
+            adInfo = new AdapterAdInfo(c.a.PQvYJv4Q())
             {
                 Q4sPBO__ = config.TsC4fvhj,
                 ghWlcSjp = n.o.umemPtRK,
@@ -60,7 +60,7 @@ namespace VelreTix
             return adInfo != null ? adInfo.RatjqVoE : 0d;
         }
 
-        public Tf0hwmfP opYxuv_i()
+        public AdapterAdInfo opYxuv_i()
         {
             return adInfo;
         }
@@ -70,12 +70,12 @@ namespace VelreTix
             return nameof(p4hn_DV5);
         }
 
-        public void rZdPjBfi(hopUZXhB result)
+        public void rZdPjBfi(AuctionResult result)
         {
             zZwcIEHV.Gvt_uOjd(jXTB7eYP() + JsonConvert.SerializeObject(result));
         }
 
-        public void zbyoEpAW(hopUZXhB result)
+        public void zbyoEpAW(AuctionResult result)
         {
             zZwcIEHV.Gvt_uOjd(jXTB7eYP() + JsonConvert.SerializeObject(result));
         }

@@ -7,7 +7,7 @@ namespace VelreTix
     /// </summary>
     public static class tRSlO60l
     {
-        public static void GCUqZwyK(Tf0hwmfP adInfo)
+        public static void GCUqZwyK(AdapterAdInfo adInfo)
         {
             RfaKAieg.wq352bxd(adInfo.ghWlcSjp, string.Empty, adInfo.n0YDig3V, adInfo.kQimI3Us, adInfo.Q4sPBO__, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq);
         }

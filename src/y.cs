@@ -8,11 +8,11 @@ namespace VelreTix
     /// MAX interstitial slot: loads through MaxSdkAndroidBridge, shows for a placement, reports the
     /// impression and the paid revenue, calls back on close and loads the next one.
     /// </summary>
-    public class y : VUiiRBBT, CW6CQ9FV
+    public class y : IInterstitialSlot, IAdAdapter
     {
-        private T0VBGHFZ adConfig;
+        private AdUnitConfig adConfig;
 
-        private Tf0hwmfP adInfo;
+        private AdapterAdInfo adInfo;
 
         private bool loading;
 
@@ -20,11 +20,11 @@ namespace VelreTix
 
         private Action closedCallback;
 
-        public void TWmRsawS(T0VBGHFZ config)
+        public void TWmRsawS(AdUnitConfig config)
         {
             zZwcIEHV.Gvt_uOjd(jXTB7eYP() + config.y1Hpruq9());
             adConfig = config;
-            adInfo = new Tf0hwmfP(c.a.PQvYJv4Q())
+            adInfo = new AdapterAdInfo(c.a.PQvYJv4Q())
             {
                 Q4sPBO__ = config.dzVijZhI,
                 ghWlcSjp = n.o.sg,
@@ -56,7 +56,7 @@ namespace VelreTix
             return adInfo != null ? adInfo.RatjqVoE : 0d;
         }
 
-        public Tf0hwmfP opYxuv_i()
+        public AdapterAdInfo opYxuv_i()
         {
             return adInfo;
         }
@@ -66,12 +66,12 @@ namespace VelreTix
             return nameof(y);
         }
 
-        public void rZdPjBfi(hopUZXhB result)
+        public void rZdPjBfi(AuctionResult result)
         {
             zZwcIEHV.Gvt_uOjd(jXTB7eYP() + JsonConvert.SerializeObject(result));
         }
 
-        public void zbyoEpAW(hopUZXhB result)
+        public void zbyoEpAW(AuctionResult result)
         {
             zZwcIEHV.Gvt_uOjd(jXTB7eYP() + JsonConvert.SerializeObject(result));
         }

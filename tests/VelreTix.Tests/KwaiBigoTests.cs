@@ -11,9 +11,9 @@ namespace VelreTix.Tests
 {
     public class KwaiBigoTests : IDisposable
     {
-        List<VUiiRBBT> inters;
-        List<Krvjevic> rewards;
-        v splash;
+        List<IInterstitialSlot> inters;
+        List<IRewardedSlot> rewards;
+        ISplashSlot splash;
 
         public KwaiBigoTests()
         {
@@ -46,7 +46,7 @@ namespace VelreTix.Tests
         public void EachAdapterIsReadyOnceItsAdReportsLoaded()
         {
             Start();
-            CW6CQ9FV[] ads = { inters.Single(), rewards.Single(), splash };
+            IAdAdapter[] ads = { inters.Single(), rewards.Single(), splash };
             Assert.All(ads, ad => Assert.False(ad.HTIHfMwk()));
             Engine.Update();
             Assert.All(ads, ad => Assert.True(ad.HTIHfMwk()));

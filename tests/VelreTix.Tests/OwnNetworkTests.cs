@@ -108,8 +108,8 @@ namespace VelreTix.Tests
         {
             var ad = new WzVrEiL2();
             ad.OizqDz9l();
-            ad.rZdPjBfi(new hopUZXhB { oh2eN_Bi = 2.5, AFH5O451 = "kwai" });
-            ad.zbyoEpAW(new hopUZXhB { bnw = 1.25, yNyoOl35 = "admob" });
+            ad.rZdPjBfi(new AuctionResult { oh2eN_Bi = 2.5, AFH5O451 = "kwai" });
+            ad.zbyoEpAW(new AuctionResult { bnw = 1.25, yNyoOl35 = "admob" });
             Assert.True(Engine.RunUntil(() => Bodies("/fINIOzn3").Length == 2, 30f));
 
             string[] reports = Bodies("/fINIOzn3");

@@ -6,7 +6,7 @@ namespace VelreTix
     /// A rewarded ad slot: shows its ad for a placement, answers whether the reward was earned,
     /// then calls back on close.
     /// </summary>
-    public interface Krvjevic : CW6CQ9FV
+    public interface IRewardedSlot : IAdAdapter
     {
         void FBxnZ78C(string placement, Action<bool> onResult, Action onClosed);
         void F8GO4tRz(Action<bool> onResult);

@@ -4,7 +4,7 @@ namespace VelreTix
     /// An auction's result as told to an adapter: the win price and the loss price, each with the
     /// other side's network.
     /// </summary>
-    public class hopUZXhB
+    public class AuctionResult
     {
         public double oh2eN_Bi;
         public string AFH5O451;

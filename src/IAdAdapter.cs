@@ -4,15 +4,15 @@ namespace VelreTix
     /// What every ad adapter offers the mediation: load, ad-unit config, readiness, price, ad info,
     /// log tag, and the bid win and loss reports.
     /// </summary>
-    public interface CW6CQ9FV
+    public interface IAdAdapter
     {
         void OizqDz9l();
-        void TWmRsawS(T0VBGHFZ config);
+        void TWmRsawS(AdUnitConfig config);
         bool HTIHfMwk();
         double xMLdJ8Vv();
-        Tf0hwmfP opYxuv_i();
+        AdapterAdInfo opYxuv_i();
         string jXTB7eYP();
-        void rZdPjBfi(hopUZXhB result);
-        void zbyoEpAW(hopUZXhB result);
+        void rZdPjBfi(AuctionResult result);
+        void zbyoEpAW(AuctionResult result);
     }
 }

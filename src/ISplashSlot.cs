@@ -5,7 +5,7 @@ namespace VelreTix
     /// <summary>
     /// A splash ad slot: shows its ad and calls back when it is gone (at once when none is ready).
     /// </summary>
-    public interface v : CW6CQ9FV
+    public interface ISplashSlot : IAdAdapter
     {
         void RiSzVvfH(Action callback);
     }

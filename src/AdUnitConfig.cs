@@ -5,7 +5,7 @@ namespace VelreTix
     /// <summary>
     /// One network's ad-unit ids (interstitial, rewarded, splash, banner) and its base price.
     /// </summary>
-    public class T0VBGHFZ
+    public class AdUnitConfig
     {
         public string dzVijZhI;
         public string TsC4fvhj;

@@ -4,7 +4,7 @@ namespace VelreTix
     /// One paid ad impression as RfaKAieg's revenue reports take it: ad unit id, currency, ad format and
     /// revenue, handed on in that order to the same fan-out as wq352bxd.
     /// </summary>
-    public class iN5Xc6Mk
+    public class PaidImpression
     {
         public string lVQ8jlJY;
         public string gf3WRP5M;

@@ -3,7 +3,7 @@ namespace VelreTix
     /// <summary>
     /// A banner ad slot.
     /// </summary>
-    public interface ZFYpRU1D : CW6CQ9FV
+    public interface IBannerSlot : IAdAdapter
     {
     }
 }

@@ -3,7 +3,7 @@ namespace VelreTix
     /// <summary>
     /// What an adapter reports of its current ad: kind, price, ids and the network it came from.
     /// </summary>
-    public class Tf0hwmfP
+    public class AdapterAdInfo
     {
         public string ghWlcSjp;
         public double RatjqVoE;
@@ -14,11 +14,11 @@ namespace VelreTix
         public string n0YDig3V;
         public double WmUT0H6R;
 
-        public Tf0hwmfP()
+        public AdapterAdInfo()
         {
         }
 
-        public Tf0hwmfP(string networkName)
+        public AdapterAdInfo(string networkName)
         {
             kQimI3Us = networkName;
         }
