@@ -19,7 +19,7 @@ namespace VelreTix
         /// is cleared after one delivery, so the SDK completion handler never hands ads to the same
         /// caller twice.
         /// </summary>
-        private static Action<f, E6E02u_K, upOI0mf9> pendingCallback;
+        private static Action<AdmobSplashAdapter, AdmobInterstitialAdapter, AdmobRewardedAdapter> pendingCallback;
 
         /// <summary>
         /// This is set just before MobileAds.Initialize. It is measured in realtimeSinceStartup
@@ -110,9 +110,9 @@ namespace VelreTix
         /// initializers check SDKConfig.AdmobSplashUnitId and OnFullInitialized checks
         /// options.JKj8BcRD.
         /// </summary>
-        private static f CreateSplashAd(AdUnitConfig options)
+        private static AdmobSplashAdapter CreateSplashAd(AdUnitConfig options)
         {
-            f splashAd = new f();
+            AdmobSplashAdapter splashAd = new AdmobSplashAdapter();
             // Options are applied before the load call, because loading uses the unit id taken
             // from them.
             splashAd.TWmRsawS(options);
@@ -121,7 +121,7 @@ namespace VelreTix
         }
 
         // 创建插屏广告
-        private static E6E02u_K CreateInterstitialAd(AdUnitConfig options)
+        private static AdmobInterstitialAdapter CreateInterstitialAd(AdUnitConfig options)
         {
             // An empty interstitial id yields null, and that null is passed on to the callback, so
             // receivers must accept a missing interstitial.
@@ -129,7 +129,7 @@ namespace VelreTix
             {
                 return null;
             }
-            E6E02u_K interstitialAd = new E6E02u_K();
+            AdmobInterstitialAdapter interstitialAd = new AdmobInterstitialAdapter();
             interstitialAd.TWmRsawS(options);
             interstitialAd.OizqDz9l();
             // 监听广告的回调事件
@@ -138,14 +138,14 @@ namespace VelreTix
         }
 
         // 创建视频广告
-        private static upOI0mf9 CreateRewardedAd(AdUnitConfig options)
+        private static AdmobRewardedAdapter CreateRewardedAd(AdUnitConfig options)
         {
             // An empty rewarded id yields null, which is passed straight to the callback.
             if (string.IsNullOrEmpty(options.TsC4fvhj))
             {
                 return null;
             }
-            upOI0mf9 rewardedAd = new upOI0mf9();
+            AdmobRewardedAdapter rewardedAd = new AdmobRewardedAdapter();
             rewardedAd.TWmRsawS(options);
             rewardedAd.OizqDz9l();
             // 监听广告的回调事件
@@ -162,11 +162,11 @@ namespace VelreTix
         /// The splash argument is always null here. Splash ads are only produced by the first
         /// initialization, never by a repeat call.
         /// </summary>
-        private static void PreloadAds(Action<f, E6E02u_K, upOI0mf9> callback)
+        private static void PreloadAds(Action<AdmobSplashAdapter, AdmobInterstitialAdapter, AdmobRewardedAdapter> callback)
         {
             AdUnitConfig options = CreateAdOptions();
-            E6E02u_K interstitialAd = CreateInterstitialAd(options);
-            upOI0mf9 rewardedAd = CreateRewardedAd(options);
+            AdmobInterstitialAdapter interstitialAd = CreateInterstitialAd(options);
+            AdmobRewardedAdapter rewardedAd = CreateRewardedAd(options);
             callback?.Invoke(null, interstitialAd, rewardedAd);
         }
 
@@ -183,15 +183,15 @@ namespace VelreTix
         {
             zZwcIEHV.Gvt_uOjd(c.a.cAHvYCPN() + JsonConvert.SerializeObject(status.getAdapterStatusMap()));
             AdUnitConfig options = CreateAdOptions();
-            f splashAd = null;
+            AdmobSplashAdapter splashAd = null;
             // Unlike the interstitial and rewarded creators, the splash creator has no empty-id
             // guard of its own, so the check happens here.
             if (!string.IsNullOrEmpty(options.JKj8BcRD))
             {
                 splashAd = CreateSplashAd(options);
             }
-            E6E02u_K interstitialAd = CreateInterstitialAd(options);
-            upOI0mf9 rewardedAd = CreateRewardedAd(options);
+            AdmobInterstitialAdapter interstitialAd = CreateInterstitialAd(options);
+            AdmobRewardedAdapter rewardedAd = CreateRewardedAd(options);
             // A null callback is allowed; the ads are still created and loaded, and the caller
             // simply does not receive them.
             pendingCallback?.Invoke(splashAd, interstitialAd, rewardedAd);
@@ -245,7 +245,7 @@ namespace VelreTix
         /// marks the SDK initialized at once, so a later InitializeAds call only preloads
         /// interstitial and rewarded ads and never delivers a splash.
         /// </summary>
-        public static void InitializeSplash1(Action<f> callback)
+        public static void InitializeSplash1(Action<AdmobSplashAdapter> callback)
         {
             // Admob广告Id为空直接退出
             if (string.IsNullOrEmpty(SDKConfig.AdmobSplashUnitId))
@@ -266,12 +266,12 @@ namespace VelreTix
             // The flag is set right after the call, not in the completion handler, so a second
             // call made before the SDK finishes is still rejected.
             initialized = true;
-            f splashAd = CreateSplashAd(CreateAdOptions());
+            AdmobSplashAdapter splashAd = CreateSplashAd(CreateAdOptions());
             // 初始化回调
             callback?.Invoke(splashAd);
         }
 
-        public static void InitializeSplash2(Action<f> callback)
+        public static void InitializeSplash2(Action<AdmobSplashAdapter> callback)
         {
             if (string.IsNullOrEmpty(SDKConfig.AdmobSplashUnitId))
             {
@@ -286,11 +286,11 @@ namespace VelreTix
             zZwcIEHV.Gvt_uOjd(c.a.F_7Bub_s());
             MobileAds.Initialize(OnSplashInitialized);
             initialized = true;
-            f splashAd = CreateSplashAd(CreateAdOptions());
+            AdmobSplashAdapter splashAd = CreateSplashAd(CreateAdOptions());
             callback?.Invoke(splashAd);
         }
 
-        public static void InitializeSplash3(Action<f> callback)
+        public static void InitializeSplash3(Action<AdmobSplashAdapter> callback)
         {
             if (string.IsNullOrEmpty(SDKConfig.AdmobSplashUnitId))
             {
@@ -305,11 +305,11 @@ namespace VelreTix
             zZwcIEHV.Gvt_uOjd(c.a.jcrlouZm());
             MobileAds.Initialize(OnSplashInitialized);
             initialized = true;
-            f splashAd = CreateSplashAd(CreateAdOptions());
+            AdmobSplashAdapter splashAd = CreateSplashAd(CreateAdOptions());
             callback?.Invoke(splashAd);
         }
 
-        public static void InitializeSplash4(Action<f> callback)
+        public static void InitializeSplash4(Action<AdmobSplashAdapter> callback)
         {
             if (string.IsNullOrEmpty(SDKConfig.AdmobSplashUnitId))
             {
@@ -324,11 +324,11 @@ namespace VelreTix
             zZwcIEHV.Gvt_uOjd(c.a.g8LeMovd());
             MobileAds.Initialize(OnSplashInitialized);
             initialized = true;
-            f splashAd = CreateSplashAd(CreateAdOptions());
+            AdmobSplashAdapter splashAd = CreateSplashAd(CreateAdOptions());
             callback?.Invoke(splashAd);
         }
 
-        public static void InitializeSplash5(Action<f> callback)
+        public static void InitializeSplash5(Action<AdmobSplashAdapter> callback)
         {
             if (string.IsNullOrEmpty(SDKConfig.AdmobSplashUnitId))
             {
@@ -343,11 +343,11 @@ namespace VelreTix
             zZwcIEHV.Gvt_uOjd(c.a.jcrlouZm());
             MobileAds.Initialize(OnSplashInitialized);
             initialized = true;
-            f splashAd = CreateSplashAd(CreateAdOptions());
+            AdmobSplashAdapter splashAd = CreateSplashAd(CreateAdOptions());
             callback?.Invoke(splashAd);
         }
 
-        public static void InitializeSplash6(Action<f> callback)
+        public static void InitializeSplash6(Action<AdmobSplashAdapter> callback)
         {
             if (string.IsNullOrEmpty(SDKConfig.AdmobSplashUnitId))
             {
@@ -362,11 +362,11 @@ namespace VelreTix
             zZwcIEHV.Gvt_uOjd(c.a.F_7Bub_s());
             MobileAds.Initialize(OnSplashInitialized);
             initialized = true;
-            f splashAd = CreateSplashAd(CreateAdOptions());
+            AdmobSplashAdapter splashAd = CreateSplashAd(CreateAdOptions());
             callback?.Invoke(splashAd);
         }
 
-        public static void InitializeSplash7(Action<f> callback)
+        public static void InitializeSplash7(Action<AdmobSplashAdapter> callback)
         {
             if (string.IsNullOrEmpty(SDKConfig.AdmobSplashUnitId))
             {
@@ -381,11 +381,11 @@ namespace VelreTix
             zZwcIEHV.Gvt_uOjd(c.a.H8bjU6M7());
             MobileAds.Initialize(OnSplashInitialized);
             initialized = true;
-            f splashAd = CreateSplashAd(CreateAdOptions());
+            AdmobSplashAdapter splashAd = CreateSplashAd(CreateAdOptions());
             callback?.Invoke(splashAd);
         }
 
-        public static void InitializeSplash8(Action<f> callback)
+        public static void InitializeSplash8(Action<AdmobSplashAdapter> callback)
         {
             if (string.IsNullOrEmpty(SDKConfig.AdmobSplashUnitId))
             {
@@ -400,11 +400,11 @@ namespace VelreTix
             zZwcIEHV.Gvt_uOjd(c.a.H8bjU6M7());
             MobileAds.Initialize(OnSplashInitialized);
             initialized = true;
-            f splashAd = CreateSplashAd(CreateAdOptions());
+            AdmobSplashAdapter splashAd = CreateSplashAd(CreateAdOptions());
             callback?.Invoke(splashAd);
         }
 
-        public static void InitializeSplash9(Action<f> callback)
+        public static void InitializeSplash9(Action<AdmobSplashAdapter> callback)
         {
             if (string.IsNullOrEmpty(SDKConfig.AdmobSplashUnitId))
             {
@@ -419,11 +419,11 @@ namespace VelreTix
             zZwcIEHV.Gvt_uOjd(c.a.jcrlouZm());
             MobileAds.Initialize(OnSplashInitialized);
             initialized = true;
-            f splashAd = CreateSplashAd(CreateAdOptions());
+            AdmobSplashAdapter splashAd = CreateSplashAd(CreateAdOptions());
             callback?.Invoke(splashAd);
         }
 
-        public static void InitializeSplash10(Action<f> callback)
+        public static void InitializeSplash10(Action<AdmobSplashAdapter> callback)
         {
             if (string.IsNullOrEmpty(SDKConfig.AdmobSplashUnitId))
             {
@@ -438,11 +438,11 @@ namespace VelreTix
             zZwcIEHV.Gvt_uOjd(c.a.F_7Bub_s());
             MobileAds.Initialize(OnSplashInitialized);
             initialized = true;
-            f splashAd = CreateSplashAd(CreateAdOptions());
+            AdmobSplashAdapter splashAd = CreateSplashAd(CreateAdOptions());
             callback?.Invoke(splashAd);
         }
 
-        public static void InitializeSplash11(Action<f> callback)
+        public static void InitializeSplash11(Action<AdmobSplashAdapter> callback)
         {
             if (string.IsNullOrEmpty(SDKConfig.AdmobSplashUnitId))
             {
@@ -457,11 +457,11 @@ namespace VelreTix
             zZwcIEHV.Gvt_uOjd(c.a.H8bjU6M7());
             MobileAds.Initialize(OnSplashInitialized);
             initialized = true;
-            f splashAd = CreateSplashAd(CreateAdOptions());
+            AdmobSplashAdapter splashAd = CreateSplashAd(CreateAdOptions());
             callback?.Invoke(splashAd);
         }
 
-        public static void InitializeSplash12(Action<f> callback)
+        public static void InitializeSplash12(Action<AdmobSplashAdapter> callback)
         {
             if (string.IsNullOrEmpty(SDKConfig.AdmobSplashUnitId))
             {
@@ -476,11 +476,11 @@ namespace VelreTix
             zZwcIEHV.Gvt_uOjd(c.a._8hnivkw());
             MobileAds.Initialize(OnSplashInitialized);
             initialized = true;
-            f splashAd = CreateSplashAd(CreateAdOptions());
+            AdmobSplashAdapter splashAd = CreateSplashAd(CreateAdOptions());
             callback?.Invoke(splashAd);
         }
 
-        public static void InitializeSplash13(Action<f> callback)
+        public static void InitializeSplash13(Action<AdmobSplashAdapter> callback)
         {
             if (string.IsNullOrEmpty(SDKConfig.AdmobSplashUnitId))
             {
@@ -495,11 +495,11 @@ namespace VelreTix
             zZwcIEHV.Gvt_uOjd(c.a._8hnivkw());
             MobileAds.Initialize(OnSplashInitialized);
             initialized = true;
-            f splashAd = CreateSplashAd(CreateAdOptions());
+            AdmobSplashAdapter splashAd = CreateSplashAd(CreateAdOptions());
             callback?.Invoke(splashAd);
         }
 
-        public static void InitializeSplash14(Action<f> callback)
+        public static void InitializeSplash14(Action<AdmobSplashAdapter> callback)
         {
             if (string.IsNullOrEmpty(SDKConfig.AdmobSplashUnitId))
             {
@@ -514,7 +514,7 @@ namespace VelreTix
             zZwcIEHV.Gvt_uOjd(c.a._8hnivkw());
             MobileAds.Initialize(OnSplashInitialized);
             initialized = true;
-            f splashAd = CreateSplashAd(CreateAdOptions());
+            AdmobSplashAdapter splashAd = CreateSplashAd(CreateAdOptions());
             callback?.Invoke(splashAd);
         }
 
@@ -526,7 +526,7 @@ namespace VelreTix
         /// The initialized check comes first. A repeat call therefore preloads even if Enabled has
         /// since been turned off or the device has been removed from the list.
         /// </summary>
-        public static void InitializeAds1(Action<f, E6E02u_K, upOI0mf9> callback)
+        public static void InitializeAds1(Action<AdmobSplashAdapter, AdmobInterstitialAdapter, AdmobRewardedAdapter> callback)
         {
             // 重复初始化会提前预加载广告
             if (initialized)
@@ -569,7 +569,7 @@ namespace VelreTix
             initialized = true;
         }
 
-        public static void InitializeAds2(Action<f, E6E02u_K, upOI0mf9> callback)
+        public static void InitializeAds2(Action<AdmobSplashAdapter, AdmobInterstitialAdapter, AdmobRewardedAdapter> callback)
         {
             if (initialized)
             {
@@ -603,7 +603,7 @@ namespace VelreTix
             initialized = true;
         }
 
-        public static void InitializeAds3(Action<f, E6E02u_K, upOI0mf9> callback)
+        public static void InitializeAds3(Action<AdmobSplashAdapter, AdmobInterstitialAdapter, AdmobRewardedAdapter> callback)
         {
             if (initialized)
             {
@@ -637,7 +637,7 @@ namespace VelreTix
             initialized = true;
         }
 
-        public static void InitializeAds4(Action<f, E6E02u_K, upOI0mf9> callback)
+        public static void InitializeAds4(Action<AdmobSplashAdapter, AdmobInterstitialAdapter, AdmobRewardedAdapter> callback)
         {
             if (initialized)
             {
@@ -671,7 +671,7 @@ namespace VelreTix
             initialized = true;
         }
 
-        public static void InitializeAds5(Action<f, E6E02u_K, upOI0mf9> callback)
+        public static void InitializeAds5(Action<AdmobSplashAdapter, AdmobInterstitialAdapter, AdmobRewardedAdapter> callback)
         {
             if (initialized)
             {
@@ -705,7 +705,7 @@ namespace VelreTix
             initialized = true;
         }
 
-        public static void InitializeAds6(Action<f, E6E02u_K, upOI0mf9> callback)
+        public static void InitializeAds6(Action<AdmobSplashAdapter, AdmobInterstitialAdapter, AdmobRewardedAdapter> callback)
         {
             if (initialized)
             {
@@ -739,7 +739,7 @@ namespace VelreTix
             initialized = true;
         }
 
-        public static void InitializeAds7(Action<f, E6E02u_K, upOI0mf9> callback)
+        public static void InitializeAds7(Action<AdmobSplashAdapter, AdmobInterstitialAdapter, AdmobRewardedAdapter> callback)
         {
             if (initialized)
             {
@@ -773,7 +773,7 @@ namespace VelreTix
             initialized = true;
         }
 
-        public static void InitializeAds8(Action<f, E6E02u_K, upOI0mf9> callback)
+        public static void InitializeAds8(Action<AdmobSplashAdapter, AdmobInterstitialAdapter, AdmobRewardedAdapter> callback)
         {
             if (initialized)
             {
@@ -807,7 +807,7 @@ namespace VelreTix
             initialized = true;
         }
 
-        public static void InitializeAds9(Action<f, E6E02u_K, upOI0mf9> callback)
+        public static void InitializeAds9(Action<AdmobSplashAdapter, AdmobInterstitialAdapter, AdmobRewardedAdapter> callback)
         {
             if (initialized)
             {
@@ -841,7 +841,7 @@ namespace VelreTix
             initialized = true;
         }
 
-        public static void InitializeAds10(Action<f, E6E02u_K, upOI0mf9> callback)
+        public static void InitializeAds10(Action<AdmobSplashAdapter, AdmobInterstitialAdapter, AdmobRewardedAdapter> callback)
         {
             if (initialized)
             {
@@ -875,7 +875,7 @@ namespace VelreTix
             initialized = true;
         }
 
-        public static void InitializeAds11(Action<f, E6E02u_K, upOI0mf9> callback)
+        public static void InitializeAds11(Action<AdmobSplashAdapter, AdmobInterstitialAdapter, AdmobRewardedAdapter> callback)
         {
             if (initialized)
             {
@@ -909,7 +909,7 @@ namespace VelreTix
             initialized = true;
         }
 
-        public static void InitializeAds12(Action<f, E6E02u_K, upOI0mf9> callback)
+        public static void InitializeAds12(Action<AdmobSplashAdapter, AdmobInterstitialAdapter, AdmobRewardedAdapter> callback)
         {
             if (initialized)
             {
@@ -943,7 +943,7 @@ namespace VelreTix
             initialized = true;
         }
 
-        public static void InitializeAds13(Action<f, E6E02u_K, upOI0mf9> callback)
+        public static void InitializeAds13(Action<AdmobSplashAdapter, AdmobInterstitialAdapter, AdmobRewardedAdapter> callback)
         {
             if (initialized)
             {
@@ -977,7 +977,7 @@ namespace VelreTix
             initialized = true;
         }
 
-        public static void InitializeAds14(Action<f, E6E02u_K, upOI0mf9> callback)
+        public static void InitializeAds14(Action<AdmobSplashAdapter, AdmobInterstitialAdapter, AdmobRewardedAdapter> callback)
         {
             if (initialized)
             {

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 namespace VelreTix
 {
     /// <summary>
-    /// Creates the Kwai interstitial and rewarded ads (JeQ601zk, Yb9uzMhv) and the Bigo splash (BPiI3e24)
+    /// Creates the Kwai interstitial and rewarded ads (JeQ601zk, KwaiRewardedAdapter) and the Bigo splash (BPiI3e24)
     /// from the unit ids in SDKConfig, starts their first load and hands them to the mediation. An empty id
     /// leaves its ad out.
     /// </summary>
@@ -37,7 +37,7 @@ namespace VelreTix
             }
             if (!string.IsNullOrEmpty(options.TsC4fvhj))
             {
-                Yb9uzMhv rewardedAd = new Yb9uzMhv();
+                KwaiRewardedAdapter rewardedAd = new KwaiRewardedAdapter();
                 rewardedAd.TWmRsawS(options);
                 rewardedAd.OizqDz9l();
                 rewardedAd.aln();

@@ -14,7 +14,7 @@ namespace VelreTix
         /// </summary>
         private static bool initialized;
 
-        public static void InitializeAds(Action<i25nl_jC, OxsZC3BO, y, p4hn_DV5> callback)
+        public static void InitializeAds(Action<MaxAppOpenAdapter, MaxBannerController, MaxInterstitialAdapter, MaxRewardedAdapter> callback)
         {
             if (initialized)
             {
@@ -36,7 +36,7 @@ namespace VelreTix
                 dzVijZhI = SDKConfig.MaxInterUnitId,
                 TsC4fvhj = SDKConfig.MaxVideoUnitId
             };
-            callback?.Invoke(Create<i25nl_jC>(config.JKj8BcRD, config), Create<OxsZC3BO>(config.AqMsJmct, config), Create<y>(config.dzVijZhI, config), Create<p4hn_DV5>(config.TsC4fvhj, config));
+            callback?.Invoke(Create<MaxAppOpenAdapter>(config.JKj8BcRD, config), Create<MaxBannerController>(config.AqMsJmct, config), Create<MaxInterstitialAdapter>(config.dzVijZhI, config), Create<MaxRewardedAdapter>(config.TsC4fvhj, config));
         }
 
         /// <summary>

@@ -1,7 +1,7 @@
 namespace VelreTix
 {
     /// <summary>
-    /// Kwai's switches for its adapters (JeQ601zk interstitial, Yb9uzMhv rewarded): whether Kwai's prices
+    /// Kwai's switches for its adapters (JeQ601zk interstitial, KwaiRewardedAdapter rewarded): whether Kwai's prices
     /// take part in the mediation, the floor ratio each ad reloads at after it closes (the floor is the
     /// ad-unit base price times this ratio), whether that reload is held back, and the count of Kwai ads
     /// shown, which the adapters bump after each show.

@@ -22,13 +22,13 @@ namespace VelreTix
                     MpNTzsuP.Add(provider);
                 }
             }
-            internal void OnSecondaryLoaded(HiqjHarS secondaryItem)
+            internal void OnSecondaryLoaded(VosacoRewardedAdapter secondaryItem)
             {
                 // Unlike the pair and triple handlers, there is no null check here. A null item is
                 // stored in the list as is.
                 NvfADNvy.Add(secondaryItem);
             }
-            internal void OnTripleLoaded(f provider, E6E02u_K primaryItem, upOI0mf9 secondaryItem)
+            internal void OnTripleLoaded(AdmobSplashAdapter provider, AdmobInterstitialAdapter primaryItem, AdmobRewardedAdapter secondaryItem)
             {
                 // Each argument is checked on its own, so a partial set still records whatever is
                 // non-null.
@@ -53,19 +53,19 @@ namespace VelreTix
                 yOJfpQ9E.AddRange(primaryItems);
                 NvfADNvy.AddRange(secondaryItems);
             }
-            internal void OnPrimaryLoaded(KkPul9Ab primaryItem)
+            internal void OnPrimaryLoaded(VosacoInterstitialAdapter primaryItem)
             {
                 // There is no null check here, so a null primaryItem is added to yOJfpQ9E.
                 yOJfpQ9E.Add(primaryItem);
             }
-            internal void OnProviderLoaded(f provider)
+            internal void OnProviderLoaded(AdmobSplashAdapter provider)
             {
                 if (provider != null)
                 {
                     MpNTzsuP.Add(provider);
                 }
             }
-            internal void OnPrimaryLoaded2(KkPul9Ab primaryItem)
+            internal void OnPrimaryLoaded2(VosacoInterstitialAdapter primaryItem)
             {
                 yOJfpQ9E.Add(primaryItem);
             }
@@ -103,15 +103,15 @@ namespace VelreTix
                 yOJfpQ9E.AddRange(primaryItems);
                 NvfADNvy.AddRange(secondaryItems);
             }
-            internal void OnPrimaryLoaded3(KkPul9Ab primaryItem)
+            internal void OnPrimaryLoaded3(VosacoInterstitialAdapter primaryItem)
             {
                 yOJfpQ9E.Add(primaryItem);
             }
-            internal void OnSecondaryLoaded2(HiqjHarS secondaryItem)
+            internal void OnSecondaryLoaded2(VosacoRewardedAdapter secondaryItem)
             {
                 NvfADNvy.Add(secondaryItem);
             }
-            internal void OnSecondaryLoaded3(HiqjHarS secondaryItem)
+            internal void OnSecondaryLoaded3(VosacoRewardedAdapter secondaryItem)
             {
                 NvfADNvy.Add(secondaryItem);
             }
@@ -149,7 +149,7 @@ namespace VelreTix
                 yOJfpQ9E.AddRange(primaryItems);
                 NvfADNvy.AddRange(secondaryItems);
             }
-            internal void OnFullSetLoaded(i25nl_jC provider, OxsZC3BO extraItem, y primaryItem, p4hn_DV5 secondaryItem)
+            internal void OnFullSetLoaded(MaxAppOpenAdapter provider, MaxBannerController extraItem, MaxInterstitialAdapter primaryItem, MaxRewardedAdapter secondaryItem)
             {
                 // This call runs first and always runs, even when all four arguments are null.
                 // Only the list additions below are guarded.
@@ -173,7 +173,7 @@ namespace VelreTix
                     NvfADNvy.Add(secondaryItem);
                 }
             }
-            internal void OnFullSetLoaded2(i25nl_jC provider, OxsZC3BO extraItem, y primaryItem, p4hn_DV5 secondaryItem)
+            internal void OnFullSetLoaded2(MaxAppOpenAdapter provider, MaxBannerController extraItem, MaxInterstitialAdapter primaryItem, MaxRewardedAdapter secondaryItem)
             {
                 // This call runs first and always runs, even when all four arguments are null.
                 // Only the list additions below are guarded.
@@ -219,7 +219,7 @@ namespace VelreTix
                 yOJfpQ9E.AddRange(primaryItems);
                 NvfADNvy.AddRange(secondaryItems);
             }
-            internal void OnSecondaryLoaded4(HiqjHarS secondaryItem)
+            internal void OnSecondaryLoaded4(VosacoRewardedAdapter secondaryItem)
             {
                 NvfADNvy.Add(secondaryItem);
             }
@@ -246,7 +246,7 @@ namespace VelreTix
             public AdLoadHandlers()
             {
             }
-            internal void OnProviderLoaded2(f provider)
+            internal void OnProviderLoaded2(AdmobSplashAdapter provider)
             {
                 if (provider != null)
                 {
@@ -290,7 +290,7 @@ namespace VelreTix
                     foV36DB1();
                 }
             }
-            internal void OnSecondaryLoaded5(HiqjHarS secondaryItem)
+            internal void OnSecondaryLoaded5(VosacoRewardedAdapter secondaryItem)
             {
                 NvfADNvy.Add(secondaryItem);
             }

@@ -119,7 +119,7 @@ namespace VelreTix
 
         public static void ShowAdmobInter(string placement, Action hide)
         {
-            ShowInter(yOJfpQ9E.OfType<E6E02u_K>(), placement, hide);
+            ShowInter(yOJfpQ9E.OfType<AdmobInterstitialAdapter>(), placement, hide);
         }
 
         public static void ckbCERt8(string placement, Action hide)
@@ -155,7 +155,7 @@ namespace VelreTix
             /// Registers any mix of init item, adapter and listener. Null arguments are skipped, so
             /// a caller can pass only the parts it has.
             /// </summary>
-            internal void Vb07w8p3(f initItem, E6E02u_K adapter, upOI0mf9 listener)
+            internal void Vb07w8p3(AdmobSplashAdapter initItem, AdmobInterstitialAdapter adapter, AdmobRewardedAdapter listener)
             {
                 if (initItem != null)
                 {
@@ -175,7 +175,7 @@ namespace VelreTix
             /// A null init item is ignored rather than stored, so the init registry holds no null
             /// entries from this path.
             /// </summary>
-            internal void s87nfutL(f initItem)
+            internal void s87nfutL(AdmobSplashAdapter initItem)
             {
                 if (initItem != null)
                 {
@@ -200,7 +200,7 @@ namespace VelreTix
             /// There is no null check here, unlike the single-item methods that guard against null.
             /// A null adapter is stored in the registry as a null entry.
             /// </summary>
-            internal void q7sQCcle(KkPul9Ab adapter)
+            internal void q7sQCcle(VosacoInterstitialAdapter adapter)
             {
                 yOJfpQ9E.Add(adapter);
             }
@@ -210,7 +210,7 @@ namespace VelreTix
             /// without error. The three registrations are independent, so any subset of the
             /// arguments can be supplied.
             /// </summary>
-            internal void T3kQOdBp(i25nl_jC initItem, OxsZC3BO configItem, y adapter, p4hn_DV5 listener)
+            internal void T3kQOdBp(MaxAppOpenAdapter initItem, MaxBannerController configItem, MaxInterstitialAdapter adapter, MaxRewardedAdapter listener)
             {
                 // The stage is logged before anything is added, so the log line appears even when
                 // all four arguments are null and nothing gets registered.
@@ -233,7 +233,7 @@ namespace VelreTix
                 }
             }
 
-            internal void dlcE12bi(KkPul9Ab adapter)
+            internal void dlcE12bi(VosacoInterstitialAdapter adapter)
             {
                 yOJfpQ9E.Add(adapter);
             }
@@ -254,12 +254,12 @@ namespace VelreTix
             /// There is no null check. A null listener is added to the registry as is, so code that
             /// walks the listener registry can meet null entries.
             /// </summary>
-            internal void zNuOZEoy(HiqjHarS listener)
+            internal void zNuOZEoy(VosacoRewardedAdapter listener)
             {
                 NvfADNvy.Add(listener);
             }
 
-            internal void bxg(f initItem)
+            internal void bxg(AdmobSplashAdapter initItem)
             {
                 if (initItem != null)
                 {
@@ -267,7 +267,7 @@ namespace VelreTix
                 }
             }
 
-            internal void p_EB4Dbc(HiqjHarS listener)
+            internal void p_EB4Dbc(VosacoRewardedAdapter listener)
             {
                 NvfADNvy.Add(listener);
             }
@@ -290,7 +290,7 @@ namespace VelreTix
                 }
             }
 
-            internal void LVmk4BXw(f initItem)
+            internal void LVmk4BXw(AdmobSplashAdapter initItem)
             {
                 if (initItem != null)
                 {
@@ -303,7 +303,7 @@ namespace VelreTix
             /// value first. The log only marks which stage ran; the registries receive the same
             /// items either way.
             /// </summary>
-            internal void UlYj_Ngf(i25nl_jC initItem, OxsZC3BO configItem, y adapter, p4hn_DV5 listener)
+            internal void UlYj_Ngf(MaxAppOpenAdapter initItem, MaxBannerController configItem, MaxInterstitialAdapter adapter, MaxRewardedAdapter listener)
             {
                 zZwcIEHV.Gvt_uOjd(c.a.dQOt8NDk());
                 if (initItem != null)
@@ -324,7 +324,7 @@ namespace VelreTix
                 }
             }
 
-            internal void uC3LW9BZ(f initItem)
+            internal void uC3LW9BZ(AdmobSplashAdapter initItem)
             {
                 if (initItem != null)
                 {
@@ -338,7 +338,7 @@ namespace VelreTix
                 NvfADNvy.AddRange(listeners);
             }
 
-            internal void sY6HS60B(KkPul9Ab adapter)
+            internal void sY6HS60B(VosacoInterstitialAdapter adapter)
             {
                 yOJfpQ9E.Add(adapter);
             }
@@ -355,7 +355,7 @@ namespace VelreTix
                 NvfADNvy.AddRange(listeners);
             }
 
-            internal void z_FveWv2(i25nl_jC initItem, OxsZC3BO configItem, y adapter, p4hn_DV5 listener)
+            internal void z_FveWv2(MaxAppOpenAdapter initItem, MaxBannerController configItem, MaxInterstitialAdapter adapter, MaxRewardedAdapter listener)
             {
                 zZwcIEHV.Gvt_uOjd(c.a.dGvoRIes());
                 if (initItem != null)
@@ -376,7 +376,7 @@ namespace VelreTix
                 }
             }
 
-            internal void XSsp4OHW(i25nl_jC initItem, OxsZC3BO configItem, y adapter, p4hn_DV5 listener)
+            internal void XSsp4OHW(MaxAppOpenAdapter initItem, MaxBannerController configItem, MaxInterstitialAdapter adapter, MaxRewardedAdapter listener)
             {
                 zZwcIEHV.Gvt_uOjd(c.a.gPOo3sSI());
                 if (initItem != null)
@@ -397,7 +397,7 @@ namespace VelreTix
                 }
             }
 
-            internal void bxh(i25nl_jC initItem, OxsZC3BO configItem, y adapter, p4hn_DV5 listener)
+            internal void bxh(MaxAppOpenAdapter initItem, MaxBannerController configItem, MaxInterstitialAdapter adapter, MaxRewardedAdapter listener)
             {
                 // This logs the same stage value as several sibling methods, so the log line alone
                 // cannot tell which of them ran.
@@ -420,7 +420,7 @@ namespace VelreTix
                 }
             }
 
-            internal void zxjYe50O(i25nl_jC initItem, OxsZC3BO configItem, y adapter, p4hn_DV5 listener)
+            internal void zxjYe50O(MaxAppOpenAdapter initItem, MaxBannerController configItem, MaxInterstitialAdapter adapter, MaxRewardedAdapter listener)
             {
                 zZwcIEHV.Gvt_uOjd(c.a.gPOo3sSI());
                 if (initItem != null)
@@ -479,17 +479,17 @@ namespace VelreTix
                 }
             }
 
-            internal void kqt1Twwg(HiqjHarS listener)
+            internal void kqt1Twwg(VosacoRewardedAdapter listener)
             {
                 NvfADNvy.Add(listener);
             }
 
-            internal void BJ8jT0l_(HiqjHarS listener)
+            internal void BJ8jT0l_(VosacoRewardedAdapter listener)
             {
                 NvfADNvy.Add(listener);
             }
 
-            internal void B4h310_p(f initItem)
+            internal void B4h310_p(AdmobSplashAdapter initItem)
             {
                 if (initItem != null)
                 {
@@ -503,12 +503,12 @@ namespace VelreTix
                 NvfADNvy.AddRange(listeners);
             }
 
-            internal void bxi(KkPul9Ab adapter)
+            internal void bxi(VosacoInterstitialAdapter adapter)
             {
                 yOJfpQ9E.Add(adapter);
             }
 
-            internal void sVltxBmX(KkPul9Ab adapter)
+            internal void sVltxBmX(VosacoInterstitialAdapter adapter)
             {
                 yOJfpQ9E.Add(adapter);
             }
@@ -519,7 +519,7 @@ namespace VelreTix
                 NvfADNvy.AddRange(listeners);
             }
 
-            internal void GBQPQRv0(i25nl_jC initItem, OxsZC3BO configItem, y adapter, p4hn_DV5 listener)
+            internal void GBQPQRv0(MaxAppOpenAdapter initItem, MaxBannerController configItem, MaxInterstitialAdapter adapter, MaxRewardedAdapter listener)
             {
                 zZwcIEHV.Gvt_uOjd(c.a.dQOt8NDk());
                 if (initItem != null)
@@ -546,7 +546,7 @@ namespace VelreTix
                 NvfADNvy.AddRange(listeners);
             }
 
-            internal void bxj(f initItem)
+            internal void bxj(AdmobSplashAdapter initItem)
             {
                 if (initItem != null)
                 {
@@ -554,7 +554,7 @@ namespace VelreTix
                 }
             }
 
-            internal void bxk(i25nl_jC initItem, OxsZC3BO configItem, y adapter, p4hn_DV5 listener)
+            internal void bxk(MaxAppOpenAdapter initItem, MaxBannerController configItem, MaxInterstitialAdapter adapter, MaxRewardedAdapter listener)
             {
                 zZwcIEHV.Gvt_uOjd(c.a.VrVOU6pq());
                 if (initItem != null)
@@ -581,7 +581,7 @@ namespace VelreTix
                 NvfADNvy.AddRange(listeners);
             }
 
-            internal void aasFHFZQ(i25nl_jC initItem, OxsZC3BO configItem, y adapter, p4hn_DV5 listener)
+            internal void aasFHFZQ(MaxAppOpenAdapter initItem, MaxBannerController configItem, MaxInterstitialAdapter adapter, MaxRewardedAdapter listener)
             {
                 zZwcIEHV.Gvt_uOjd(c.a.VrVOU6pq());
                 if (initItem != null)
@@ -602,7 +602,7 @@ namespace VelreTix
                 }
             }
 
-            internal void lka4R_bA(i25nl_jC initItem, OxsZC3BO configItem, y adapter, p4hn_DV5 listener)
+            internal void lka4R_bA(MaxAppOpenAdapter initItem, MaxBannerController configItem, MaxInterstitialAdapter adapter, MaxRewardedAdapter listener)
             {
                 zZwcIEHV.Gvt_uOjd(c.a.dGvoRIes());
                 if (initItem != null)
@@ -645,7 +645,7 @@ namespace VelreTix
                 NvfADNvy.AddRange(listeners);
             }
 
-            internal void iqFAH_cz(i25nl_jC initItem, OxsZC3BO configItem, y adapter, p4hn_DV5 listener)
+            internal void iqFAH_cz(MaxAppOpenAdapter initItem, MaxBannerController configItem, MaxInterstitialAdapter adapter, MaxRewardedAdapter listener)
             {
                 zZwcIEHV.Gvt_uOjd(c.a.dGvoRIes());
                 if (initItem != null)
@@ -666,12 +666,12 @@ namespace VelreTix
                 }
             }
 
-            internal void uCuo8IQ0(HiqjHarS listener)
+            internal void uCuo8IQ0(VosacoRewardedAdapter listener)
             {
                 NvfADNvy.Add(listener);
             }
 
-            internal void Hs4XFyPW(i25nl_jC initItem, OxsZC3BO configItem, y adapter, p4hn_DV5 listener)
+            internal void Hs4XFyPW(MaxAppOpenAdapter initItem, MaxBannerController configItem, MaxInterstitialAdapter adapter, MaxRewardedAdapter listener)
             {
                 zZwcIEHV.Gvt_uOjd(c.a.gPOo3sSI());
                 if (initItem != null)
@@ -718,7 +718,7 @@ namespace VelreTix
                 NvfADNvy.AddRange(listeners);
             }
 
-            internal void bxl(f initItem)
+            internal void bxl(AdmobSplashAdapter initItem)
             {
                 if (initItem != null)
                 {
@@ -732,12 +732,12 @@ namespace VelreTix
                 NvfADNvy.AddRange(listeners);
             }
 
-            internal void yTJAgbsT(HiqjHarS listener)
+            internal void yTJAgbsT(VosacoRewardedAdapter listener)
             {
                 NvfADNvy.Add(listener);
             }
 
-            internal void xDgDUtA3(i25nl_jC initItem, OxsZC3BO configItem, y adapter, p4hn_DV5 listener)
+            internal void xDgDUtA3(MaxAppOpenAdapter initItem, MaxBannerController configItem, MaxInterstitialAdapter adapter, MaxRewardedAdapter listener)
             {
                 zZwcIEHV.Gvt_uOjd(c.a.gPOo3sSI());
                 if (initItem != null)

@@ -29,9 +29,9 @@ namespace VelreTix
 
         private static string secondAdUnitId;
 
-        private static KkPul9Ab firstAd;
+        private static VosacoInterstitialAdapter firstAd;
 
-        private static HiqjHarS secondAd;
+        private static VosacoRewardedAdapter secondAd;
 
         /// <summary>
         /// An empty list means no region filter. Allowed-region checks pass for every region until
@@ -52,7 +52,7 @@ namespace VelreTix
         /// successful call creates new ad objects and replaces the stored ones. Earlier objects
         /// stay subscribed to their events and keep reporting.
         /// </summary>
-        public static void p2qeXgoz(System.Action<KkPul9Ab> onFirstAdReady, System.Action<HiqjHarS> onSecondAdReady)
+        public static void p2qeXgoz(System.Action<VosacoInterstitialAdapter> onFirstAdReady, System.Action<VosacoRewardedAdapter> onSecondAdReady)
         {
             // The enabled check comes first, so a disabled app never reaches the region or key
             // checks and never logs about them.
@@ -106,7 +106,7 @@ namespace VelreTix
                     };
                     if (!string.IsNullOrEmpty(ddz))
                     {
-                        KkPul9Ab ad = new KkPul9Ab();
+                        VosacoInterstitialAdapter ad = new VosacoInterstitialAdapter();
                         ad.TWmRsawS(objA);
                         // The ready callback runs before the event handler is attached. Any event
                         // raised inside the callback is therefore not reported.
@@ -128,7 +128,7 @@ namespace VelreTix
                     }
                     if (!string.IsNullOrEmpty(I5j86ipr))
                     {
-                        HiqjHarS st = new HiqjHarS();
+                        VosacoRewardedAdapter st = new VosacoRewardedAdapter();
                         st.TWmRsawS(objA);
                         st.OizqDz9l();
                         onSecondAdReady?.Invoke(st);
@@ -150,7 +150,7 @@ namespace VelreTix
         /// Behaves the same as the first init entry point: same guards, same order, same effect on
         /// shared state.
         /// </summary>
-        public static void bpeFp6fA(System.Action<KkPul9Ab> onFirstAdReady, System.Action<HiqjHarS> onSecondAdReady)
+        public static void bpeFp6fA(System.Action<VosacoInterstitialAdapter> onFirstAdReady, System.Action<VosacoRewardedAdapter> onSecondAdReady)
         {
             if (!_WYORTcl)
             {
@@ -194,7 +194,7 @@ namespace VelreTix
                     };
                     if (!string.IsNullOrEmpty(ddz))
                     {
-                        KkPul9Ab ad = new KkPul9Ab();
+                        VosacoInterstitialAdapter ad = new VosacoInterstitialAdapter();
                         ad.TWmRsawS(objA);
                         ad.OizqDz9l();
                         onFirstAdReady?.Invoke(ad);
@@ -210,7 +210,7 @@ namespace VelreTix
                     }
                     if (!string.IsNullOrEmpty(I5j86ipr))
                     {
-                        HiqjHarS st = new HiqjHarS();
+                        VosacoRewardedAdapter st = new VosacoRewardedAdapter();
                         st.TWmRsawS(objA);
                         st.OizqDz9l();
                         onSecondAdReady?.Invoke(st);
@@ -232,7 +232,7 @@ namespace VelreTix
         /// Behaves the same as the first init entry point: same guards, same order, same effect on
         /// shared state.
         /// </summary>
-        public static void bsc(System.Action<KkPul9Ab> onFirstAdReady, System.Action<HiqjHarS> onSecondAdReady)
+        public static void bsc(System.Action<VosacoInterstitialAdapter> onFirstAdReady, System.Action<VosacoRewardedAdapter> onSecondAdReady)
         {
             if (!_WYORTcl)
             {
@@ -276,7 +276,7 @@ namespace VelreTix
                     };
                     if (!string.IsNullOrEmpty(ddz))
                     {
-                        KkPul9Ab ad = new KkPul9Ab();
+                        VosacoInterstitialAdapter ad = new VosacoInterstitialAdapter();
                         ad.TWmRsawS(objA);
                         ad.OizqDz9l();
                         onFirstAdReady?.Invoke(ad);
@@ -292,7 +292,7 @@ namespace VelreTix
                     }
                     if (!string.IsNullOrEmpty(I5j86ipr))
                     {
-                        HiqjHarS st = new HiqjHarS();
+                        VosacoRewardedAdapter st = new VosacoRewardedAdapter();
                         st.TWmRsawS(objA);
                         st.OizqDz9l();
                         onSecondAdReady?.Invoke(st);
@@ -314,7 +314,7 @@ namespace VelreTix
         /// Behaves the same as the first init entry point: same guards, same order, same effect on
         /// shared state.
         /// </summary>
-        public static void bsw(System.Action<KkPul9Ab> onFirstAdReady, System.Action<HiqjHarS> onSecondAdReady)
+        public static void bsw(System.Action<VosacoInterstitialAdapter> onFirstAdReady, System.Action<VosacoRewardedAdapter> onSecondAdReady)
         {
             if (!_WYORTcl)
             {
@@ -358,7 +358,7 @@ namespace VelreTix
                     };
                     if (!string.IsNullOrEmpty(ddz))
                     {
-                        KkPul9Ab ad = new KkPul9Ab();
+                        VosacoInterstitialAdapter ad = new VosacoInterstitialAdapter();
                         ad.TWmRsawS(objA);
                         ad.OizqDz9l();
                         onFirstAdReady?.Invoke(ad);
@@ -374,7 +374,7 @@ namespace VelreTix
                     }
                     if (!string.IsNullOrEmpty(I5j86ipr))
                     {
-                        HiqjHarS st = new HiqjHarS();
+                        VosacoRewardedAdapter st = new VosacoRewardedAdapter();
                         st.TWmRsawS(objA);
                         st.OizqDz9l();
                         onSecondAdReady?.Invoke(st);
@@ -396,7 +396,7 @@ namespace VelreTix
         /// Behaves the same as the first init entry point: same guards, same order, same effect on
         /// shared state.
         /// </summary>
-        public static void kolunqqQ(System.Action<KkPul9Ab> onFirstAdReady, System.Action<HiqjHarS> onSecondAdReady)
+        public static void kolunqqQ(System.Action<VosacoInterstitialAdapter> onFirstAdReady, System.Action<VosacoRewardedAdapter> onSecondAdReady)
         {
             if (!_WYORTcl)
             {
@@ -440,7 +440,7 @@ namespace VelreTix
                     };
                     if (!string.IsNullOrEmpty(ddz))
                     {
-                        KkPul9Ab ad = new KkPul9Ab();
+                        VosacoInterstitialAdapter ad = new VosacoInterstitialAdapter();
                         ad.TWmRsawS(objA);
                         ad.OizqDz9l();
                         onFirstAdReady?.Invoke(ad);
@@ -456,7 +456,7 @@ namespace VelreTix
                     }
                     if (!string.IsNullOrEmpty(I5j86ipr))
                     {
-                        HiqjHarS st = new HiqjHarS();
+                        VosacoRewardedAdapter st = new VosacoRewardedAdapter();
                         st.TWmRsawS(objA);
                         st.OizqDz9l();
                         onSecondAdReady?.Invoke(st);
@@ -517,7 +517,7 @@ namespace VelreTix
                 firstAdUnitId = value;
             }
         }
-        public static HiqjHarS uOmB9ymp
+        public static VosacoRewardedAdapter uOmB9ymp
         {
             get
             {
@@ -561,7 +561,7 @@ namespace VelreTix
                 initParam1 = value;
             }
         }
-        public static KkPul9Ab EefBzFsN
+        public static VosacoInterstitialAdapter EefBzFsN
         {
             get
             {
@@ -1594,152 +1594,152 @@ namespace VelreTix
             secondAdUnitId = value;
         }
 
-        public static KkPul9Ab wusTdd8j()
+        public static VosacoInterstitialAdapter wusTdd8j()
         {
             return firstAd;
         }
 
-        public static KkPul9Ab KsRXKaNq()
+        public static VosacoInterstitialAdapter KsRXKaNq()
         {
             return firstAd;
         }
 
-        public static KkPul9Ab fn25QjSK()
+        public static VosacoInterstitialAdapter fn25QjSK()
         {
             return firstAd;
         }
 
-        public static KkPul9Ab N9BZfVCi()
+        public static VosacoInterstitialAdapter N9BZfVCi()
         {
             return firstAd;
         }
 
-        public static KkPul9Ab ibq6qtUp()
+        public static VosacoInterstitialAdapter ibq6qtUp()
         {
             return firstAd;
         }
 
-        public static KkPul9Ab ewAPGMev()
+        public static VosacoInterstitialAdapter ewAPGMev()
         {
             return firstAd;
         }
 
-        public static KkPul9Ab Upo6P1yT()
+        public static VosacoInterstitialAdapter Upo6P1yT()
         {
             return firstAd;
         }
 
-        public static KkPul9Ab pwTyaWr7()
+        public static VosacoInterstitialAdapter pwTyaWr7()
         {
             return firstAd;
         }
 
-        public static KkPul9Ab bsr()
+        public static VosacoInterstitialAdapter bsr()
         {
             return firstAd;
         }
 
-        public static KkPul9Ab yX9sgchg()
+        public static VosacoInterstitialAdapter yX9sgchg()
         {
             return firstAd;
         }
 
-        public static KkPul9Ab lCqDSjWW()
+        public static VosacoInterstitialAdapter lCqDSjWW()
         {
             return firstAd;
         }
 
-        public static KkPul9Ab brw()
+        public static VosacoInterstitialAdapter brw()
         {
             return firstAd;
         }
 
-        public static void A3hjFQtj(KkPul9Ab value)
+        public static void A3hjFQtj(VosacoInterstitialAdapter value)
         {
             firstAd = value;
         }
 
-        public static void jJ8QNgzs(KkPul9Ab value)
+        public static void jJ8QNgzs(VosacoInterstitialAdapter value)
         {
             firstAd = value;
         }
 
-        public static void bsz(KkPul9Ab value)
+        public static void bsz(VosacoInterstitialAdapter value)
         {
             firstAd = value;
         }
 
-        public static void mSDjWzxS(HiqjHarS value)
+        public static void mSDjWzxS(VosacoRewardedAdapter value)
         {
             secondAd = value;
         }
 
-        public static void th18KGKD(HiqjHarS value)
+        public static void th18KGKD(VosacoRewardedAdapter value)
         {
             secondAd = value;
         }
 
-        public static void jtCVckHU(HiqjHarS value)
+        public static void jtCVckHU(VosacoRewardedAdapter value)
         {
             secondAd = value;
         }
 
-        public static void yBHJfktP(HiqjHarS value)
+        public static void yBHJfktP(VosacoRewardedAdapter value)
         {
             secondAd = value;
         }
 
-        public static void _ivxnwaS(HiqjHarS value)
+        public static void _ivxnwaS(VosacoRewardedAdapter value)
         {
             secondAd = value;
         }
 
-        public static void LrjpJiZI(HiqjHarS value)
+        public static void LrjpJiZI(VosacoRewardedAdapter value)
         {
             secondAd = value;
         }
 
-        public static void Wb1WE41h(HiqjHarS value)
+        public static void Wb1WE41h(VosacoRewardedAdapter value)
         {
             secondAd = value;
         }
 
-        public static void brq(HiqjHarS value)
+        public static void brq(VosacoRewardedAdapter value)
         {
             secondAd = value;
         }
 
-        public static void JqkRt6Bp(HiqjHarS value)
+        public static void JqkRt6Bp(VosacoRewardedAdapter value)
         {
             secondAd = value;
         }
 
-        public static void bsy(HiqjHarS value)
+        public static void bsy(VosacoRewardedAdapter value)
         {
             secondAd = value;
         }
 
-        public static HiqjHarS _Fvj4XPQ()
+        public static VosacoRewardedAdapter _Fvj4XPQ()
         {
             return secondAd;
         }
 
-        public static HiqjHarS YR7vmSeo()
+        public static VosacoRewardedAdapter YR7vmSeo()
         {
             return secondAd;
         }
 
-        public static HiqjHarS o7yK1cjs()
+        public static VosacoRewardedAdapter o7yK1cjs()
         {
             return secondAd;
         }
 
-        public static HiqjHarS btd()
+        public static VosacoRewardedAdapter btd()
         {
             return secondAd;
         }
 
-        public static HiqjHarS jBwAOObP()
+        public static VosacoRewardedAdapter jBwAOObP()
         {
             return secondAd;
         }

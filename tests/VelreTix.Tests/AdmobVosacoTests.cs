@@ -38,11 +38,11 @@ namespace VelreTix.Tests
             j6C8atiF.KIJW6vz0(new Dictionary<string, object> { [nameof(c.a.S6sD22_t)] = regions });
         }
 
-        static (f, E6E02u_K, upOI0mf9, KkPul9Ab, HiqjHarS) LoadedAds()
+        static (AdmobSplashAdapter, AdmobInterstitialAdapter, AdmobRewardedAdapter, VosacoInterstitialAdapter, VosacoRewardedAdapter) LoadedAds()
         {
             FreshAdmob();
             VosacoConfig("");
-            f splash = null; E6E02u_K inter = null; upOI0mf9 reward = null; KkPul9Ab vInter = null; HiqjHarS vReward = null;
+            AdmobSplashAdapter splash = null; AdmobInterstitialAdapter inter = null; AdmobRewardedAdapter reward = null; VosacoInterstitialAdapter vInter = null; VosacoRewardedAdapter vReward = null;
             AdmobManager.InitializeAds1((s, i, r) => { splash = s; inter = i; reward = r; });
             j6C8atiF.p2qeXgoz(i => vInter = i, r => vReward = r);
             Assert.True(Engine.RunUntil(() => splash != null && vInter != null && splash.HTIHfMwk() && inter.HTIHfMwk() && reward.HTIHfMwk() && vInter.HTIHfMwk() && vReward.HTIHfMwk(), 1f));
@@ -53,8 +53,8 @@ namespace VelreTix.Tests
         public void InitializeAdsHoldsBackAsConfigSaysThenHandsLoadedAdsOnceMobileAdsIsReady()
         {
             FreshAdmob();
-            var got = new List<(f, E6E02u_K, upOI0mf9)>();
-            Action<f, E6E02u_K, upOI0mf9> callback = (s, i, r) => got.Add((s, i, r));
+            var got = new List<(AdmobSplashAdapter, AdmobInterstitialAdapter, AdmobRewardedAdapter)>();
+            Action<AdmobSplashAdapter, AdmobInterstitialAdapter, AdmobRewardedAdapter> callback = (s, i, r) => got.Add((s, i, r));
 
             // An allow-list without this app, then ads switched off: no start either time.
             AdmobManager.ApplyConfig1(new Dictionary<string, object> { [Apps] = "com.other.game；com.third" });
@@ -80,8 +80,8 @@ namespace VelreTix.Tests
         [Fact]
         public void P2qeXgozRefusesOutsideTheAllowedRegionsElseHandsOnLoadedAds()
         {
-            KkPul9Ab inter = null;
-            HiqjHarS reward = null;
+            VosacoInterstitialAdapter inter = null;
+            VosacoRewardedAdapter reward = null;
             VosacoConfig("US,BR");
             j6C8atiF.p2qeXgoz(i => inter = i, r => reward = r);
             Engine.Run(0.2f);

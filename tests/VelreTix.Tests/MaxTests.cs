@@ -11,9 +11,9 @@ namespace VelreTix.Tests
     public class MaxTests
     {
         // MAX starts once per process: every test uses the slots this one start handed on.
-        static readonly (i25nl_jC appOpen, OxsZC3BO banner, y inter, p4hn_DV5 rewarded) ads = Start();
+        static readonly (MaxAppOpenAdapter appOpen, MaxBannerController banner, MaxInterstitialAdapter inter, MaxRewardedAdapter rewarded) ads = Start();
 
-        static (i25nl_jC, OxsZC3BO, y, p4hn_DV5) Start()
+        static (MaxAppOpenAdapter, MaxBannerController, MaxInterstitialAdapter, MaxRewardedAdapter) Start()
         {
             SDKConfig.MaxSdkKey = "max-key";
             SDKConfig.MaxAppOpenUnitId = "open-unit";
@@ -21,7 +21,7 @@ namespace VelreTix.Tests
             SDKConfig.MaxInterUnitId = "inter-unit";
             SDKConfig.MaxVideoUnitId = "video-unit";
             MaxSdkAndroid.StandInRevenue = 0.001;
-            (i25nl_jC, OxsZC3BO, y, p4hn_DV5) got = default;
+            (MaxAppOpenAdapter, MaxBannerController, MaxInterstitialAdapter, MaxRewardedAdapter) got = default;
             MaxManager.InitializeAds((a, b, c, d) => got = (a, b, c, d));
             return got;
         }
@@ -34,7 +34,7 @@ namespace VelreTix.Tests
         [Fact]
         public void BannerIsCreatedLoadedShownAndHiddenAndItsRevenueIsHandled()
         {
-            OxsZC3BO banner = ads.banner;
+            MaxBannerController banner = ads.banner;
             try
             {
                 using (var log = new ConsoleCapture())

@@ -8,7 +8,7 @@ namespace VelreTix
     /// AdMob interstitial slot: loads through GoogleMobileAds, shows for a placement, raises OxAX4P3z
     /// when the shown ad is paid, calls back on close and loads the next one.
     /// </summary>
-    public class E6E02u_K : IInterstitialSlot, IAdAdapter
+    public class AdmobInterstitialAdapter : IInterstitialSlot, IAdAdapter
     {
         public event Action OxAX4P3z;
 
@@ -73,7 +73,7 @@ namespace VelreTix
 
         public string jXTB7eYP()
         {
-            return nameof(E6E02u_K);
+            return nameof(AdmobInterstitialAdapter);
         }
 
         public void rZdPjBfi(AuctionResult result)

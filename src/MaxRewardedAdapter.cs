@@ -1,25 +1,23 @@
 using System;
-using GoogleMobileAds.Api;
+using System.Globalization;
 using Newtonsoft.Json;
 
 namespace VelreTix
 {
     /// <summary>
-    /// AdMob rewarded slot: loads through GoogleMobileAds, shows for a placement, raises Gk3eIHOX when
-    /// the shown ad is paid, answers whether the reward was earned, calls back on close and loads the
-    /// next one.
+    /// MAX rewarded slot: loads through MaxSdkAndroidBridge, shows for a placement, reports the
+    /// impression and the paid revenue, answers whether the reward was earned, calls back on close and
+    /// loads the next one.
     /// </summary>
-    public class upOI0mf9 : IRewardedSlot, IAdAdapter
+    public class MaxRewardedAdapter : IRewardedSlot, IAdAdapter
     {
-        public event Action Gk3eIHOX;
-
         private AdUnitConfig adConfig;
 
         private AdapterAdInfo adInfo;
 
-        private RewardedAd rewardedAd;
-
         private bool loading;
+
+        private string placementName = string.Empty;
 
         private Action<bool> rewardCallback;
 
@@ -29,7 +27,7 @@ namespace VelreTix
         {
             zZwcIEHV.Gvt_uOjd(jXTB7eYP() + config.y1Hpruq9());
             adConfig = config;
-            adInfo = new AdapterAdInfo(BJKUwn1w.wk9S4AdV)
+            adInfo = new AdapterAdInfo(c.a.PQvYJv4Q())
             {
                 Q4sPBO__ = config.TsC4fvhj,
                 ghWlcSjp = n.o.umemPtRK,
@@ -37,31 +35,24 @@ namespace VelreTix
                 BHHpReMq = n.mjdxxCmc.f1NRqh0i,
                 WmUT0H6R = config.bpg
             };
+            MaxSdkCallbacks.Rewarded.OnAdLoadedEvent += OnLoaded;
+            MaxSdkCallbacks.Rewarded.OnAdLoadFailedEvent += OnLoadFailed;
+            MaxSdkCallbacks.Rewarded.OnAdDisplayedEvent += OnDisplayed;
+            MaxSdkCallbacks.Rewarded.OnAdRevenuePaidEvent += OnRevenuePaid;
+            MaxSdkCallbacks.Rewarded.OnAdReceivedRewardEvent += OnReward;
+            MaxSdkCallbacks.Rewarded.OnAdHiddenEvent += OnHidden;
         }
 
         public void OizqDz9l()
         {
             loading = true;
             adInfo.n0YDig3V = DeviceValues.NewId1();
-            RewardedAd.Load(adConfig.TsC4fvhj, new AdRequest(), (ad, error) =>
-            {
-                loading = false;
-                if (error != null)
-                {
-                    zZwcIEHV.Gvt_uOjd(jXTB7eYP() + error.GetMessage());
-                    return;
-                }
-                rewardedAd = ad;
-                // AdMob gives no price before the show, so the configured base price stands for it.
-                adInfo.RatjqVoE = adConfig.bpg;
-                ad.OnAdPaid += OnPaid;
-                ad.OnAdFullScreenContentClosed += OnClosed;
-            });
+            MaxSdkAndroidBridge.LoadRewardedAd(adConfig.TsC4fvhj);
         }
 
         public bool HTIHfMwk()
         {
-            return rewardedAd != null && rewardedAd.CanShowAd();
+            return MaxSdkAndroidBridge.IsRewardedAdReady(adConfig.TsC4fvhj);
         }
 
         public double xMLdJ8Vv()
@@ -76,7 +67,7 @@ namespace VelreTix
 
         public string jXTB7eYP()
         {
-            return nameof(upOI0mf9);
+            return nameof(MaxRewardedAdapter);
         }
 
         public void rZdPjBfi(AuctionResult result)
@@ -92,6 +83,7 @@ namespace VelreTix
         public void FBxnZ78C(string placement, Action<bool> onResult, Action onClosed)
         {
             zZwcIEHV.Gvt_uOjd(jXTB7eYP() + placement);
+            placementName = placement;
             closedCallback = onClosed;
             F8GO4tRz(onResult);
         }
@@ -101,7 +93,7 @@ namespace VelreTix
             if (HTIHfMwk())
             {
                 rewardCallback = onResult;
-                rewardedAd.Show(reward => Answer(true));
+                MaxSdkAndroidBridge.ShowRewardedAd(adConfig.TsC4fvhj);
                 return;
             }
             // Nothing to show: a new load starts unless one is under way, and the caller hears
@@ -123,21 +115,41 @@ namespace VelreTix
         }
 
         /// <summary>
-        /// AdMob pays in millionths of the currency unit.
+        /// MAX gives the loaded ad's expected revenue, which stands as its price.
         /// </summary>
-        private void OnPaid(AdValue value)
+        private void OnLoaded(string adUnitId, MaxSdkBase.AdInfo info)
         {
-            adInfo.RatjqVoE = AdmobManager.DivideByMillion(value.Value);
-            Gk3eIHOX?.Invoke();
+            loading = false;
+            adInfo.RatjqVoE = info.Revenue;
+        }
+
+        private void OnLoadFailed(string adUnitId, MaxSdkBase.ErrorInfo error)
+        {
+            loading = false;
+            zZwcIEHV.Gvt_uOjd(jXTB7eYP() + error);
+        }
+
+        private void OnDisplayed(string adUnitId, MaxSdkBase.AdInfo info)
+        {
+            n.sb(adInfo.ghWlcSjp, placementName, adInfo.n0YDig3V, adInfo.kQimI3Us, adInfo.Q4sPBO__, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), adInfo.ddx, adInfo.BHHpReMq);
+        }
+
+        private void OnRevenuePaid(string adUnitId, MaxSdkBase.AdInfo info)
+        {
+            adInfo.RatjqVoE = info.Revenue;
+            RfaKAieg.wq352bxd(adInfo.ghWlcSjp, placementName, adInfo.n0YDig3V, adInfo.kQimI3Us, adInfo.Q4sPBO__, info.Revenue, adInfo.ddx, adInfo.BHHpReMq);
+        }
+
+        private void OnReward(string adUnitId, MaxSdkBase.Reward reward, MaxSdkBase.AdInfo info)
+        {
+            Answer(true);
         }
 
         /// <summary>
         /// A close without a reward before it answers false.
         /// </summary>
-        private void OnClosed()
+        private void OnHidden(string adUnitId, MaxSdkBase.AdInfo info)
         {
-            rewardedAd.Destroy();
-            rewardedAd = null;
             Answer(false);
             closedCallback?.Invoke();
             closedCallback = null;

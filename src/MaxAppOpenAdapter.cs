@@ -9,7 +9,7 @@ namespace VelreTix
     /// and the paid revenue, calls back when the ad is gone (at once when none is ready) and loads the
     /// next one.
     /// </summary>
-    public class i25nl_jC : ISplashSlot, IAdAdapter
+    public class MaxAppOpenAdapter : ISplashSlot, IAdAdapter
     {
         private AdUnitConfig adConfig;
 
@@ -62,7 +62,7 @@ namespace VelreTix
 
         public string jXTB7eYP()
         {
-            return nameof(i25nl_jC);
+            return nameof(MaxAppOpenAdapter);
         }
 
         public void rZdPjBfi(AuctionResult result)

@@ -8,7 +8,7 @@ namespace VelreTix
     /// MAX interstitial slot: loads through MaxSdkAndroidBridge, shows for a placement, reports the
     /// impression and the paid revenue, calls back on close and loads the next one.
     /// </summary>
-    public class y : IInterstitialSlot, IAdAdapter
+    public class MaxInterstitialAdapter : IInterstitialSlot, IAdAdapter
     {
         private AdUnitConfig adConfig;
 
@@ -63,7 +63,7 @@ namespace VelreTix
 
         public string jXTB7eYP()
         {
-            return nameof(y);
+            return nameof(MaxInterstitialAdapter);
         }
 
         public void rZdPjBfi(AuctionResult result)

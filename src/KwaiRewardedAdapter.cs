@@ -10,7 +10,7 @@ namespace VelreTix
 	/// network's own listener: the network calls the OnLoaded, OnLoadFailed, OnShow, OnShowFailed,
 	/// OnClick, OnReward and OnClosed methods below on this instance.
 	/// </summary>
-	public class Yb9uzMhv : IRewardedSlot, IAdAdapter, IKwaiAdListener
+	public class KwaiRewardedAdapter : IRewardedSlot, IAdAdapter, IKwaiAdListener
 	{
 		/// <summary>
 		/// Floor price sent with every load request. Setters recompute it as adConfig.bpg *

@@ -5,18 +5,23 @@ using Newtonsoft.Json;
 namespace VelreTix
 {
     /// <summary>
-    /// AdMob splash (app open) slot: loads through GoogleMobileAds, shows on request, calls back when
-    /// the ad is gone and loads the next one.
+    /// AdMob rewarded slot: loads through GoogleMobileAds, shows for a placement, raises Gk3eIHOX when
+    /// the shown ad is paid, answers whether the reward was earned, calls back on close and loads the
+    /// next one.
     /// </summary>
-    public class f : ISplashSlot, IAdAdapter
+    public class AdmobRewardedAdapter : IRewardedSlot, IAdAdapter
     {
+        public event Action Gk3eIHOX;
+
         private AdUnitConfig adConfig;
 
         private AdapterAdInfo adInfo;
 
-        private AppOpenAd appOpenAd;
+        private RewardedAd rewardedAd;
 
         private bool loading;
+
+        private Action<bool> rewardCallback;
 
         private Action closedCallback;
 
@@ -26,10 +31,10 @@ namespace VelreTix
             adConfig = config;
             adInfo = new AdapterAdInfo(BJKUwn1w.wk9S4AdV)
             {
-                Q4sPBO__ = config.JKj8BcRD,
-                ghWlcSjp = n.o.e2HpgEP_,
+                Q4sPBO__ = config.TsC4fvhj,
+                ghWlcSjp = n.o.umemPtRK,
                 ddx = n.hQXj_CLW.Is1CSCId,
-                BHHpReMq = n.mjdxxCmc.OKpjf5Fs,
+                BHHpReMq = n.mjdxxCmc.f1NRqh0i,
                 WmUT0H6R = config.bpg
             };
         }
@@ -38,7 +43,7 @@ namespace VelreTix
         {
             loading = true;
             adInfo.n0YDig3V = DeviceValues.NewId1();
-            AppOpenAd.Load(adConfig.JKj8BcRD, new AdRequest(), (ad, error) =>
+            RewardedAd.Load(adConfig.TsC4fvhj, new AdRequest(), (ad, error) =>
             {
                 loading = false;
                 if (error != null)
@@ -46,16 +51,17 @@ namespace VelreTix
                     zZwcIEHV.Gvt_uOjd(jXTB7eYP() + error.GetMessage());
                     return;
                 }
-                appOpenAd = ad;
+                rewardedAd = ad;
                 // AdMob gives no price before the show, so the configured base price stands for it.
                 adInfo.RatjqVoE = adConfig.bpg;
+                ad.OnAdPaid += OnPaid;
                 ad.OnAdFullScreenContentClosed += OnClosed;
             });
         }
 
         public bool HTIHfMwk()
         {
-            return appOpenAd != null && appOpenAd.CanShowAd();
+            return rewardedAd != null && rewardedAd.CanShowAd();
         }
 
         public double xMLdJ8Vv()
@@ -70,7 +76,7 @@ namespace VelreTix
 
         public string jXTB7eYP()
         {
-            return nameof(f);
+            return nameof(AdmobRewardedAdapter);
         }
 
         public void rZdPjBfi(AuctionResult result)
@@ -83,26 +89,56 @@ namespace VelreTix
             zZwcIEHV.Gvt_uOjd(jXTB7eYP() + JsonConvert.SerializeObject(result));
         }
 
-        public void RiSzVvfH(Action callback)
+        public void FBxnZ78C(string placement, Action<bool> onResult, Action onClosed)
+        {
+            zZwcIEHV.Gvt_uOjd(jXTB7eYP() + placement);
+            closedCallback = onClosed;
+            F8GO4tRz(onResult);
+        }
+
+        public void F8GO4tRz(Action<bool> onResult)
         {
             if (HTIHfMwk())
             {
-                closedCallback = callback;
-                appOpenAd.Show();
+                rewardCallback = onResult;
+                rewardedAd.Show(reward => Answer(true));
                 return;
             }
-            // Nothing to show: a new load starts unless one is under way, and the caller goes on at once.
+            // Nothing to show: a new load starts unless one is under way, and the caller hears
+            // "no reward" and the close at once.
             if (!loading)
             {
                 OizqDz9l();
             }
-            callback?.Invoke();
+            onResult?.Invoke(false);
+            Action closed = closedCallback;
+            closedCallback = null;
+            closed?.Invoke();
         }
 
+        private void Answer(bool rewarded)
+        {
+            rewardCallback?.Invoke(rewarded);
+            rewardCallback = null;
+        }
+
+        /// <summary>
+        /// AdMob pays in millionths of the currency unit.
+        /// </summary>
+        private void OnPaid(AdValue value)
+        {
+            adInfo.RatjqVoE = AdmobManager.DivideByMillion(value.Value);
+            Gk3eIHOX?.Invoke();
+        }
+
+        /// <summary>
+        /// A close without a reward before it answers false.
+        /// </summary>
         private void OnClosed()
         {
-            appOpenAd.Destroy();
-            appOpenAd = null;
+            rewardedAd.Destroy();
+            rewardedAd = null;
+            Answer(false);
             closedCallback?.Invoke();
             closedCallback = null;
             OizqDz9l();

@@ -8,7 +8,7 @@ namespace VelreTix
     /// Vosaco interstitial slot: loads through the Vosaco SDK, shows for a placement, raises oluwnOqa
     /// when the shown ad is paid, calls back on close and loads the next one.
     /// </summary>
-    public class KkPul9Ab : IInterstitialSlot, IAdAdapter
+    public class VosacoInterstitialAdapter : IInterstitialSlot, IAdAdapter
     {
         public event Action oluwnOqa;
 
@@ -67,7 +67,7 @@ namespace VelreTix
 
         public string jXTB7eYP()
         {
-            return nameof(KkPul9Ab);
+            return nameof(VosacoInterstitialAdapter);
         }
 
         public void rZdPjBfi(AuctionResult result)

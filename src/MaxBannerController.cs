@@ -6,7 +6,7 @@ namespace VelreTix
     /// Banner controller over the MAX SDK. A setup method taking AdUnitConfig must run before any show,
     /// hide, refresh or destroy method, because those read m_data.AqMsJmct without a null check.
     /// </summary>
-    public class OxsZC3BO : IBannerSlot, IAdAdapter
+    public class MaxBannerController : IBannerSlot, IAdAdapter
     {
         public Action g3IWtCcJ;
 
@@ -42,7 +42,7 @@ namespace VelreTix
         private string _requestId;
 
 
-        public OxsZC3BO() {
+        public MaxBannerController() {
         }
 
         /// <summary>

@@ -9,7 +9,7 @@ namespace VelreTix
     /// the shown ad is paid, answers whether the reward was earned, calls back on close and loads the
     /// next one.
     /// </summary>
-    public class HiqjHarS : IRewardedSlot, IAdAdapter
+    public class VosacoRewardedAdapter : IRewardedSlot, IAdAdapter
     {
         public event Action IzV1Zy15;
 
@@ -71,7 +71,7 @@ namespace VelreTix
 
         public string jXTB7eYP()
         {
-            return nameof(HiqjHarS);
+            return nameof(VosacoRewardedAdapter);
         }
 
         public void rZdPjBfi(AuctionResult result)
