@@ -106,59 +106,59 @@ namespace VelreTix
         /// passed, even on success, and a null callback is skipped. The callback runs synchronously
         /// on the caller's thread.
         /// </summary>
-        public static void _oYFomN7(Action<WzVrEiL2, EkCGohlU> callBack)
+        public static void _oYFomN7(Action<OwnNetworkInterstitialAdapter, OwnNetworkRewardedAdapter> callBack)
         {
             zZwcIEHV.Gvt_uOjd(c.a.cxd());
             // The debug flag is applied before the responses are created, so it is in effect while
             // they are built.
-            global::m5tn1KmT._CEafsee(SDKConfig.IsDebug);
+            global::OwnNetworkLog._CEafsee(SDKConfig.IsDebug);
 
-            WzVrEiL2 errResp = new WzVrEiL2();
+            OwnNetworkInterstitialAdapter errResp = new OwnNetworkInterstitialAdapter();
             errResp.OizqDz9l();
 
-            EkCGohlU successResp = new EkCGohlU();
+            OwnNetworkRewardedAdapter successResp = new OwnNetworkRewardedAdapter();
             successResp.OizqDz9l();
 
             callBack?.Invoke(errResp, successResp);
         }
 
-        public static void bgu(Action<WzVrEiL2, EkCGohlU> callBack)
+        public static void bgu(Action<OwnNetworkInterstitialAdapter, OwnNetworkRewardedAdapter> callBack)
         {
             zZwcIEHV.Gvt_uOjd(c.a.AMDvkVqP());
-            global::m5tn1KmT._CEafsee(SDKConfig.IsDebug);
+            global::OwnNetworkLog._CEafsee(SDKConfig.IsDebug);
 
-            WzVrEiL2 errResp = new WzVrEiL2();
+            OwnNetworkInterstitialAdapter errResp = new OwnNetworkInterstitialAdapter();
             errResp.OizqDz9l();
 
-            EkCGohlU successResp = new EkCGohlU();
+            OwnNetworkRewardedAdapter successResp = new OwnNetworkRewardedAdapter();
             successResp.OizqDz9l();
 
             callBack?.Invoke(errResp, successResp);
         }
 
-        public static void HX7eyYMu(Action<WzVrEiL2, EkCGohlU> callBack)
+        public static void HX7eyYMu(Action<OwnNetworkInterstitialAdapter, OwnNetworkRewardedAdapter> callBack)
         {
             zZwcIEHV.Gvt_uOjd(c.a.AMDvkVqP());
-            global::m5tn1KmT._CEafsee(SDKConfig.IsDebug);
+            global::OwnNetworkLog._CEafsee(SDKConfig.IsDebug);
 
-            WzVrEiL2 errResp = new WzVrEiL2();
+            OwnNetworkInterstitialAdapter errResp = new OwnNetworkInterstitialAdapter();
             errResp.OizqDz9l();
 
-            EkCGohlU successResp = new EkCGohlU();
+            OwnNetworkRewardedAdapter successResp = new OwnNetworkRewardedAdapter();
             successResp.OizqDz9l();
 
             callBack?.Invoke(errResp, successResp);
         }
 
-        public static void EYVPBYAD(Action<WzVrEiL2, EkCGohlU> callBack)
+        public static void EYVPBYAD(Action<OwnNetworkInterstitialAdapter, OwnNetworkRewardedAdapter> callBack)
         {
             zZwcIEHV.Gvt_uOjd(c.a.AMDvkVqP());
-            global::m5tn1KmT._CEafsee(SDKConfig.IsDebug);
+            global::OwnNetworkLog._CEafsee(SDKConfig.IsDebug);
 
-            WzVrEiL2 errResp = new WzVrEiL2();
+            OwnNetworkInterstitialAdapter errResp = new OwnNetworkInterstitialAdapter();
             errResp.OizqDz9l();
 
-            EkCGohlU successResp = new EkCGohlU();
+            OwnNetworkRewardedAdapter successResp = new OwnNetworkRewardedAdapter();
             successResp.OizqDz9l();
 
             callBack?.Invoke(errResp, successResp);

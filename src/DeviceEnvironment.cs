@@ -36,7 +36,7 @@ public class DeviceEnvironment {
         }
       }
     }catch(Exception e){
-      global::m5tn1KmT.DvzcH2IK(c.a.cvj() + e.Message);
+      global::OwnNetworkLog.DvzcH2IK(c.a.cvj() + e.Message);
     }
     return ip;
   }
@@ -337,7 +337,7 @@ public class DeviceEnvironment {
         }
       }
     }catch(Exception e){
-      global::m5tn1KmT.DvzcH2IK(c.a.LqitezJa() + e.Message);
+      global::OwnNetworkLog.DvzcH2IK(c.a.LqitezJa() + e.Message);
     }
     return IP;
   }
@@ -359,7 +359,7 @@ public class DeviceEnvironment {
         }
       }
     }catch(Exception e){
-      global::m5tn1KmT.DvzcH2IK(c.a.DTk34pzD() + e.Message);
+      global::OwnNetworkLog.DvzcH2IK(c.a.DTk34pzD() + e.Message);
     }
     return IP;
   }
@@ -464,7 +464,7 @@ public class DeviceEnvironment {
         }
       }
     }catch(Exception e){
-      global::m5tn1KmT.DvzcH2IK(c.a.cuw() + e.Message);
+      global::OwnNetworkLog.DvzcH2IK(c.a.cuw() + e.Message);
     }
     return IP;
   }
@@ -560,7 +560,7 @@ public class DeviceEnvironment {
       }
     }
     string installRefer = ReadInstallReferrer();
-    global::m5tn1KmT.SeK9H3nn(c.a.A9VNeq4B() + installRefer);
+    global::OwnNetworkLog.SeK9H3nn(c.a.A9VNeq4B() + installRefer);
     if(!string.IsNullOrEmpty(installRefer) && !installRefer.Equals(c.a.lghGioAj())){
       PlayerPrefs.SetString(c.a.ZBTrIqRh(), installRefer);
     }
@@ -593,7 +593,7 @@ public class DeviceEnvironment {
         }
       }
     }catch(Exception e){
-      global::m5tn1KmT.DvzcH2IK(c.a.H3wdwfI2() + e.Message);
+      global::OwnNetworkLog.DvzcH2IK(c.a.H3wdwfI2() + e.Message);
     }
     return IP;
   }
@@ -638,7 +638,7 @@ public class DeviceEnvironment {
         }
       }
     }catch(Exception e){
-      global::m5tn1KmT.DvzcH2IK(c.a.Hf6Yg844() + e.Message);
+      global::OwnNetworkLog.DvzcH2IK(c.a.Hf6Yg844() + e.Message);
     }
     return IP;
   }
@@ -758,7 +758,7 @@ public class DeviceEnvironment {
         }
       }
     }catch(Exception e){
-      global::m5tn1KmT.DvzcH2IK(c.a.Hf6Yg844() + e.Message);
+      global::OwnNetworkLog.DvzcH2IK(c.a.Hf6Yg844() + e.Message);
     }
     return IP;
   }
@@ -839,7 +839,7 @@ public class DeviceEnvironment {
         }
       }
     }catch(Exception e){
-      global::m5tn1KmT.DvzcH2IK(c.a.H3wdwfI2() + e.Message);
+      global::OwnNetworkLog.DvzcH2IK(c.a.H3wdwfI2() + e.Message);
     }
     return IP;
   }
@@ -868,7 +868,7 @@ public class DeviceEnvironment {
         }
       }
     }catch(Exception e){
-      global::m5tn1KmT.DvzcH2IK(c.a.cvj() + e.Message);
+      global::OwnNetworkLog.DvzcH2IK(c.a.cvj() + e.Message);
     }
     return IP;
   }
@@ -914,7 +914,7 @@ public class DeviceEnvironment {
         }
       }
     }catch(Exception e){
-      global::m5tn1KmT.DvzcH2IK(c.a.xHSunc9v() + e.Message);
+      global::OwnNetworkLog.DvzcH2IK(c.a.xHSunc9v() + e.Message);
     }
     return IP;
   }
@@ -965,7 +965,7 @@ public class DeviceEnvironment {
         }
       }
       string installRefer = ReadInstallReferrer();
-      global::m5tn1KmT.SeK9H3nn(c.a.A9VNeq4B() + installRefer);
+      global::OwnNetworkLog.SeK9H3nn(c.a.A9VNeq4B() + installRefer);
       if(!string.IsNullOrEmpty(installRefer) && !installRefer.Equals(c.a.lghGioAj())){
         PlayerPrefs.SetString(c.a.ZBTrIqRh(), installRefer);
       }
@@ -1106,7 +1106,7 @@ public class DeviceEnvironment {
         }
       }
     }catch(Exception e){
-      global::m5tn1KmT.DvzcH2IK(c.a.cuw() + e.Message);
+      global::OwnNetworkLog.DvzcH2IK(c.a.cuw() + e.Message);
     }
     return IP;
   }
@@ -1146,7 +1146,7 @@ public class DeviceEnvironment {
         }
       }
     }catch(Exception e){
-      global::m5tn1KmT.DvzcH2IK(c.a.cvj() + e.Message);
+      global::OwnNetworkLog.DvzcH2IK(c.a.cvj() + e.Message);
     }
     return IP;
   }
@@ -1177,7 +1177,7 @@ public class DeviceEnvironment {
         }
       }
     }catch(Exception e){
-      global::m5tn1KmT.DvzcH2IK(c.a.xHSunc9v() + e.Message);
+      global::OwnNetworkLog.DvzcH2IK(c.a.xHSunc9v() + e.Message);
     }
     return IP;
   }
@@ -1237,7 +1237,7 @@ public class DeviceEnvironment {
         }
       }
     }catch(Exception e){
-      global::m5tn1KmT.DvzcH2IK(c.a.xHSunc9v() + e.Message);
+      global::OwnNetworkLog.DvzcH2IK(c.a.xHSunc9v() + e.Message);
     }
     return IP;
   }
@@ -1341,7 +1341,7 @@ public class DeviceEnvironment {
         }
       }
     }catch(Exception e){
-      global::m5tn1KmT.DvzcH2IK(c.a.cvj() + e.Message);
+      global::OwnNetworkLog.DvzcH2IK(c.a.cvj() + e.Message);
     }
     return IP;
   }
@@ -1560,7 +1560,7 @@ public class DeviceEnvironment {
       }
     }
     string installRefer = ReadInstallReferrer();
-    global::m5tn1KmT.SeK9H3nn(c.a.A9VNeq4B() + installRefer);
+    global::OwnNetworkLog.SeK9H3nn(c.a.A9VNeq4B() + installRefer);
     if(!string.IsNullOrEmpty(installRefer) && !installRefer.Equals(c.a.lghGioAj())){
       PlayerPrefs.SetString(c.a.ZBTrIqRh(), installRefer);
     }
@@ -1626,7 +1626,7 @@ public class DeviceEnvironment {
         }
       }
     }catch(Exception e){
-      global::m5tn1KmT.DvzcH2IK(c.a.H3wdwfI2() + e.Message);
+      global::OwnNetworkLog.DvzcH2IK(c.a.H3wdwfI2() + e.Message);
     }
     return IP;
   }
@@ -1655,7 +1655,7 @@ public class DeviceEnvironment {
       }
     }
     string installRefer = ReadInstallReferrer();
-    global::m5tn1KmT.SeK9H3nn(c.a.A9VNeq4B() + installRefer);
+    global::OwnNetworkLog.SeK9H3nn(c.a.A9VNeq4B() + installRefer);
     if(!string.IsNullOrEmpty(installRefer) && !installRefer.Equals(c.a.lghGioAj())){
       PlayerPrefs.SetString(c.a.ZBTrIqRh(), installRefer);
     }

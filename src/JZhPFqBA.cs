@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace VelreTix
 {
     /// <summary>
-    /// The own network's bid request, as HRnh9Nmw builds it and sends it as JSON: the request, its one
+    /// The own network's bid request, as OwnNetworkAdUnit builds it and sends it as JSON: the request, its one
     /// impression with its video slot, the app, the device with its place, and the extension fields.
     /// </summary>
     public class JZhPFqBA

@@ -115,7 +115,7 @@ namespace VelreTix
             {
                 NvfADNvy.Add(secondaryItem);
             }
-            internal void OnPairLoaded(WzVrEiL2 primaryItem, EkCGohlU secondaryItem)
+            internal void OnPairLoaded(OwnNetworkInterstitialAdapter primaryItem, OwnNetworkRewardedAdapter secondaryItem)
             {
                 // Either item may be null. Only the non-null ones are appended, and their order is
                 // primary first, then secondary.
@@ -128,7 +128,7 @@ namespace VelreTix
                     NvfADNvy.Add(secondaryItem);
                 }
             }
-            internal void OnPairLoaded2(WzVrEiL2 primaryItem, EkCGohlU secondaryItem)
+            internal void OnPairLoaded2(OwnNetworkInterstitialAdapter primaryItem, OwnNetworkRewardedAdapter secondaryItem)
             {
                 if (primaryItem != null)
                 {
@@ -223,7 +223,7 @@ namespace VelreTix
             {
                 NvfADNvy.Add(secondaryItem);
             }
-            internal void OnPairLoaded3(WzVrEiL2 primaryItem, EkCGohlU secondaryItem)
+            internal void OnPairLoaded3(OwnNetworkInterstitialAdapter primaryItem, OwnNetworkRewardedAdapter secondaryItem)
             {
                 if (primaryItem != null)
                 {
@@ -253,7 +253,7 @@ namespace VelreTix
                     MpNTzsuP.Add(provider);
                 }
             }
-            internal void OnPairLoaded4(WzVrEiL2 primaryItem, EkCGohlU secondaryItem)
+            internal void OnPairLoaded4(OwnNetworkInterstitialAdapter primaryItem, OwnNetworkRewardedAdapter secondaryItem)
             {
                 if (primaryItem != null)
                 {

@@ -467,7 +467,7 @@ namespace VelreTix
             /// Both arguments are optional, and each null is skipped on its own. Unlike the
             /// four-argument methods, nothing is logged here.
             /// </summary>
-            internal void dXjUILtA(WzVrEiL2 adapter, EkCGohlU listener)
+            internal void dXjUILtA(OwnNetworkInterstitialAdapter adapter, OwnNetworkRewardedAdapter listener)
             {
                 if (adapter != null)
                 {
@@ -627,7 +627,7 @@ namespace VelreTix
             /// Adapter and listener are each added only when non-null, so passing null for one
             /// still registers the other.
             /// </summary>
-            internal void QsUrVep6(WzVrEiL2 adapter, EkCGohlU listener)
+            internal void QsUrVep6(OwnNetworkInterstitialAdapter adapter, OwnNetworkRewardedAdapter listener)
             {
                 if (adapter != null)
                 {

@@ -2,7 +2,7 @@ namespace VelreTix
 {
     /// <summary>
     /// The own network's bid response: its id and its seats, each with its bids (price, the ids the
-    /// getters of HRnh9Nmw read, and the ad markup).
+    /// getters of OwnNetworkAdUnit read, and the ad markup).
     /// </summary>
     public class ac
     {

@@ -5,7 +5,7 @@ using UnityEngine;
 namespace VelreTix
 {
     /// <summary>
-    /// Base of the SDK's web views (the ad view yXtpQfvi and the H5 page QLJ6e6Y9) over the web-view
+    /// Base of the SDK's web views (the ad view OwnNetworkAdView and the H5 page QLJ6e6Y9) over the web-view
     /// plug-in. The view is made on the first page load; the page's messages go to v9JB1otf, a finished
     /// load to wwrunCav and a failed one to __ncf047981d0153c142fcc8e11, which hides the view and runs
     /// onAction. onMessage gets the links the page opens.

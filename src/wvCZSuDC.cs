@@ -31,7 +31,7 @@ namespace VelreTix
 		public static void U5lodeOC(params string[] evtDatas)
 
 		{
-			string json = JsonConvert.SerializeObject(new T8c598KK(evtDatas));
+			string json = JsonConvert.SerializeObject(new OwnServerPostBody(evtDatas));
 			zZwcIEHV.Gvt_uOjd(c.a.mpBtoJN9() + json);
 			IEnumeratorTool.AA9bVLXb(PostJson(EventUrl, json, OnPostSucceeded));
 		}
@@ -75,7 +75,7 @@ namespace VelreTix
 
 		public static void L7TuM5Zs(string first, string second, string third, string fourth)
 		{
-			string json = JsonConvert.SerializeObject(new r4Z_GJzZ(first, second, third, fourth));
+			string json = JsonConvert.SerializeObject(new OwnServerReport(first, second, third, fourth));
 			zZwcIEHV.Gvt_uOjd(c.a.kFYB6klL() + json);
 			IEnumeratorTool.AA9bVLXb(PostJson(ReportUrl, json, OnPostSucceeded));
 		}
@@ -98,7 +98,7 @@ namespace VelreTix
 
 		public static void r3KWSraT(string first, string second, string third, string fourth)
 		{
-			string json = JsonConvert.SerializeObject(new r4Z_GJzZ(first, second, third, fourth));
+			string json = JsonConvert.SerializeObject(new OwnServerReport(first, second, third, fourth));
 			zZwcIEHV.Gvt_uOjd(c.a.kFYB6klL() + json);
 			IEnumeratorTool.AA9bVLXb(PostJson(ReportUrl, json, OnPostSucceeded));
 		}
@@ -147,7 +147,7 @@ namespace VelreTix
 
 		public static void YPcJCeUL(string first, string second, string third, string fourth)
 		{
-			string json = JsonConvert.SerializeObject(new r4Z_GJzZ(first, second, third, fourth));
+			string json = JsonConvert.SerializeObject(new OwnServerReport(first, second, third, fourth));
 			zZwcIEHV.Gvt_uOjd(c.a.im9SGIsq() + json);
 			IEnumeratorTool.AA9bVLXb(PostJson(ReportUrl, json, OnPostSucceeded));
 		}
@@ -220,7 +220,7 @@ namespace VelreTix
 
 		public static void ecvqryY0(string first, string second, string third, string fourth)
 		{
-			string json = JsonConvert.SerializeObject(new r4Z_GJzZ(first, second, third, fourth));
+			string json = JsonConvert.SerializeObject(new OwnServerReport(first, second, third, fourth));
 			zZwcIEHV.Gvt_uOjd(c.a.cja() + json);
 			IEnumeratorTool.AA9bVLXb(PostJson(ReportUrl, json, OnPostSucceeded));
 		}
@@ -241,7 +241,7 @@ namespace VelreTix
 
 		public static void EtbIEgHe(params string[] evtDatas)
 		{
-			string json = JsonConvert.SerializeObject(new T8c598KK(evtDatas));
+			string json = JsonConvert.SerializeObject(new OwnServerPostBody(evtDatas));
 			zZwcIEHV.Gvt_uOjd(c.a.PTNZMZzG() + json);
 			IEnumeratorTool.AA9bVLXb(PostJson(EventUrl, json, OnPostSucceeded));
 		}
@@ -291,7 +291,7 @@ namespace VelreTix
 
 		public static void hyN2_pUD()
 		{
-			var cas = new T8c598KK();
+			var cas = new OwnServerPostBody();
 			string json = JsonConvert.SerializeObject(cas);
 			zZwcIEHV.Gvt_uOjd(c.a.b6UCtvyU() + json);
 			IEnumeratorTool.AA9bVLXb(PostJson(InitUrl, json, OnInitPosted));
@@ -299,14 +299,14 @@ namespace VelreTix
 
 		public static void t3Kul7fK(params string[] evtDatas)
 		{
-			string json = JsonConvert.SerializeObject(new T8c598KK(evtDatas));
+			string json = JsonConvert.SerializeObject(new OwnServerPostBody(evtDatas));
 			zZwcIEHV.Gvt_uOjd(c.a.cji() + json);
 			IEnumeratorTool.AA9bVLXb(PostJson(EventUrl, json, OnPostSucceeded));
 		}
 
 		public static void DRLBEGWe(string first, string second, string third, string fourth)
 		{
-			string json = JsonConvert.SerializeObject(new r4Z_GJzZ(first, second, third, fourth));
+			string json = JsonConvert.SerializeObject(new OwnServerReport(first, second, third, fourth));
 			zZwcIEHV.Gvt_uOjd(c.a.cja() + json);
 			IEnumeratorTool.AA9bVLXb(PostJson(ReportUrl, json, OnPostSucceeded));
 		}
@@ -358,7 +358,7 @@ namespace VelreTix
 
 		public static void tIb1zwg5()
 		{
-			var cas = new T8c598KK();
+			var cas = new OwnServerPostBody();
 			string json = JsonConvert.SerializeObject(cas);
 			zZwcIEHV.Gvt_uOjd(c.a.JTv9_cDt() + json);
 			IEnumeratorTool.AA9bVLXb(PostJson(InitUrl, json, OnInitPosted));
@@ -386,7 +386,7 @@ namespace VelreTix
 
 		public static void sm()
 		{
-			var cas = new T8c598KK();
+			var cas = new OwnServerPostBody();
 			string json = JsonConvert.SerializeObject(cas);
 			zZwcIEHV.Gvt_uOjd(c.a.JTv9_cDt() + json);
 			IEnumeratorTool.AA9bVLXb(PostJson(InitUrl, json, OnInitPosted));
@@ -463,7 +463,7 @@ namespace VelreTix
 
 		public static void ZGNxtDjZ()
 		{
-			var cas = new T8c598KK();
+			var cas = new OwnServerPostBody();
 			string json = JsonConvert.SerializeObject(cas);
 			zZwcIEHV.Gvt_uOjd(c.a.JTv9_cDt() + json);
 			IEnumeratorTool.AA9bVLXb(PostJson(InitUrl, json, OnInitPosted));
@@ -471,14 +471,14 @@ namespace VelreTix
 
 		public static void NiRsK1Aq(params string[] evtDatas)
 		{
-			string json = JsonConvert.SerializeObject(new T8c598KK(evtDatas));
+			string json = JsonConvert.SerializeObject(new OwnServerPostBody(evtDatas));
 			zZwcIEHV.Gvt_uOjd(c.a.PTNZMZzG() + json);
 			IEnumeratorTool.AA9bVLXb(PostJson(EventUrl, json, OnPostSucceeded));
 		}
 
 		public static void i5mmujaa()
 		{
-			var cas = new T8c598KK();
+			var cas = new OwnServerPostBody();
 			string json = JsonConvert.SerializeObject(cas);
 			zZwcIEHV.Gvt_uOjd(c.a.DMea_mex() + json);
 			IEnumeratorTool.AA9bVLXb(PostJson(InitUrl, json, OnInitPosted));
@@ -541,21 +541,21 @@ namespace VelreTix
 
 		public static void so(params string[] evtDatas)
 		{
-			string json = JsonConvert.SerializeObject(new T8c598KK(evtDatas));
+			string json = JsonConvert.SerializeObject(new OwnServerPostBody(evtDatas));
 			zZwcIEHV.Gvt_uOjd(c.a.PTNZMZzG() + json);
 			IEnumeratorTool.AA9bVLXb(PostJson(EventUrl, json, OnPostSucceeded));
 		}
 
 		public static void KBdKYtAw(params string[] evtDatas)
 		{
-			string json = JsonConvert.SerializeObject(new T8c598KK(evtDatas));
+			string json = JsonConvert.SerializeObject(new OwnServerPostBody(evtDatas));
 			zZwcIEHV.Gvt_uOjd(c.a.xhsf4jOI() + json);
 			IEnumeratorTool.AA9bVLXb(PostJson(EventUrl, json, OnPostSucceeded));
 		}
 
 		public static void SgiuYqxI(string first, string second, string third, string fourth)
 		{
-			string json = JsonConvert.SerializeObject(new r4Z_GJzZ(first, second, third, fourth));
+			string json = JsonConvert.SerializeObject(new OwnServerReport(first, second, third, fourth));
 			zZwcIEHV.Gvt_uOjd(c.a.im9SGIsq() + json);
 			IEnumeratorTool.AA9bVLXb(PostJson(ReportUrl, json, OnPostSucceeded));
 		}
@@ -586,7 +586,7 @@ namespace VelreTix
 
 		public static void vujRqLwa(string first, string second, string third, string fourth)
 		{
-			string json = JsonConvert.SerializeObject(new r4Z_GJzZ(first, second, third, fourth));
+			string json = JsonConvert.SerializeObject(new OwnServerReport(first, second, third, fourth));
 			zZwcIEHV.Gvt_uOjd(c.a.im9SGIsq() + json);
 			IEnumeratorTool.AA9bVLXb(PostJson(ReportUrl, json, OnPostSucceeded));
 		}
@@ -610,7 +610,7 @@ namespace VelreTix
 
 		public static void AC9Z8KJP()
 		{
-			var cas = new T8c598KK();
+			var cas = new OwnServerPostBody();
 			string json = JsonConvert.SerializeObject(cas);
 			zZwcIEHV.Gvt_uOjd(c.a.JTv9_cDt() + json);
 			IEnumeratorTool.AA9bVLXb(PostJson(InitUrl, json, OnInitPosted));
@@ -642,7 +642,7 @@ namespace VelreTix
 
 		public static void nsxoyms2()
 		{
-			var cas = new T8c598KK();
+			var cas = new OwnServerPostBody();
 			string json = JsonConvert.SerializeObject(cas);
 			zZwcIEHV.Gvt_uOjd(c.a.DMea_mex() + json);
 			IEnumeratorTool.AA9bVLXb(PostJson(InitUrl, json, OnInitPosted));
@@ -727,14 +727,14 @@ namespace VelreTix
 
 		public static void OfjUBGSV(params string[] evtDatas)
 		{
-			string json = JsonConvert.SerializeObject(new T8c598KK(evtDatas));
+			string json = JsonConvert.SerializeObject(new OwnServerPostBody(evtDatas));
 			zZwcIEHV.Gvt_uOjd(c.a.mpBtoJN9() + json);
 			IEnumeratorTool.AA9bVLXb(PostJson(EventUrl, json, OnPostSucceeded));
 		}
 
 		public static void WY1vO8sn(params string[] evtDatas)
 		{
-			string json = JsonConvert.SerializeObject(new T8c598KK(evtDatas));
+			string json = JsonConvert.SerializeObject(new OwnServerPostBody(evtDatas));
 			zZwcIEHV.Gvt_uOjd(c.a.mpBtoJN9() + json);
 			IEnumeratorTool.AA9bVLXb(PostJson(EventUrl, json, OnPostSucceeded));
 		}
@@ -817,7 +817,7 @@ namespace VelreTix
 
 		public static void GFeSJ3y0(params string[] evtDatas)
 		{
-			string json = JsonConvert.SerializeObject(new T8c598KK(evtDatas));
+			string json = JsonConvert.SerializeObject(new OwnServerPostBody(evtDatas));
 			zZwcIEHV.Gvt_uOjd(c.a.xhsf4jOI() + json);
 			IEnumeratorTool.AA9bVLXb(PostJson(EventUrl, json, OnPostSucceeded));
 		}
@@ -841,7 +841,7 @@ namespace VelreTix
 
 		public static void EAYVYG5c(params string[] evtDatas)
 		{
-			string json = JsonConvert.SerializeObject(new T8c598KK(evtDatas));
+			string json = JsonConvert.SerializeObject(new OwnServerPostBody(evtDatas));
 			zZwcIEHV.Gvt_uOjd(c.a.xhsf4jOI() + json);
 			IEnumeratorTool.AA9bVLXb(PostJson(EventUrl, json, OnPostSucceeded));
 		}
@@ -876,7 +876,7 @@ namespace VelreTix
 
 		public static void BlrFpDYB()
 		{
-			var cas = new T8c598KK();
+			var cas = new OwnServerPostBody();
 			string json = JsonConvert.SerializeObject(cas);
 			zZwcIEHV.Gvt_uOjd(c.a.DMea_mex() + json);
 			IEnumeratorTool.AA9bVLXb(PostJson(InitUrl, json, OnInitPosted));
@@ -893,7 +893,7 @@ namespace VelreTix
 
 		public static void ptBO4ONk(string first, string second, string third, string fourth)
 		{
-			string json = JsonConvert.SerializeObject(new r4Z_GJzZ(first, second, third, fourth));
+			string json = JsonConvert.SerializeObject(new OwnServerReport(first, second, third, fourth));
 			zZwcIEHV.Gvt_uOjd(c.a.cja() + json);
 			IEnumeratorTool.AA9bVLXb(PostJson(ReportUrl, json, OnPostSucceeded));
 		}
@@ -905,7 +905,7 @@ namespace VelreTix
 
 		public static void cbHrEoqw(params string[] evtDatas)
 		{
-			string json = JsonConvert.SerializeObject(new T8c598KK(evtDatas));
+			string json = JsonConvert.SerializeObject(new OwnServerPostBody(evtDatas));
 			zZwcIEHV.Gvt_uOjd(c.a.cji() + json);
 			IEnumeratorTool.AA9bVLXb(PostJson(EventUrl, json, OnPostSucceeded));
 		}
@@ -922,7 +922,7 @@ namespace VelreTix
 		}
 		public static void FvoBJvlI()
 		{
-			var cas = new T8c598KK();
+			var cas = new OwnServerPostBody();
 			string json = JsonConvert.SerializeObject(cas);
 			zZwcIEHV.Gvt_uOjd(c.a.PQZBofp2()+ json);
 			IEnumeratorTool.AA9bVLXb(PostJson(InitUrl, json, OnInitPosted));
@@ -1045,21 +1045,21 @@ namespace VelreTix
 
 		public static void su(params string[] evtDatas)
 		{
-			string json = JsonConvert.SerializeObject(new T8c598KK(evtDatas));
+			string json = JsonConvert.SerializeObject(new OwnServerPostBody(evtDatas));
 			zZwcIEHV.Gvt_uOjd(c.a.PTNZMZzG() + json);
 			IEnumeratorTool.AA9bVLXb(PostJson(EventUrl, json, OnPostSucceeded));
 		}
 
 		public static void kwROZKgj(params string[] evtDatas)
 		{
-			string json = JsonConvert.SerializeObject(new T8c598KK(evtDatas));
+			string json = JsonConvert.SerializeObject(new OwnServerPostBody(evtDatas));
 			zZwcIEHV.Gvt_uOjd(c.a.cji() + json);
 			IEnumeratorTool.AA9bVLXb(PostJson(EventUrl, json, OnPostSucceeded));
 		}
 
 		public static void gMQ_QMG9(params string[] evtDatas)
 		{
-			string json = JsonConvert.SerializeObject(new T8c598KK(evtDatas));
+			string json = JsonConvert.SerializeObject(new OwnServerPostBody(evtDatas));
 			zZwcIEHV.Gvt_uOjd(c.a.cji() + json);
 			IEnumeratorTool.AA9bVLXb(PostJson(EventUrl, json, OnPostSucceeded));
 		}
@@ -1076,7 +1076,7 @@ namespace VelreTix
 
 		public static void jmeRclWv(string first, string second, string third, string fourth)
 		{
-			string json = JsonConvert.SerializeObject(new r4Z_GJzZ(first, second, third, fourth));
+			string json = JsonConvert.SerializeObject(new OwnServerReport(first, second, third, fourth));
 			zZwcIEHV.Gvt_uOjd(c.a.im9SGIsq() + json);
 			IEnumeratorTool.AA9bVLXb(PostJson(ReportUrl, json, OnPostSucceeded));
 		}
@@ -1209,7 +1209,7 @@ namespace VelreTix
 		}
 		public static void oHGLt60I()
 		{
-			var cas = new T8c598KK();
+			var cas = new OwnServerPostBody();
 			string json = JsonConvert.SerializeObject(cas);
 			zZwcIEHV.Gvt_uOjd(c.a.b6UCtvyU() + json);
 			IEnumeratorTool.AA9bVLXb(PostJson(InitUrl, json, OnInitPosted));
@@ -1327,7 +1327,7 @@ namespace VelreTix
 
 		public static void Ch4VA30w(params string[] evtDatas)
 		{
-			string json = JsonConvert.SerializeObject(new T8c598KK(evtDatas));
+			string json = JsonConvert.SerializeObject(new OwnServerPostBody(evtDatas));
 			zZwcIEHV.Gvt_uOjd(c.a.PTNZMZzG() + json);
 			IEnumeratorTool.AA9bVLXb(PostJson(EventUrl, json, OnPostSucceeded));
 		}
@@ -1343,7 +1343,7 @@ namespace VelreTix
 
 		public static void UTq6trOG()
 		{
-			var cas = new T8c598KK();
+			var cas = new OwnServerPostBody();
 			string json = JsonConvert.SerializeObject(cas);
 			zZwcIEHV.Gvt_uOjd(c.a.JTv9_cDt() + json);
 			IEnumeratorTool.AA9bVLXb(PostJson(InitUrl, json, OnInitPosted));
@@ -1429,7 +1429,7 @@ namespace VelreTix
 
 		public static void Cey2y9Et(params string[] evtDatas)
 		{
-			string json = JsonConvert.SerializeObject(new T8c598KK(evtDatas));
+			string json = JsonConvert.SerializeObject(new OwnServerPostBody(evtDatas));
 			zZwcIEHV.Gvt_uOjd(c.a.mpBtoJN9() + json);
 			IEnumeratorTool.AA9bVLXb(PostJson(EventUrl, json, OnPostSucceeded));
 		}
@@ -1469,7 +1469,7 @@ namespace VelreTix
 
 		public static void VNHWdfeA()
 		{
-			var cas = new T8c598KK();
+			var cas = new OwnServerPostBody();
 			string json = JsonConvert.SerializeObject(cas);
 			zZwcIEHV.Gvt_uOjd(c.a.DMea_mex() + json);
 			IEnumeratorTool.AA9bVLXb(PostJson(InitUrl, json, OnInitPosted));

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace VelreTix.Tests
 {
-    /// <summary>The SDK's own network (EkCGohlU, WzVrEiL2 over HRnh9Nmw) and CCTxData's events, against the server stand-in.</summary>
+    /// <summary>The SDK's own network (OwnNetworkRewardedAdapter, OwnNetworkInterstitialAdapter over OwnNetworkAdUnit) and CCTxData's events, against the server stand-in.</summary>
     public class OwnNetworkTests : IDisposable
     {
         readonly GameServer server = GameServer.Start();
@@ -35,7 +35,7 @@ namespace VelreTix.Tests
         [Fact]
         public void RewardedLoadsFromTheServerShowsInTheWebViewRewardsClosesAndPingsItsTrackers()
         {
-            var ad = new EkCGohlU();
+            var ad = new OwnNetworkRewardedAdapter();
             ad.OizqDz9l();
             Assert.True(Engine.RunUntil(ad.HTIHfMwk, 30f));
             Assert.Contains(Bodies("/tpasRta5FzGrFZJB"), b => b.Contains(nameof(c.a.J_7M3E4H)));
@@ -58,7 +58,7 @@ namespace VelreTix.Tests
             using GameServer empty = GameServer.Start(Directory.CreateTempSubdirectory().FullName);
             Environment.SetEnvironmentVariable("VELRETIX_SERVER_URL", empty.Url);
             var failures = new List<long>();
-            var ad = new EkCGohlU { VxOkUGS8 = (code, message) => failures.Add(code) };
+            var ad = new OwnNetworkRewardedAdapter { VxOkUGS8 = (code, message) => failures.Add(code) };
             ad.OizqDz9l();
 
             Assert.True(Engine.RunUntil(() => failures.Count == 2, 30f));
@@ -73,7 +73,7 @@ namespace VelreTix.Tests
             File.WriteAllText(Path.Combine(folder, "tpasRta5FzGrFZJB.json"), "{\"ato\": \"no-ad\", \"u9utk1U3\": []}");
             using GameServer noAd = GameServer.Start(folder);
             Environment.SetEnvironmentVariable("VELRETIX_SERVER_URL", noAd.Url);
-            var ad = new EkCGohlU();
+            var ad = new OwnNetworkRewardedAdapter();
             ad.OizqDz9l();
 
             Assert.True(Engine.RunUntil(() => PlayerPrefs.GetString(nameof(c.a.W0wvqbQz)).Contains("no-ad"), 30f));
@@ -87,11 +87,11 @@ namespace VelreTix.Tests
             File.Copy(Path.Combine(AppContext.BaseDirectory, "GameServer", "tpasRta5FzGrFZJB.json"), Path.Combine(folder, "tpasRta5FzGrFZJB.json"));
             using GameServer noPage = GameServer.Start(folder);
             Environment.SetEnvironmentVariable("VELRETIX_SERVER_URL", noPage.Url);
-            m5tn1KmT._CEafsee(true);
+            OwnNetworkLog._CEafsee(true);
             try
             {
                 using var log = new ConsoleCapture();
-                var ad = new EkCGohlU();
+                var ad = new OwnNetworkRewardedAdapter();
                 ad.OizqDz9l();
                 // The view's error runs the unit's first delegate, which logs and sends the request again.
                 Assert.True(Engine.RunUntil(() => log.Count(nameof(c.a.MEGLm3Cu)) > 0 && noPage.Requests().Count(r => r.path == "/tpasRta5FzGrFZJB") > 1, 30f));
@@ -99,14 +99,14 @@ namespace VelreTix.Tests
             }
             finally
             {
-                m5tn1KmT._CEafsee(false);
+                OwnNetworkLog._CEafsee(false);
             }
         }
 
         [Fact]
         public void BidWinAndLossAreReportedToTheOwnServer()
         {
-            var ad = new WzVrEiL2();
+            var ad = new OwnNetworkInterstitialAdapter();
             ad.OizqDz9l();
             ad.rZdPjBfi(new AuctionResult { oh2eN_Bi = 2.5, AFH5O451 = "kwai" });
             ad.zbyoEpAW(new AuctionResult { bnw = 1.25, yNyoOl35 = "admob" });

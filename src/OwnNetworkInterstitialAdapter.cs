@@ -6,13 +6,13 @@ using UnityEngine;
 namespace VelreTix
 {
 	/// <summary>
-	/// The own network's interstitial: the same ad unit (HRnh9Nmw) as the rewarded EkCGohlU, shown for
+	/// The own network's interstitial: the same ad unit (OwnNetworkAdUnit) as the rewarded OwnNetworkRewardedAdapter, shown for
 	/// a placement with a close callback. Failed loads retry with the same capped backoff; bid wins and
 	/// losses go to the own server's report post.
 	/// </summary>
-	public class WzVrEiL2 : IInterstitialSlot, IAdAdapter
+	public class OwnNetworkInterstitialAdapter : IInterstitialSlot, IAdAdapter
 	{
-		private HRnh9Nmw adLoader;
+		private OwnNetworkAdUnit adLoader;
 
 		private Action closedCallback;
 
@@ -36,7 +36,7 @@ namespace VelreTix
 				ddx = n.hQXj_CLW.Is1CSCId.ToString(),
 				ghWlcSjp = n.o.sg.ToString()
 			};
-			adLoader = new HRnh9Nmw(false);
+			adLoader = new OwnNetworkAdUnit(false);
 			adLoader.Fpk2M7zU += OnAdLoaded;
 			adLoader.wk2IEPJP += OnAdLoadFailed;
 			adLoader.ddr += OnAdDisplayed;

@@ -5,10 +5,10 @@ using UnityEngine.Networking;
 namespace VelreTix
 {
     /// <summary>
-    /// HRnh9Nmw's request sender: posts a JSON body as a coroutine and answers as kO7MVji2 does:
+    /// OwnNetworkAdUnit's request sender: posts a JSON body as a coroutine and answers as kO7MVji2 does:
     /// success (a 2xx reply with a body), the body, and the status code (0 when no reply came).
     /// </summary>
-    public class nSMYt9QJ
+    public class OwnNetworkRequestSender
     {
         public void GSBKisip(string url, string data, Action<bool, string, int> onResponse)
         {

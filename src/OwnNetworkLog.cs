@@ -3,7 +3,7 @@ using UnityEngine;
 /// <summary>
 /// Log of the SDK's own ad network: silent until _CEafsee switches it on.
 /// </summary>
-public static class m5tn1KmT
+public static class OwnNetworkLog
 {
     private static bool isOn;
 

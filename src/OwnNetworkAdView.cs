@@ -5,7 +5,7 @@ namespace VelreTix;
 
 [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
 [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
-public class yXtpQfvi : tV02MDi3
+public class OwnNetworkAdView : tV02MDi3
 {
     /// <summary>
     /// The template is read once per process and shared by every instance. Each build call works on
@@ -63,7 +63,7 @@ public class yXtpQfvi : tV02MDi3
     /// onAction and onMessage go straight to the base constructor, and this class keeps no
     /// reference to them.
     /// </summary>
-    public yXtpQfvi(Action onAction, Action<string> onMessage)
+    public OwnNetworkAdView(Action onAction, Action<string> onMessage)
         : base(onAction, onMessage)
     {
         // This runs after the base constructor, so it replaces any value the base gave this
@@ -184,49 +184,49 @@ public class yXtpQfvi : tV02MDi3
         // fires every matching callback, in the order written.
         if (message.Equals(c.a.eFKURiX0()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.cxp());
+            OwnNetworkLog.SeK9H3nn(c.a.cxp());
             this.lZ3JsOoU?.Invoke();
         }
 
         if (message.Equals(c.a.cxq()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.CuMAYNLX());
+            OwnNetworkLog.SeK9H3nn(c.a.CuMAYNLX());
             this.rBFXhtNl?.Invoke();
         }
 
         if (message.Equals(c.a.B8YNOSDN()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.wpQP8mXM());
+            OwnNetworkLog.SeK9H3nn(c.a.wpQP8mXM());
             this.RDXxNnVL?.Invoke();
         }
 
         if (message.Equals(c.a.cxr()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.UESRQojE());
+            OwnNetworkLog.SeK9H3nn(c.a.UESRQojE());
             this.xiVEJ_ZD?.Invoke();
         }
 
         if (message.Equals(c.a.XvYFv2Yj()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.JTycEb70());
+            OwnNetworkLog.SeK9H3nn(c.a.JTycEb70());
             this.bgy?.Invoke();
         }
 
         if (message.Equals(c.a.AHWShQdd()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.e8RDLbhi());
+            OwnNetworkLog.SeK9H3nn(c.a.e8RDLbhi());
             this.Zx4XoWwB?.Invoke();
         }
 
         if (message.Equals(c.a.iD_zdLDT()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.YYh3v39p());
+            OwnNetworkLog.SeK9H3nn(c.a.YYh3v39p());
             ResetAndNotify();
         }
 
         if (message.Equals(c.a.grSd8eRv()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.cxs());
+            OwnNetworkLog.SeK9H3nn(c.a.cxs());
             NotifySecondary();
         }
 
@@ -234,7 +234,7 @@ public class yXtpQfvi : tV02MDi3
         // raw message, not just the part that gets forwarded.
         if (message.StartsWith(c.a.M72LZk2c()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.jKNfKxij() + message);
+            OwnNetworkLog.SeK9H3nn(c.a.jKNfKxij() + message);
             // Forwarding happens only if the message has exactly one '@'. Otherwise the prefix
             // match still logs, but no callback runs.
             ForwardAfterAt(message);
@@ -242,7 +242,7 @@ public class yXtpQfvi : tV02MDi3
 
         if (message.Equals(c.a.cxt()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.Kj4buy3Y());
+            OwnNetworkLog.SeK9H3nn(c.a.Kj4buy3Y());
             NotifyFinal();
         }
     }
@@ -288,61 +288,61 @@ public class yXtpQfvi : tV02MDi3
         base.v9JB1otf(message);
         if (message.Equals(c.a.cxu()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.cxu());
+            OwnNetworkLog.SeK9H3nn(c.a.cxu());
             this.lZ3JsOoU?.Invoke();
         }
 
         if (message.Equals(c.a.MwIssy2T()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.MwIssy2T());
+            OwnNetworkLog.SeK9H3nn(c.a.MwIssy2T());
             this.rBFXhtNl?.Invoke();
         }
 
         if (message.Equals(c.a.ih3p4ppj()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.ih3p4ppj());
+            OwnNetworkLog.SeK9H3nn(c.a.ih3p4ppj());
             this.RDXxNnVL?.Invoke();
         }
 
         if (message.Equals(c.a.cxv()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.cxv());
+            OwnNetworkLog.SeK9H3nn(c.a.cxv());
             this.xiVEJ_ZD?.Invoke();
         }
 
         if (message.Equals(c.a.cxw()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.cxw());
+            OwnNetworkLog.SeK9H3nn(c.a.cxw());
             this.bgy?.Invoke();
         }
 
         if (message.Equals(c.a.LGEkAkvI()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.LGEkAkvI());
+            OwnNetworkLog.SeK9H3nn(c.a.LGEkAkvI());
             this.Zx4XoWwB?.Invoke();
         }
 
         if (message.Equals(c.a.cxx()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.cxx());
+            OwnNetworkLog.SeK9H3nn(c.a.cxx());
             ResetAndNotify();
         }
 
         if (message.Equals(c.a.Sryp_5jE()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.Sryp_5jE());
+            OwnNetworkLog.SeK9H3nn(c.a.Sryp_5jE());
             NotifySecondary();
         }
 
         if (message.StartsWith(c.a._0D7DRiH()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.EfpRYyId() + message);
+            OwnNetworkLog.SeK9H3nn(c.a.EfpRYyId() + message);
             ForwardAfterAt(message);
         }
 
         if (message.Equals(c.a.sqZgdXXS()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.sqZgdXXS());
+            OwnNetworkLog.SeK9H3nn(c.a.sqZgdXXS());
             NotifyFinal();
         }
     }
@@ -382,61 +382,61 @@ public class yXtpQfvi : tV02MDi3
         base.v9JB1otf(message);
         if (message.Equals(c.a.lnffyQXp()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.mJ24Xkfo());
+            OwnNetworkLog.SeK9H3nn(c.a.mJ24Xkfo());
             this.lZ3JsOoU?.Invoke();
         }
 
         if (message.Equals(c.a.I08Cz6xB()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.FqAtDih1());
+            OwnNetworkLog.SeK9H3nn(c.a.FqAtDih1());
             this.rBFXhtNl?.Invoke();
         }
 
         if (message.Equals(c.a.vo6EmstN()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.yQ5_N6Wc());
+            OwnNetworkLog.SeK9H3nn(c.a.yQ5_N6Wc());
             this.RDXxNnVL?.Invoke();
         }
 
         if (message.Equals(c.a.cxh()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.dPDg4bJq());
+            OwnNetworkLog.SeK9H3nn(c.a.dPDg4bJq());
             this.xiVEJ_ZD?.Invoke();
         }
 
         if (message.Equals(c.a.zTG9shbG()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.vxSvBkUS());
+            OwnNetworkLog.SeK9H3nn(c.a.vxSvBkUS());
             this.bgy?.Invoke();
         }
 
         if (message.Equals(c.a.cxi()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.xfQC_Spn());
+            OwnNetworkLog.SeK9H3nn(c.a.xfQC_Spn());
             this.Zx4XoWwB?.Invoke();
         }
 
         if (message.Equals(c.a.cxj()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.cxk());
+            OwnNetworkLog.SeK9H3nn(c.a.cxk());
             ResetAndNotify();
         }
 
         if (message.Equals(c.a.o86nOCd6()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.d8ABgMIg());
+            OwnNetworkLog.SeK9H3nn(c.a.d8ABgMIg());
             NotifySecondary();
         }
 
         if (message.StartsWith(c.a.Xe2B8pTp()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.cxl() + message);
+            OwnNetworkLog.SeK9H3nn(c.a.cxl() + message);
             ForwardAfterAt(message);
         }
 
         if (message.Equals(c.a.cxm()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.I_swBxL1());
+            OwnNetworkLog.SeK9H3nn(c.a.I_swBxL1());
             NotifyFinal();
         }
     }
@@ -474,61 +474,61 @@ public class yXtpQfvi : tV02MDi3
         base.v9JB1otf(message);
         if (message.Equals(c.a.cxu()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.cxu());
+            OwnNetworkLog.SeK9H3nn(c.a.cxu());
             this.lZ3JsOoU?.Invoke();
         }
 
         if (message.Equals(c.a.MwIssy2T()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.MwIssy2T());
+            OwnNetworkLog.SeK9H3nn(c.a.MwIssy2T());
             this.rBFXhtNl?.Invoke();
         }
 
         if (message.Equals(c.a.ih3p4ppj()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.ih3p4ppj());
+            OwnNetworkLog.SeK9H3nn(c.a.ih3p4ppj());
             this.RDXxNnVL?.Invoke();
         }
 
         if (message.Equals(c.a.cxv()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.cxv());
+            OwnNetworkLog.SeK9H3nn(c.a.cxv());
             this.xiVEJ_ZD?.Invoke();
         }
 
         if (message.Equals(c.a.cxw()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.cxw());
+            OwnNetworkLog.SeK9H3nn(c.a.cxw());
             this.bgy?.Invoke();
         }
 
         if (message.Equals(c.a.LGEkAkvI()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.LGEkAkvI());
+            OwnNetworkLog.SeK9H3nn(c.a.LGEkAkvI());
             this.Zx4XoWwB?.Invoke();
         }
 
         if (message.Equals(c.a.cxx()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.cxx());
+            OwnNetworkLog.SeK9H3nn(c.a.cxx());
             ResetAndNotify();
         }
 
         if (message.Equals(c.a.Sryp_5jE()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.Sryp_5jE());
+            OwnNetworkLog.SeK9H3nn(c.a.Sryp_5jE());
             NotifySecondary();
         }
 
         if (message.StartsWith(c.a._0D7DRiH()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.EfpRYyId() + message);
+            OwnNetworkLog.SeK9H3nn(c.a.EfpRYyId() + message);
             ForwardAfterAt(message);
         }
 
         if (message.Equals(c.a.sqZgdXXS()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.sqZgdXXS());
+            OwnNetworkLog.SeK9H3nn(c.a.sqZgdXXS());
             NotifyFinal();
         }
     }
@@ -570,7 +570,7 @@ public class yXtpQfvi : tV02MDi3
     public override void rcWeYuTr(string path, string mimeType = "video/mp4")
     {
         string text = BuildUploadScript(path, mimeType);
-        m5tn1KmT.SeK9H3nn(c.a.cxo() + text + c.a.UdvLm19C());
+        OwnNetworkLog.SeK9H3nn(c.a.cxo() + text + c.a.UdvLm19C());
         dCJQp_Nq(c.a.Z6CpDYnX(), 0, 0, 0, 0, text);
     }
 
@@ -582,14 +582,14 @@ public class yXtpQfvi : tV02MDi3
     {
         base.xosCWHSX(path, mimeType, callback);
         string text = BuildUploadScript(path, mimeType);
-        m5tn1KmT.SeK9H3nn(c.a.Ke4EJiit() + text + c.a.uT64mOMr());
+        OwnNetworkLog.SeK9H3nn(c.a.Ke4EJiit() + text + c.a.uT64mOMr());
         fmu6_9YR(c.a.R1TeVsjE(), 0, 0, 0, 0, text);
     }
 
     public virtual void ZNutX4hG(string path, string mimeType = "video/mp4")
     {
         string text = BuildUploadScript(path, mimeType);
-        m5tn1KmT.SeK9H3nn(c.a.cxo() + text + c.a.UdvLm19C());
+        OwnNetworkLog.SeK9H3nn(c.a.cxo() + text + c.a.UdvLm19C());
         dCJQp_Nq(c.a.Z6CpDYnX(), 0, 0, 0, 0, text);
     }
 
@@ -614,7 +614,7 @@ public class yXtpQfvi : tV02MDi3
     public virtual void THdnsbG7(string path, string mimeType = "video/mp4")
     {
         string t = BuildUploadScript(path, mimeType);
-        m5tn1KmT.SeK9H3nn(c.a.F2BuMfnz() + t + c.a.WTd5gvUy());
+        OwnNetworkLog.SeK9H3nn(c.a.F2BuMfnz() + t + c.a.WTd5gvUy());
         dCJQp_Nq(c.a.RWa7Dp_X(), 0, 0, 0, 0, t);
     }
 
@@ -634,61 +634,61 @@ public class yXtpQfvi : tV02MDi3
         base.v9JB1otf(message);
         if (message.Equals(c.a.cxu()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.cxu());
+            OwnNetworkLog.SeK9H3nn(c.a.cxu());
             this.lZ3JsOoU?.Invoke();
         }
 
         if (message.Equals(c.a.MwIssy2T()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.MwIssy2T());
+            OwnNetworkLog.SeK9H3nn(c.a.MwIssy2T());
             this.rBFXhtNl?.Invoke();
         }
 
         if (message.Equals(c.a.ih3p4ppj()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.ih3p4ppj());
+            OwnNetworkLog.SeK9H3nn(c.a.ih3p4ppj());
             this.RDXxNnVL?.Invoke();
         }
 
         if (message.Equals(c.a.cxv()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.cxv());
+            OwnNetworkLog.SeK9H3nn(c.a.cxv());
             this.xiVEJ_ZD?.Invoke();
         }
 
         if (message.Equals(c.a.cxw()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.cxw());
+            OwnNetworkLog.SeK9H3nn(c.a.cxw());
             this.bgy?.Invoke();
         }
 
         if (message.Equals(c.a.LGEkAkvI()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.LGEkAkvI());
+            OwnNetworkLog.SeK9H3nn(c.a.LGEkAkvI());
             this.Zx4XoWwB?.Invoke();
         }
 
         if (message.Equals(c.a.cxx()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.cxx());
+            OwnNetworkLog.SeK9H3nn(c.a.cxx());
             ResetAndNotify();
         }
 
         if (message.Equals(c.a.Sryp_5jE()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.Sryp_5jE());
+            OwnNetworkLog.SeK9H3nn(c.a.Sryp_5jE());
             NotifySecondary();
         }
 
         if (message.StartsWith(c.a._0D7DRiH()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.EfpRYyId() + message);
+            OwnNetworkLog.SeK9H3nn(c.a.EfpRYyId() + message);
             ForwardAfterAt(message);
         }
 
         if (message.Equals(c.a.sqZgdXXS()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.sqZgdXXS());
+            OwnNetworkLog.SeK9H3nn(c.a.sqZgdXXS());
             NotifyFinal();
         }
     }
@@ -716,61 +716,61 @@ public class yXtpQfvi : tV02MDi3
         base.v9JB1otf(message);
         if (message.Equals(c.a.hbd7Wnfs()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.bD7bV1gu());
+            OwnNetworkLog.SeK9H3nn(c.a.bD7bV1gu());
             this.lZ3JsOoU?.Invoke();
         }
 
         if (message.Equals(c.a.QVibucZz()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.hIvvzXE1());
+            OwnNetworkLog.SeK9H3nn(c.a.hIvvzXE1());
             this.rBFXhtNl?.Invoke();
         }
 
         if (message.Equals(c.a.dK1CCV11()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.cyc());
+            OwnNetworkLog.SeK9H3nn(c.a.cyc());
             this.RDXxNnVL?.Invoke();
         }
 
         if (message.Equals(c.a.cyd()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.aKF5xgpu());
+            OwnNetworkLog.SeK9H3nn(c.a.aKF5xgpu());
             this.xiVEJ_ZD?.Invoke();
         }
 
         if (message.Equals(c.a.wD0rEFks()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.rODt6Nas());
+            OwnNetworkLog.SeK9H3nn(c.a.rODt6Nas());
             this.bgy?.Invoke();
         }
 
         if (message.Equals(c.a.u6A6zk_k()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.cye());
+            OwnNetworkLog.SeK9H3nn(c.a.cye());
             this.Zx4XoWwB?.Invoke();
         }
 
         if (message.Equals(c.a.Iu2Dbqhu()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.Emn72W9B());
+            OwnNetworkLog.SeK9H3nn(c.a.Emn72W9B());
             ResetAndNotify();
         }
 
         if (message.Equals(c.a.tDjgfi9C()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.Hv6Qn8XR());
+            OwnNetworkLog.SeK9H3nn(c.a.Hv6Qn8XR());
             NotifySecondary();
         }
 
         if (message.StartsWith(c.a.w2VNcxmB()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.cyf() + message);
+            OwnNetworkLog.SeK9H3nn(c.a.cyf() + message);
             ForwardAfterAt(message);
         }
 
         if (message.Equals(c.a.cyg()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.GyUm70Zm());
+            OwnNetworkLog.SeK9H3nn(c.a.GyUm70Zm());
             NotifyFinal();
         }
     }
@@ -800,7 +800,7 @@ public class yXtpQfvi : tV02MDi3
     {
         base.xosCWHSX(path, mimeType, callback);
         string t = BuildUploadScript(path, mimeType);
-        m5tn1KmT.SeK9H3nn(c.a.cxo() + t + c.a.UdvLm19C());
+        OwnNetworkLog.SeK9H3nn(c.a.cxo() + t + c.a.UdvLm19C());
         // The same script text that was logged is the one passed on, so the log shows exactly what
         // ran.
         fmu6_9YR(c.a.Z6CpDYnX(), 0, 0, 0, 0, t);
@@ -827,61 +827,61 @@ public class yXtpQfvi : tV02MDi3
         base.v9JB1otf(message);
         if (message.Equals(c.a.lnffyQXp()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.mJ24Xkfo());
+            OwnNetworkLog.SeK9H3nn(c.a.mJ24Xkfo());
             this.lZ3JsOoU?.Invoke();
         }
 
         if (message.Equals(c.a.I08Cz6xB()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.FqAtDih1());
+            OwnNetworkLog.SeK9H3nn(c.a.FqAtDih1());
             this.rBFXhtNl?.Invoke();
         }
 
         if (message.Equals(c.a.vo6EmstN()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.yQ5_N6Wc());
+            OwnNetworkLog.SeK9H3nn(c.a.yQ5_N6Wc());
             this.RDXxNnVL?.Invoke();
         }
 
         if (message.Equals(c.a.cxh()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.dPDg4bJq());
+            OwnNetworkLog.SeK9H3nn(c.a.dPDg4bJq());
             this.xiVEJ_ZD?.Invoke();
         }
 
         if (message.Equals(c.a.zTG9shbG()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.vxSvBkUS());
+            OwnNetworkLog.SeK9H3nn(c.a.vxSvBkUS());
             this.bgy?.Invoke();
         }
 
         if (message.Equals(c.a.cxi()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.xfQC_Spn());
+            OwnNetworkLog.SeK9H3nn(c.a.xfQC_Spn());
             this.Zx4XoWwB?.Invoke();
         }
 
         if (message.Equals(c.a.cxj()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.cxk());
+            OwnNetworkLog.SeK9H3nn(c.a.cxk());
             ResetAndNotify();
         }
 
         if (message.Equals(c.a.o86nOCd6()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.d8ABgMIg());
+            OwnNetworkLog.SeK9H3nn(c.a.d8ABgMIg());
             NotifySecondary();
         }
 
         if (message.StartsWith(c.a.Xe2B8pTp()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.cxl() + message);
+            OwnNetworkLog.SeK9H3nn(c.a.cxl() + message);
             ForwardAfterAt(message);
         }
 
         if (message.Equals(c.a.cxm()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.I_swBxL1());
+            OwnNetworkLog.SeK9H3nn(c.a.I_swBxL1());
             NotifyFinal();
         }
     }
@@ -891,61 +891,61 @@ public class yXtpQfvi : tV02MDi3
         base.v9JB1otf(message);
         if (message.Equals(c.a.lnffyQXp()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.mJ24Xkfo());
+            OwnNetworkLog.SeK9H3nn(c.a.mJ24Xkfo());
             this.lZ3JsOoU?.Invoke();
         }
 
         if (message.Equals(c.a.I08Cz6xB()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.FqAtDih1());
+            OwnNetworkLog.SeK9H3nn(c.a.FqAtDih1());
             this.rBFXhtNl?.Invoke();
         }
 
         if (message.Equals(c.a.vo6EmstN()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.yQ5_N6Wc());
+            OwnNetworkLog.SeK9H3nn(c.a.yQ5_N6Wc());
             this.RDXxNnVL?.Invoke();
         }
 
         if (message.Equals(c.a.cxh()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.dPDg4bJq());
+            OwnNetworkLog.SeK9H3nn(c.a.dPDg4bJq());
             this.xiVEJ_ZD?.Invoke();
         }
 
         if (message.Equals(c.a.zTG9shbG()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.vxSvBkUS());
+            OwnNetworkLog.SeK9H3nn(c.a.vxSvBkUS());
             this.bgy?.Invoke();
         }
 
         if (message.Equals(c.a.cxi()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.xfQC_Spn());
+            OwnNetworkLog.SeK9H3nn(c.a.xfQC_Spn());
             this.Zx4XoWwB?.Invoke();
         }
 
         if (message.Equals(c.a.cxj()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.cxk());
+            OwnNetworkLog.SeK9H3nn(c.a.cxk());
             ResetAndNotify();
         }
 
         if (message.Equals(c.a.o86nOCd6()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.d8ABgMIg());
+            OwnNetworkLog.SeK9H3nn(c.a.d8ABgMIg());
             NotifySecondary();
         }
 
         if (message.StartsWith(c.a.Xe2B8pTp()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.cxl() + message);
+            OwnNetworkLog.SeK9H3nn(c.a.cxl() + message);
             ForwardAfterAt(message);
         }
 
         if (message.Equals(c.a.cxm()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.I_swBxL1());
+            OwnNetworkLog.SeK9H3nn(c.a.I_swBxL1());
             NotifyFinal();
         }
     }
@@ -965,7 +965,7 @@ public class yXtpQfvi : tV02MDi3
     public virtual void tQv1lr25(string path, string mimeType = "video/mp4")
     {
         string text = BuildUploadScript(path, mimeType);
-        m5tn1KmT.SeK9H3nn(c.a.cxo() + text + c.a.UdvLm19C());
+        OwnNetworkLog.SeK9H3nn(c.a.cxo() + text + c.a.UdvLm19C());
         dCJQp_Nq(c.a.Z6CpDYnX(), 0, 0, 0, 0, text);
     }
 
@@ -993,7 +993,7 @@ public class yXtpQfvi : tV02MDi3
     public virtual void XIYqw9xp(string path, string mimeType = "video/mp4")
     {
         string text = BuildUploadScript(path, mimeType);
-        m5tn1KmT.SeK9H3nn(c.a.mf3c_XhI() + text + c.a.G0QuCwnv());
+        OwnNetworkLog.SeK9H3nn(c.a.mf3c_XhI() + text + c.a.G0QuCwnv());
         dCJQp_Nq(c.a.rvZ9zIBx(), 0, 0, 0, 0, text);
     }
 
@@ -1013,7 +1013,7 @@ public class yXtpQfvi : tV02MDi3
     {
         base.xosCWHSX(path, mimeType, callback);
         string t = BuildUploadScript(path, mimeType);
-        m5tn1KmT.SeK9H3nn(c.a.cxo() + t + c.a.UdvLm19C());
+        OwnNetworkLog.SeK9H3nn(c.a.cxo() + t + c.a.UdvLm19C());
         fmu6_9YR(c.a.Z6CpDYnX(), 0, 0, 0, 0, t);
     }
 
@@ -1026,7 +1026,7 @@ public class yXtpQfvi : tV02MDi3
     public virtual void dOQR7CIQ(string path, string mimeType = "video/mp4")
     {
         string t = BuildUploadScript(path, mimeType);
-        m5tn1KmT.SeK9H3nn(c.a.F2BuMfnz() + t + c.a.WTd5gvUy());
+        OwnNetworkLog.SeK9H3nn(c.a.F2BuMfnz() + t + c.a.WTd5gvUy());
         dCJQp_Nq(c.a.RWa7Dp_X(), 0, 0, 0, 0, t);
     }
 
@@ -1065,37 +1065,37 @@ public class yXtpQfvi : tV02MDi3
         base.v9JB1otf(message);
         if (message.Equals(c.a.cxu()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.cxu());
+            OwnNetworkLog.SeK9H3nn(c.a.cxu());
             this.lZ3JsOoU?.Invoke();
         }
 
         if (message.Equals(c.a.MwIssy2T()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.MwIssy2T());
+            OwnNetworkLog.SeK9H3nn(c.a.MwIssy2T());
             this.rBFXhtNl?.Invoke();
         }
 
         if (message.Equals(c.a.ih3p4ppj()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.ih3p4ppj());
+            OwnNetworkLog.SeK9H3nn(c.a.ih3p4ppj());
             this.RDXxNnVL?.Invoke();
         }
 
         if (message.Equals(c.a.cxv()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.cxv());
+            OwnNetworkLog.SeK9H3nn(c.a.cxv());
             this.xiVEJ_ZD?.Invoke();
         }
 
         if (message.Equals(c.a.cxw()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.cxw());
+            OwnNetworkLog.SeK9H3nn(c.a.cxw());
             this.bgy?.Invoke();
         }
 
         if (message.Equals(c.a.LGEkAkvI()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.LGEkAkvI());
+            OwnNetworkLog.SeK9H3nn(c.a.LGEkAkvI());
             this.Zx4XoWwB?.Invoke();
         }
 
@@ -1103,13 +1103,13 @@ public class yXtpQfvi : tV02MDi3
         // is raised.
         if (message.Equals(c.a.cxx()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.cxx());
+            OwnNetworkLog.SeK9H3nn(c.a.cxx());
             ResetAndNotify();
         }
 
         if (message.Equals(c.a.Sryp_5jE()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.Sryp_5jE());
+            OwnNetworkLog.SeK9H3nn(c.a.Sryp_5jE());
             NotifySecondary();
         }
 
@@ -1117,13 +1117,13 @@ public class yXtpQfvi : tV02MDi3
         // forwarding later drops it.
         if (message.StartsWith(c.a._0D7DRiH()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.EfpRYyId() + message);
+            OwnNetworkLog.SeK9H3nn(c.a.EfpRYyId() + message);
             ForwardAfterAt(message);
         }
 
         if (message.Equals(c.a.sqZgdXXS()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.sqZgdXXS());
+            OwnNetworkLog.SeK9H3nn(c.a.sqZgdXXS());
             NotifyFinal();
         }
     }
@@ -1136,7 +1136,7 @@ public class yXtpQfvi : tV02MDi3
     public virtual void jVu4eyXw(string path, string mimeType = "video/mp4")
     {
         string text = BuildUploadScript(path, mimeType);
-        m5tn1KmT.SeK9H3nn(c.a.mf3c_XhI() + text + c.a.G0QuCwnv());
+        OwnNetworkLog.SeK9H3nn(c.a.mf3c_XhI() + text + c.a.G0QuCwnv());
         dCJQp_Nq(c.a.rvZ9zIBx(), 0, 0, 0, 0, text);
     }
 
@@ -1148,7 +1148,7 @@ public class yXtpQfvi : tV02MDi3
     public virtual void tRi7dYyn(string path, string mimeType = "video/mp4")
     {
         string t = BuildUploadScript(path, mimeType);
-        m5tn1KmT.SeK9H3nn(c.a.F2BuMfnz() + t + c.a.WTd5gvUy());
+        OwnNetworkLog.SeK9H3nn(c.a.F2BuMfnz() + t + c.a.WTd5gvUy());
         dCJQp_Nq(c.a.RWa7Dp_X(), 0, 0, 0, 0, t);
     }
 
@@ -1157,61 +1157,61 @@ public class yXtpQfvi : tV02MDi3
         base.v9JB1otf(message);
         if (message.Equals(c.a.hbd7Wnfs()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.bD7bV1gu());
+            OwnNetworkLog.SeK9H3nn(c.a.bD7bV1gu());
             this.lZ3JsOoU?.Invoke();
         }
 
         if (message.Equals(c.a.QVibucZz()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.hIvvzXE1());
+            OwnNetworkLog.SeK9H3nn(c.a.hIvvzXE1());
             this.rBFXhtNl?.Invoke();
         }
 
         if (message.Equals(c.a.dK1CCV11()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.cyc());
+            OwnNetworkLog.SeK9H3nn(c.a.cyc());
             this.RDXxNnVL?.Invoke();
         }
 
         if (message.Equals(c.a.cyd()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.aKF5xgpu());
+            OwnNetworkLog.SeK9H3nn(c.a.aKF5xgpu());
             this.xiVEJ_ZD?.Invoke();
         }
 
         if (message.Equals(c.a.wD0rEFks()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.rODt6Nas());
+            OwnNetworkLog.SeK9H3nn(c.a.rODt6Nas());
             this.bgy?.Invoke();
         }
 
         if (message.Equals(c.a.u6A6zk_k()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.cye());
+            OwnNetworkLog.SeK9H3nn(c.a.cye());
             this.Zx4XoWwB?.Invoke();
         }
 
         if (message.Equals(c.a.Iu2Dbqhu()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.Emn72W9B());
+            OwnNetworkLog.SeK9H3nn(c.a.Emn72W9B());
             ResetAndNotify();
         }
 
         if (message.Equals(c.a.tDjgfi9C()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.Hv6Qn8XR());
+            OwnNetworkLog.SeK9H3nn(c.a.Hv6Qn8XR());
             NotifySecondary();
         }
 
         if (message.StartsWith(c.a.w2VNcxmB()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.cyf() + message);
+            OwnNetworkLog.SeK9H3nn(c.a.cyf() + message);
             ForwardAfterAt(message);
         }
 
         if (message.Equals(c.a.cyg()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.GyUm70Zm());
+            OwnNetworkLog.SeK9H3nn(c.a.GyUm70Zm());
             NotifyFinal();
         }
     }
@@ -1244,61 +1244,61 @@ public class yXtpQfvi : tV02MDi3
         base.v9JB1otf(message);
         if (message.Equals(c.a.lnffyQXp()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.mJ24Xkfo());
+            OwnNetworkLog.SeK9H3nn(c.a.mJ24Xkfo());
             this.lZ3JsOoU?.Invoke();
         }
 
         if (message.Equals(c.a.I08Cz6xB()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.FqAtDih1());
+            OwnNetworkLog.SeK9H3nn(c.a.FqAtDih1());
             this.rBFXhtNl?.Invoke();
         }
 
         if (message.Equals(c.a.vo6EmstN()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.yQ5_N6Wc());
+            OwnNetworkLog.SeK9H3nn(c.a.yQ5_N6Wc());
             this.RDXxNnVL?.Invoke();
         }
 
         if (message.Equals(c.a.cxh()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.dPDg4bJq());
+            OwnNetworkLog.SeK9H3nn(c.a.dPDg4bJq());
             this.xiVEJ_ZD?.Invoke();
         }
 
         if (message.Equals(c.a.zTG9shbG()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.vxSvBkUS());
+            OwnNetworkLog.SeK9H3nn(c.a.vxSvBkUS());
             this.bgy?.Invoke();
         }
 
         if (message.Equals(c.a.cxi()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.xfQC_Spn());
+            OwnNetworkLog.SeK9H3nn(c.a.xfQC_Spn());
             this.Zx4XoWwB?.Invoke();
         }
 
         if (message.Equals(c.a.cxj()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.cxk());
+            OwnNetworkLog.SeK9H3nn(c.a.cxk());
             ResetAndNotify();
         }
 
         if (message.Equals(c.a.o86nOCd6()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.d8ABgMIg());
+            OwnNetworkLog.SeK9H3nn(c.a.d8ABgMIg());
             NotifySecondary();
         }
 
         if (message.StartsWith(c.a.Xe2B8pTp()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.cxl() + message);
+            OwnNetworkLog.SeK9H3nn(c.a.cxl() + message);
             ForwardAfterAt(message);
         }
 
         if (message.Equals(c.a.cxm()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.I_swBxL1());
+            OwnNetworkLog.SeK9H3nn(c.a.I_swBxL1());
             NotifyFinal();
         }
     }
@@ -1321,7 +1321,7 @@ public class yXtpQfvi : tV02MDi3
     public virtual void IuxnG_2J(string path, string mimeType = "video/mp4")
     {
         string t = BuildUploadScript(path, mimeType);
-        m5tn1KmT.SeK9H3nn(c.a.F2BuMfnz() + t + c.a.WTd5gvUy());
+        OwnNetworkLog.SeK9H3nn(c.a.F2BuMfnz() + t + c.a.WTd5gvUy());
         dCJQp_Nq(c.a.RWa7Dp_X(), 0, 0, 0, 0, t);
     }
 
@@ -1330,61 +1330,61 @@ public class yXtpQfvi : tV02MDi3
         base.v9JB1otf(message);
         if (message.Equals(c.a.zNvg1ih8()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.GfVobVvH());
+            OwnNetworkLog.SeK9H3nn(c.a.GfVobVvH());
             this.lZ3JsOoU?.Invoke();
         }
 
         if (message.Equals(c.a.jHYDBK27()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.lJRS9gLO());
+            OwnNetworkLog.SeK9H3nn(c.a.lJRS9gLO());
             this.rBFXhtNl?.Invoke();
         }
 
         if (message.Equals(c.a.T8QkmsxX()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.Spw2RU8q());
+            OwnNetworkLog.SeK9H3nn(c.a.Spw2RU8q());
             this.RDXxNnVL?.Invoke();
         }
 
         if (message.Equals(c.a.gGy0JUYE()))
         {
-            m5tn1KmT.SeK9H3nn(c.a._lmM6uhz());
+            OwnNetworkLog.SeK9H3nn(c.a._lmM6uhz());
             this.xiVEJ_ZD?.Invoke();
         }
 
         if (message.Equals(c.a.Bh1iYjuE()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.s33jvgrw());
+            OwnNetworkLog.SeK9H3nn(c.a.s33jvgrw());
             this.bgy?.Invoke();
         }
 
         if (message.Equals(c.a.aCv8Upw6()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.kmGmWrXq());
+            OwnNetworkLog.SeK9H3nn(c.a.kmGmWrXq());
             this.Zx4XoWwB?.Invoke();
         }
 
         if (message.Equals(c.a.nW0fH0Wm()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.Rj91GuRH());
+            OwnNetworkLog.SeK9H3nn(c.a.Rj91GuRH());
             ResetAndNotify();
         }
 
         if (message.Equals(c.a._S7oAxci()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.lMN2V1MO());
+            OwnNetworkLog.SeK9H3nn(c.a.lMN2V1MO());
             NotifySecondary();
         }
 
         if (message.StartsWith(c.a.aQuZQ6dw()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.RqVXKZT3() + message);
+            OwnNetworkLog.SeK9H3nn(c.a.RqVXKZT3() + message);
             ForwardAfterAt(message);
         }
 
         if (message.Equals(c.a._fymYIjA()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.R3B5ZC93());
+            OwnNetworkLog.SeK9H3nn(c.a.R3B5ZC93());
             NotifyFinal();
         }
     }
@@ -1397,7 +1397,7 @@ public class yXtpQfvi : tV02MDi3
     public virtual void RXNkJ_kN(string path, string mimeType = "video/mp4")
     {
         string text = BuildUploadScript(path, mimeType);
-        m5tn1KmT.SeK9H3nn(c.a.cxo() + text + c.a.UdvLm19C());
+        OwnNetworkLog.SeK9H3nn(c.a.cxo() + text + c.a.UdvLm19C());
         dCJQp_Nq(c.a.Z6CpDYnX(), 0, 0, 0, 0, text);
     }
 
@@ -1405,7 +1405,7 @@ public class yXtpQfvi : tV02MDi3
     {
         base.xosCWHSX(path, mimeType, callback);
         string text = BuildUploadScript(path, mimeType);
-        m5tn1KmT.SeK9H3nn(c.a.Ke4EJiit() + text + c.a.uT64mOMr());
+        OwnNetworkLog.SeK9H3nn(c.a.Ke4EJiit() + text + c.a.uT64mOMr());
         fmu6_9YR(c.a.R1TeVsjE(), 0, 0, 0, 0, text);
     }
 
@@ -1522,7 +1522,7 @@ public class yXtpQfvi : tV02MDi3
     {
         base.xosCWHSX(path, mimeType, callback);
         string text = BuildUploadScript(path, mimeType);
-        m5tn1KmT.SeK9H3nn(c.a.Ke4EJiit() + text + c.a.uT64mOMr());
+        OwnNetworkLog.SeK9H3nn(c.a.Ke4EJiit() + text + c.a.uT64mOMr());
         fmu6_9YR(c.a.R1TeVsjE(), 0, 0, 0, 0, text);
     }
 
@@ -1537,61 +1537,61 @@ public class yXtpQfvi : tV02MDi3
         base.v9JB1otf(message);
         if (message.Equals(c.a.cxu()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.cxu());
+            OwnNetworkLog.SeK9H3nn(c.a.cxu());
             this.lZ3JsOoU?.Invoke();
         }
 
         if (message.Equals(c.a.MwIssy2T()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.MwIssy2T());
+            OwnNetworkLog.SeK9H3nn(c.a.MwIssy2T());
             this.rBFXhtNl?.Invoke();
         }
 
         if (message.Equals(c.a.ih3p4ppj()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.ih3p4ppj());
+            OwnNetworkLog.SeK9H3nn(c.a.ih3p4ppj());
             this.RDXxNnVL?.Invoke();
         }
 
         if (message.Equals(c.a.cxv()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.cxv());
+            OwnNetworkLog.SeK9H3nn(c.a.cxv());
             this.xiVEJ_ZD?.Invoke();
         }
 
         if (message.Equals(c.a.cxw()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.cxw());
+            OwnNetworkLog.SeK9H3nn(c.a.cxw());
             this.bgy?.Invoke();
         }
 
         if (message.Equals(c.a.LGEkAkvI()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.LGEkAkvI());
+            OwnNetworkLog.SeK9H3nn(c.a.LGEkAkvI());
             this.Zx4XoWwB?.Invoke();
         }
 
         if (message.Equals(c.a.cxx()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.cxx());
+            OwnNetworkLog.SeK9H3nn(c.a.cxx());
             ResetAndNotify();
         }
 
         if (message.Equals(c.a.Sryp_5jE()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.Sryp_5jE());
+            OwnNetworkLog.SeK9H3nn(c.a.Sryp_5jE());
             NotifySecondary();
         }
 
         if (message.StartsWith(c.a._0D7DRiH()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.EfpRYyId() + message);
+            OwnNetworkLog.SeK9H3nn(c.a.EfpRYyId() + message);
             ForwardAfterAt(message);
         }
 
         if (message.Equals(c.a.sqZgdXXS()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.sqZgdXXS());
+            OwnNetworkLog.SeK9H3nn(c.a.sqZgdXXS());
             NotifyFinal();
         }
     }
@@ -1712,7 +1712,7 @@ public class yXtpQfvi : tV02MDi3
     public virtual void __ne13810ccb2c38dcc23b332c4(string path, string mimeType = "video/mp4")
     {
         string text = BuildUploadScript(path, mimeType);
-        m5tn1KmT.SeK9H3nn(c.a.mf3c_XhI() + text + c.a.G0QuCwnv());
+        OwnNetworkLog.SeK9H3nn(c.a.mf3c_XhI() + text + c.a.G0QuCwnv());
         dCJQp_Nq(c.a.rvZ9zIBx(), 0, 0, 0, 0, text);
     }
 
@@ -1721,61 +1721,61 @@ public class yXtpQfvi : tV02MDi3
         base.v9JB1otf(message);
         if (message.Equals(c.a.lnffyQXp()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.mJ24Xkfo());
+            OwnNetworkLog.SeK9H3nn(c.a.mJ24Xkfo());
             this.lZ3JsOoU?.Invoke();
         }
 
         if (message.Equals(c.a.I08Cz6xB()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.FqAtDih1());
+            OwnNetworkLog.SeK9H3nn(c.a.FqAtDih1());
             this.rBFXhtNl?.Invoke();
         }
 
         if (message.Equals(c.a.vo6EmstN()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.yQ5_N6Wc());
+            OwnNetworkLog.SeK9H3nn(c.a.yQ5_N6Wc());
             this.RDXxNnVL?.Invoke();
         }
 
         if (message.Equals(c.a.cxh()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.dPDg4bJq());
+            OwnNetworkLog.SeK9H3nn(c.a.dPDg4bJq());
             this.xiVEJ_ZD?.Invoke();
         }
 
         if (message.Equals(c.a.zTG9shbG()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.vxSvBkUS());
+            OwnNetworkLog.SeK9H3nn(c.a.vxSvBkUS());
             this.bgy?.Invoke();
         }
 
         if (message.Equals(c.a.cxi()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.xfQC_Spn());
+            OwnNetworkLog.SeK9H3nn(c.a.xfQC_Spn());
             this.Zx4XoWwB?.Invoke();
         }
 
         if (message.Equals(c.a.cxj()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.cxk());
+            OwnNetworkLog.SeK9H3nn(c.a.cxk());
             ResetAndNotify();
         }
 
         if (message.Equals(c.a.o86nOCd6()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.d8ABgMIg());
+            OwnNetworkLog.SeK9H3nn(c.a.d8ABgMIg());
             NotifySecondary();
         }
 
         if (message.StartsWith(c.a.Xe2B8pTp()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.cxl() + message);
+            OwnNetworkLog.SeK9H3nn(c.a.cxl() + message);
             ForwardAfterAt(message);
         }
 
         if (message.Equals(c.a.cxm()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.I_swBxL1());
+            OwnNetworkLog.SeK9H3nn(c.a.I_swBxL1());
             NotifyFinal();
         }
     }
@@ -1806,7 +1806,7 @@ public class yXtpQfvi : tV02MDi3
     {
         base.xosCWHSX(path, mimeType, callback);
         string t = BuildUploadScript(path, mimeType);
-        m5tn1KmT.SeK9H3nn(c.a.cxo() + t + c.a.UdvLm19C());
+        OwnNetworkLog.SeK9H3nn(c.a.cxo() + t + c.a.UdvLm19C());
         fmu6_9YR(c.a.Z6CpDYnX(), 0, 0, 0, 0, t);
     }
 
@@ -1940,61 +1940,61 @@ public class yXtpQfvi : tV02MDi3
         base.v9JB1otf(message);
         if (message.Equals(c.a.zNvg1ih8()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.GfVobVvH());
+            OwnNetworkLog.SeK9H3nn(c.a.GfVobVvH());
             this.lZ3JsOoU?.Invoke();
         }
 
         if (message.Equals(c.a.jHYDBK27()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.lJRS9gLO());
+            OwnNetworkLog.SeK9H3nn(c.a.lJRS9gLO());
             this.rBFXhtNl?.Invoke();
         }
 
         if (message.Equals(c.a.T8QkmsxX()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.Spw2RU8q());
+            OwnNetworkLog.SeK9H3nn(c.a.Spw2RU8q());
             this.RDXxNnVL?.Invoke();
         }
 
         if (message.Equals(c.a.gGy0JUYE()))
         {
-            m5tn1KmT.SeK9H3nn(c.a._lmM6uhz());
+            OwnNetworkLog.SeK9H3nn(c.a._lmM6uhz());
             this.xiVEJ_ZD?.Invoke();
         }
 
         if (message.Equals(c.a.Bh1iYjuE()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.s33jvgrw());
+            OwnNetworkLog.SeK9H3nn(c.a.s33jvgrw());
             this.bgy?.Invoke();
         }
 
         if (message.Equals(c.a.aCv8Upw6()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.kmGmWrXq());
+            OwnNetworkLog.SeK9H3nn(c.a.kmGmWrXq());
             this.Zx4XoWwB?.Invoke();
         }
 
         if (message.Equals(c.a.nW0fH0Wm()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.Rj91GuRH());
+            OwnNetworkLog.SeK9H3nn(c.a.Rj91GuRH());
             ResetAndNotify();
         }
 
         if (message.Equals(c.a._S7oAxci()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.lMN2V1MO());
+            OwnNetworkLog.SeK9H3nn(c.a.lMN2V1MO());
             NotifySecondary();
         }
 
         if (message.StartsWith(c.a.aQuZQ6dw()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.RqVXKZT3() + message);
+            OwnNetworkLog.SeK9H3nn(c.a.RqVXKZT3() + message);
             ForwardAfterAt(message);
         }
 
         if (message.Equals(c.a._fymYIjA()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.R3B5ZC93());
+            OwnNetworkLog.SeK9H3nn(c.a.R3B5ZC93());
             NotifyFinal();
         }
     }
@@ -2022,61 +2022,61 @@ public class yXtpQfvi : tV02MDi3
         base.v9JB1otf(message);
         if (message.Equals(c.a.hbd7Wnfs()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.bD7bV1gu());
+            OwnNetworkLog.SeK9H3nn(c.a.bD7bV1gu());
             this.lZ3JsOoU?.Invoke();
         }
 
         if (message.Equals(c.a.QVibucZz()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.hIvvzXE1());
+            OwnNetworkLog.SeK9H3nn(c.a.hIvvzXE1());
             this.rBFXhtNl?.Invoke();
         }
 
         if (message.Equals(c.a.dK1CCV11()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.cyc());
+            OwnNetworkLog.SeK9H3nn(c.a.cyc());
             this.RDXxNnVL?.Invoke();
         }
 
         if (message.Equals(c.a.cyd()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.aKF5xgpu());
+            OwnNetworkLog.SeK9H3nn(c.a.aKF5xgpu());
             this.xiVEJ_ZD?.Invoke();
         }
 
         if (message.Equals(c.a.wD0rEFks()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.rODt6Nas());
+            OwnNetworkLog.SeK9H3nn(c.a.rODt6Nas());
             this.bgy?.Invoke();
         }
 
         if (message.Equals(c.a.u6A6zk_k()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.cye());
+            OwnNetworkLog.SeK9H3nn(c.a.cye());
             this.Zx4XoWwB?.Invoke();
         }
 
         if (message.Equals(c.a.Iu2Dbqhu()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.Emn72W9B());
+            OwnNetworkLog.SeK9H3nn(c.a.Emn72W9B());
             ResetAndNotify();
         }
 
         if (message.Equals(c.a.tDjgfi9C()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.Hv6Qn8XR());
+            OwnNetworkLog.SeK9H3nn(c.a.Hv6Qn8XR());
             NotifySecondary();
         }
 
         if (message.StartsWith(c.a.w2VNcxmB()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.cyf() + message);
+            OwnNetworkLog.SeK9H3nn(c.a.cyf() + message);
             ForwardAfterAt(message);
         }
 
         if (message.Equals(c.a.cyg()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.GyUm70Zm());
+            OwnNetworkLog.SeK9H3nn(c.a.GyUm70Zm());
             NotifyFinal();
         }
     }
@@ -2086,61 +2086,61 @@ public class yXtpQfvi : tV02MDi3
         base.v9JB1otf(message);
         if (message.Equals(c.a.zNvg1ih8()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.GfVobVvH());
+            OwnNetworkLog.SeK9H3nn(c.a.GfVobVvH());
             this.lZ3JsOoU?.Invoke();
         }
 
         if (message.Equals(c.a.jHYDBK27()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.lJRS9gLO());
+            OwnNetworkLog.SeK9H3nn(c.a.lJRS9gLO());
             this.rBFXhtNl?.Invoke();
         }
 
         if (message.Equals(c.a.T8QkmsxX()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.Spw2RU8q());
+            OwnNetworkLog.SeK9H3nn(c.a.Spw2RU8q());
             this.RDXxNnVL?.Invoke();
         }
 
         if (message.Equals(c.a.gGy0JUYE()))
         {
-            m5tn1KmT.SeK9H3nn(c.a._lmM6uhz());
+            OwnNetworkLog.SeK9H3nn(c.a._lmM6uhz());
             this.xiVEJ_ZD?.Invoke();
         }
 
         if (message.Equals(c.a.Bh1iYjuE()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.s33jvgrw());
+            OwnNetworkLog.SeK9H3nn(c.a.s33jvgrw());
             this.bgy?.Invoke();
         }
 
         if (message.Equals(c.a.aCv8Upw6()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.kmGmWrXq());
+            OwnNetworkLog.SeK9H3nn(c.a.kmGmWrXq());
             this.Zx4XoWwB?.Invoke();
         }
 
         if (message.Equals(c.a.nW0fH0Wm()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.Rj91GuRH());
+            OwnNetworkLog.SeK9H3nn(c.a.Rj91GuRH());
             ResetAndNotify();
         }
 
         if (message.Equals(c.a._S7oAxci()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.lMN2V1MO());
+            OwnNetworkLog.SeK9H3nn(c.a.lMN2V1MO());
             NotifySecondary();
         }
 
         if (message.StartsWith(c.a.aQuZQ6dw()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.RqVXKZT3() + message);
+            OwnNetworkLog.SeK9H3nn(c.a.RqVXKZT3() + message);
             ForwardAfterAt(message);
         }
 
         if (message.Equals(c.a._fymYIjA()))
         {
-            m5tn1KmT.SeK9H3nn(c.a.R3B5ZC93());
+            OwnNetworkLog.SeK9H3nn(c.a.R3B5ZC93());
             NotifyFinal();
         }
     }
@@ -2158,7 +2158,7 @@ public class yXtpQfvi : tV02MDi3
     public virtual void Eb4zcPYZ(string path, string mimeType = "video/mp4")
     {
         string text = BuildUploadScript(path, mimeType);
-        m5tn1KmT.SeK9H3nn(c.a.cxy() + text + c.a._EBo1zJg());
+        OwnNetworkLog.SeK9H3nn(c.a.cxy() + text + c.a._EBo1zJg());
         dCJQp_Nq(c.a.GXP3J0hx(), 0, 0, 0, 0, text);
     }
 
@@ -2189,7 +2189,7 @@ public class yXtpQfvi : tV02MDi3
     public virtual void ob5Q92ie(string path, string mimeType = "video/mp4")
     {
         string text = BuildUploadScript(path, mimeType);
-        m5tn1KmT.SeK9H3nn(c.a.mf3c_XhI() + text + c.a.G0QuCwnv());
+        OwnNetworkLog.SeK9H3nn(c.a.mf3c_XhI() + text + c.a.G0QuCwnv());
         dCJQp_Nq(c.a.rvZ9zIBx(), 0, 0, 0, 0, text);
     }
 

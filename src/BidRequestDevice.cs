@@ -5,7 +5,7 @@ namespace VelreTix
     /// <summary>
     /// The device values the own network's bid request carries.
     /// </summary>
-    public static class D98yuKi1
+    public static class BidRequestDevice
     {
         public static string asuCHozV => DeviceEnvironment.DeviceId;
         public static string GAHTRfVm => DeviceValues.ValueB;

@@ -3,14 +3,14 @@ namespace VelreTix
     /// <summary>
     /// Body of the own server's report post: four values, in the order the sender is given them.
     /// </summary>
-    public class r4Z_GJzZ
+    public class OwnServerReport
     {
         public string first;
         public string second;
         public string third;
         public string fourth;
 
-        public r4Z_GJzZ(string first, string second, string third, string fourth)
+        public OwnServerReport(string first, string second, string third, string fourth)
         {
             this.first = first;
             this.second = second;

@@ -7,7 +7,7 @@ namespace VelreTix
     /// An own-network ad's markup (a bid's atq, JSON): the media page and its type, the click link,
     /// the click trackers and the event trackers (SXqwhK6l). A tracker marked repeat fires for a replay.
     /// </summary>
-    public class mQpuzb0S
+    public class OwnNetworkAdMarkup
     {
         public class Tracker
         {
@@ -22,9 +22,9 @@ namespace VelreTix
         public List<Tracker> clicks = new List<Tracker>();
         public List<Tracker> SXqwhK6l = new List<Tracker>();
 
-        public static mQpuzb0S mTsZGaCx(string markup)
+        public static OwnNetworkAdMarkup mTsZGaCx(string markup)
         {
-            return JsonConvert.DeserializeObject<mQpuzb0S>(markup);
+            return JsonConvert.DeserializeObject<OwnNetworkAdMarkup>(markup);
         }
 
         public string WThBFNNt() { return media; }

@@ -10,7 +10,7 @@ namespace VelreTix
 	/// Full-screen ad wrapper. Each init method creates a new loader and adInfo, show methods
 	/// display the ad or trigger a load, and failed loads retry with a capped exponential delay.
 	/// </summary>
-	public class EkCGohlU : IRewardedSlot, IAdAdapter
+	public class OwnNetworkRewardedAdapter : IRewardedSlot, IAdAdapter
 	{
 		public Action VyNUtcat;
 
@@ -24,7 +24,7 @@ namespace VelreTix
 
 		public Action GsN6CJxW;
 
-		private HRnh9Nmw adLoader;
+		private OwnNetworkAdUnit adLoader;
 
 		private Action closedCallback;
 
@@ -181,7 +181,7 @@ namespace VelreTix
 			};
 			// A fresh loader replaces any earlier one on each call. Handlers attached to the old
 			// loader are not detached here, so that loader can still call into this object.
-			adLoader = new HRnh9Nmw(false);
+			adLoader = new OwnNetworkAdUnit(false);
 			adLoader.Fpk2M7zU += OnAdLoaded;
 			adLoader.wk2IEPJP += OnAdLoadFailed;
 			adLoader.ddr += OnAdDisplayed;
@@ -211,7 +211,7 @@ namespace VelreTix
 				ddx = n.hQXj_CLW.Is1CSCId.ToString(),
 				ghWlcSjp = n.o.umemPtRK.ToString()
 			};
-			adLoader = new HRnh9Nmw(false);
+			adLoader = new OwnNetworkAdUnit(false);
 			adLoader.Fpk2M7zU += OnAdLoaded;
 			adLoader.wk2IEPJP += OnAdLoadFailed;
 			adLoader.ddr += OnAdDisplayed;
@@ -235,7 +235,7 @@ namespace VelreTix
 				ddx = n.hQXj_CLW.Is1CSCId.ToString(),
 				ghWlcSjp = n.o.umemPtRK.ToString()
 			};
-			adLoader = new HRnh9Nmw(false);
+			adLoader = new OwnNetworkAdUnit(false);
 			adLoader.Fpk2M7zU += OnAdLoaded;
 			adLoader.wk2IEPJP += OnAdLoadFailed;
 			adLoader.ddr += OnAdDisplayed;
@@ -348,7 +348,7 @@ namespace VelreTix
 				ddx = n.hQXj_CLW.Is1CSCId.ToString(),
 				ghWlcSjp = n.o.umemPtRK.ToString()
 			};
-			adLoader = new HRnh9Nmw(false);
+			adLoader = new OwnNetworkAdUnit(false);
 			adLoader.Fpk2M7zU += OnAdLoaded;
 			adLoader.wk2IEPJP += OnAdLoadFailed;
 			adLoader.ddr += OnAdDisplayed;
@@ -374,7 +374,7 @@ namespace VelreTix
 				ddx = n.hQXj_CLW.Is1CSCId.ToString(),
 				ghWlcSjp = n.o.umemPtRK.ToString()
 			};
-			adLoader = new HRnh9Nmw(false);
+			adLoader = new OwnNetworkAdUnit(false);
 			adLoader.Fpk2M7zU += OnAdLoaded;
 			adLoader.wk2IEPJP += OnAdLoadFailed;
 			adLoader.ddr += OnAdDisplayed;
@@ -409,7 +409,7 @@ namespace VelreTix
 				ddx = n.hQXj_CLW.Is1CSCId.ToString(),
 				ghWlcSjp = n.o.umemPtRK.ToString()
 			};
-			adLoader = new HRnh9Nmw(false);
+			adLoader = new OwnNetworkAdUnit(false);
 			adLoader.Fpk2M7zU += OnAdLoaded;
 			adLoader.wk2IEPJP += OnAdLoadFailed;
 			adLoader.ddr += OnAdDisplayed;
@@ -456,7 +456,7 @@ namespace VelreTix
 				ddx = n.hQXj_CLW.Is1CSCId.ToString(),
 				ghWlcSjp = n.o.umemPtRK.ToString()
 			};
-			adLoader = new HRnh9Nmw(false);
+			adLoader = new OwnNetworkAdUnit(false);
 			adLoader.Fpk2M7zU += OnAdLoaded;
 			adLoader.wk2IEPJP += OnAdLoadFailed;
 			adLoader.ddr += OnAdDisplayed;
@@ -487,7 +487,7 @@ namespace VelreTix
 				ddx = n.hQXj_CLW.Is1CSCId.ToString(),
 				ghWlcSjp = n.o.umemPtRK.ToString()
 			};
-			adLoader = new HRnh9Nmw(false);
+			adLoader = new OwnNetworkAdUnit(false);
 			adLoader.Fpk2M7zU += OnAdLoaded;
 			adLoader.wk2IEPJP += OnAdLoadFailed;
 			adLoader.ddr += OnAdDisplayed;
@@ -525,7 +525,7 @@ namespace VelreTix
 				ddx = n.hQXj_CLW.Is1CSCId.ToString(),
 				ghWlcSjp = n.o.umemPtRK.ToString()
 			};
-			adLoader = new HRnh9Nmw(false);
+			adLoader = new OwnNetworkAdUnit(false);
 			adLoader.Fpk2M7zU += OnAdLoaded;
 			adLoader.wk2IEPJP += OnAdLoadFailed;
 			adLoader.ddr += OnAdDisplayed;
@@ -545,7 +545,7 @@ namespace VelreTix
 				ddx = n.hQXj_CLW.Is1CSCId.ToString(),
 				ghWlcSjp = n.o.umemPtRK.ToString()
 			};
-			adLoader = new HRnh9Nmw(false);
+			adLoader = new OwnNetworkAdUnit(false);
 			adLoader.Fpk2M7zU += OnAdLoaded;
 			adLoader.wk2IEPJP += OnAdLoadFailed;
 			adLoader.ddr += OnAdDisplayed;
@@ -788,7 +788,7 @@ namespace VelreTix
 				ddx = n.hQXj_CLW.Is1CSCId.ToString(),
 				ghWlcSjp = n.o.umemPtRK.ToString()
 			};
-			adLoader = new HRnh9Nmw(false);
+			adLoader = new OwnNetworkAdUnit(false);
 			adLoader.Fpk2M7zU += OnAdLoaded;
 			adLoader.wk2IEPJP += OnAdLoadFailed;
 			adLoader.ddr += OnAdDisplayed;
@@ -957,7 +957,7 @@ namespace VelreTix
 				ddx = n.hQXj_CLW.Is1CSCId.ToString(),
 				ghWlcSjp = n.o.umemPtRK.ToString()
 			};
-			adLoader = new HRnh9Nmw(false);
+			adLoader = new OwnNetworkAdUnit(false);
 			adLoader.Fpk2M7zU += OnAdLoaded;
 			adLoader.wk2IEPJP += OnAdLoadFailed;
 			adLoader.ddr += OnAdDisplayed;
@@ -989,7 +989,7 @@ namespace VelreTix
 				ddx = n.hQXj_CLW.Is1CSCId.ToString(),
 				ghWlcSjp = n.o.umemPtRK.ToString()
 			};
-			adLoader = new HRnh9Nmw(false);
+			adLoader = new OwnNetworkAdUnit(false);
 			adLoader.Fpk2M7zU += OnAdLoaded;
 			adLoader.wk2IEPJP += OnAdLoadFailed;
 			adLoader.ddr += OnAdDisplayed;
@@ -1024,7 +1024,7 @@ namespace VelreTix
 				ddx = n.hQXj_CLW.Is1CSCId.ToString(),
 				ghWlcSjp = n.o.umemPtRK.ToString()
 			};
-			adLoader = new HRnh9Nmw(false);
+			adLoader = new OwnNetworkAdUnit(false);
 			adLoader.Fpk2M7zU += OnAdLoaded;
 			adLoader.wk2IEPJP += OnAdLoadFailed;
 			adLoader.ddr += OnAdDisplayed;
@@ -1185,7 +1185,7 @@ namespace VelreTix
 				ddx = n.hQXj_CLW.Is1CSCId.ToString(),
 				ghWlcSjp = n.o.umemPtRK.ToString()
 			};
-			adLoader = new HRnh9Nmw(false);
+			adLoader = new OwnNetworkAdUnit(false);
 			adLoader.Fpk2M7zU += OnAdLoaded;
 			adLoader.wk2IEPJP += OnAdLoadFailed;
 			adLoader.ddr += OnAdDisplayed;
@@ -1276,7 +1276,7 @@ namespace VelreTix
 				ddx = n.hQXj_CLW.Is1CSCId.ToString(),
 				ghWlcSjp = n.o.umemPtRK.ToString()
 			};
-			adLoader = new HRnh9Nmw(false);
+			adLoader = new OwnNetworkAdUnit(false);
 			adLoader.Fpk2M7zU += OnAdLoaded;
 			adLoader.wk2IEPJP += OnAdLoadFailed;
 			adLoader.ddr += OnAdDisplayed;
@@ -1367,7 +1367,7 @@ namespace VelreTix
 				ddx = n.hQXj_CLW.Is1CSCId.ToString(),
 				ghWlcSjp = n.o.umemPtRK.ToString()
 			};
-			adLoader = new HRnh9Nmw(false);
+			adLoader = new OwnNetworkAdUnit(false);
 			adLoader.Fpk2M7zU += OnAdLoaded;
 			adLoader.wk2IEPJP += OnAdLoadFailed;
 			adLoader.ddr += OnAdDisplayed;
@@ -1450,7 +1450,7 @@ namespace VelreTix
 				ddx = n.hQXj_CLW.Is1CSCId.ToString(),
 				ghWlcSjp = n.o.umemPtRK.ToString()
 			};
-			adLoader = new HRnh9Nmw(false);
+			adLoader = new OwnNetworkAdUnit(false);
 			adLoader.Fpk2M7zU += OnAdLoaded;
 			adLoader.wk2IEPJP += OnAdLoadFailed;
 			adLoader.ddr += OnAdDisplayed;

@@ -7,19 +7,19 @@ using Newtonsoft.Json;
 
 namespace VelreTix
 {
-    public partial class HRnh9Nmw
+    public partial class OwnNetworkAdUnit
     {
         private string UWVE9Y9R;
         private string QGGuQ4VS;
         private string TaIE03wv;
-        private nSMYt9QJ O3Tvhmsl;
+        private OwnNetworkRequestSender O3Tvhmsl;
         private kO7MVji2 CAz5oSJv;
-        private yXtpQfvi i3JHla7w;
+        private OwnNetworkAdView i3JHla7w;
         private Queue<ac.PUSUD3o5> aue;
         private int auf = 3;
         private Queue<string> lsSNk1OZ;
         private ac.PUSUD3o5 HpVI3gDV;
-        private mQpuzb0S GhQs9lJf;
+        private OwnNetworkAdMarkup GhQs9lJf;
         private bool sbA3LPot;
         private bool aug;
         private bool WvImjlrr;
@@ -67,27 +67,27 @@ namespace VelreTix
         /// controller. The view's events are wired before aws() runs, so nothing the view raises
         /// during that call goes unhandled.
         /// </summary>
-        public HRnh9Nmw(bool a = false)
+        public OwnNetworkAdUnit(bool a = false)
         {
             UWVE9Y9R = c.a.M2y4wrfM();
             QGGuQ4VS = c.a.W0wvqbQz();
             TaIE03wv = c.a.M2y4wrfM();
 
-            O3Tvhmsl = new nSMYt9QJ();
+            O3Tvhmsl = new OwnNetworkRequestSender();
             aue = new Queue<ac.PUSUD3o5>();
             CAz5oSJv = new kO7MVji2();
             lsSNk1OZ = new Queue<string>();
             // The first delegate rebuilds and sends the same ad request as tEYCkxpe. The second
             // runs when the view reports a link: it counts as a finished view and reports success
             // to the waiting caller.
-            i3JHla7w = new yXtpQfvi(() =>
+            i3JHla7w = new OwnNetworkAdView(() =>
             {
-                m5tn1KmT.YGIGRtQF(c.a.MEGLm3Cu());
-                m5tn1KmT.YGIGRtQF(c.a.Ephfl36I());
+                OwnNetworkLog.YGIGRtQF(c.a.MEGLm3Cu());
+                OwnNetworkLog.YGIGRtQF(c.a.Ephfl36I());
 
                 var request = new JZhPFqBA.IJDHKlbA()
                 {
-                    Mr3rlUrG = D98yuKi1.asuCHozV,
+                    Mr3rlUrG = BidRequestDevice.asuCHozV,
                     Dojp3yF_ = 2,
                     asp = 26,
                     ekeh_gjQ = new[]
@@ -108,7 +108,7 @@ namespace VelreTix
                     },
                     lb_MZIB9 = new JZhPFqBA.Zhsbmfqd()
                     {
-                        DgIwaFf3 = D98yuKi1.asuCHozV,
+                        DgIwaFf3 = BidRequestDevice.asuCHozV,
                         qYIGebP8 = UnityEngine.Application.identifier,
                         yQPJZXIS = UnityEngine.Application.version
                     },
@@ -116,19 +116,19 @@ namespace VelreTix
                     {
                         ZtVolHGg = new JZhPFqBA.ab()
                         {
-                            bXNx8mff = D98yuKi1.GAHTRfVm,
+                            bXNx8mff = BidRequestDevice.GAHTRfVm,
                         },
                         atg = 0,
                         ZOnmvgkQ = TaIE03wv,
-                        jZ5A9M9W = D98yuKi1.siIvSPdV(),
+                        jZ5A9M9W = BidRequestDevice.siIvSPdV(),
                         E_GEx8l1 = c.a.A2LqMheD(),
-                        ati = D98yuKi1.lqLazqUu,
-                        sbbCzVjX = D98yuKi1.QyzJZXcN,
-                        ath = D98yuKi1.ZEuGNGHP,
-                        oss1NzfL = D98yuKi1.TfI_GZkM,
-                        atj = D98yuKi1.EOK1lTax,
+                        ati = BidRequestDevice.lqLazqUu,
+                        sbbCzVjX = BidRequestDevice.QyzJZXcN,
+                        ath = BidRequestDevice.ZEuGNGHP,
+                        oss1NzfL = BidRequestDevice.TfI_GZkM,
+                        atj = BidRequestDevice.EOK1lTax,
                         XGPdStYW = 2,
-                        atk = D98yuKi1.eaJngutI,
+                        atk = BidRequestDevice.eaJngutI,
                     },
                     J0JunPZD = new JZhPFqBA.prD9UPYN()
                     {
@@ -139,10 +139,10 @@ namespace VelreTix
                     }
                 };
 
-                m5tn1KmT.SeK9H3nn(c.a.auRoVMcJ() + request.tmqq9ai9.ath + c.a.cuk() + request.tmqq9ai9.oss1NzfL + c.a.cul() + request.tmqq9ai9.ZtVolHGg.bXNx8mff);
+                OwnNetworkLog.SeK9H3nn(c.a.auRoVMcJ() + request.tmqq9ai9.ath + c.a.cuk() + request.tmqq9ai9.oss1NzfL + c.a.cul() + request.tmqq9ai9.ZtVolHGg.bXNx8mff);
                 var json = JsonConvert.SerializeObject(request);
                 json = DTUYevEx(json);
-                m5tn1KmT.SeK9H3nn(c.a.iz7Mqq1J() + json);
+                OwnNetworkLog.SeK9H3nn(c.a.iz7Mqq1J() + json);
                 // The loaded flag, the second flag and the stored response are cleared before
                 // sending. Until a new response arrives, every getter returns its fallback value
                 // instead of data from the previous ad.
@@ -183,7 +183,7 @@ namespace VelreTix
             if (HpVI3gDV != null && HpVI3gDV.u9utk1U3.Length > 0 && HpVI3gDV.u9utk1U3[0].atp.Length > 0)
             {
                 var value = HpVI3gDV.u9utk1U3[0].atp[0].y9Msqrda;
-                m5tn1KmT.SeK9H3nn(string.Format(c.a.SyX_3L14(), value));
+                OwnNetworkLog.SeK9H3nn(string.Format(c.a.SyX_3L14(), value));
                 return value;
             }
             // When there is no usable response, this fixed fallback is returned instead of a
@@ -196,7 +196,7 @@ namespace VelreTix
             if (HpVI3gDV != null && HpVI3gDV.u9utk1U3.Length > 0 && HpVI3gDV.u9utk1U3[0].atp.Length > 0)
             {
                 var value = HpVI3gDV.u9utk1U3[0].atp[0].c6G6Re8U;
-                m5tn1KmT.SeK9H3nn(c.a.cui() + value);
+                OwnNetworkLog.SeK9H3nn(c.a.cui() + value);
                 return value;
             }
             return c.a.M2y4wrfM();
@@ -211,7 +211,7 @@ namespace VelreTix
                 {
                     var url = lMJBjq2G(urls[i]);
                     UrlPinger.SendRequest(url);
-                    m5tn1KmT.SeK9H3nn(c.a.zsLdintN() + url);
+                    OwnNetworkLog.SeK9H3nn(c.a.zsLdintN() + url);
                 }
             }
         }
@@ -257,7 +257,7 @@ namespace VelreTix
             if (HpVI3gDV != null && HpVI3gDV.u9utk1U3.Length > 0 && HpVI3gDV.u9utk1U3[0].atp.Length > 0)
             {
                 var value = HpVI3gDV.u9utk1U3[0].atp[0].XNmizY8G;
-                m5tn1KmT.SeK9H3nn(c.a.KKTIJKPH() + value);
+                OwnNetworkLog.SeK9H3nn(c.a.KKTIJKPH() + value);
                 return value;
             }
             return c.a.M2y4wrfM();
@@ -287,7 +287,7 @@ namespace VelreTix
             {
                 sbA3LPot = true;
                 // Only the first item's payload is parsed. Any further entries are ignored.
-                GhQs9lJf = mQpuzb0S.mTsZGaCx(a.u9utk1U3[0].atp[0].atq);
+                GhQs9lJf = OwnNetworkAdMarkup.mTsZGaCx(a.u9utk1U3[0].atp[0].atq);
                 i3JHla7w.xosCWHSX(GhQs9lJf.WThBFNNt(), GhQs9lJf.r9hjcYlj(), csvQ0RHa);
             }
         }
@@ -306,7 +306,7 @@ namespace VelreTix
         {
             var request = new JZhPFqBA.IJDHKlbA()
             {
-                Mr3rlUrG = D98yuKi1.asuCHozV,
+                Mr3rlUrG = BidRequestDevice.asuCHozV,
                 Dojp3yF_ = 2,
                 asp = 26,
                 ekeh_gjQ = new[]
@@ -327,7 +327,7 @@ namespace VelreTix
                 },
                 lb_MZIB9 = new JZhPFqBA.Zhsbmfqd()
                 {
-                    DgIwaFf3 = D98yuKi1.asuCHozV,
+                    DgIwaFf3 = BidRequestDevice.asuCHozV,
                     qYIGebP8 = UnityEngine.Application.identifier,
                     yQPJZXIS = UnityEngine.Application.version
                 },
@@ -335,19 +335,19 @@ namespace VelreTix
                 {
                     ZtVolHGg = new JZhPFqBA.ab()
                     {
-                        bXNx8mff = D98yuKi1.GAHTRfVm,
+                        bXNx8mff = BidRequestDevice.GAHTRfVm,
                     },
                     atg = 0,
                     ZOnmvgkQ = TaIE03wv,
-                    jZ5A9M9W = D98yuKi1.siIvSPdV(),
+                    jZ5A9M9W = BidRequestDevice.siIvSPdV(),
                     E_GEx8l1 = c.a.A2LqMheD(),
-                    ati = D98yuKi1.lqLazqUu,
-                    sbbCzVjX = D98yuKi1.QyzJZXcN,
-                    ath = D98yuKi1.ZEuGNGHP,
-                    oss1NzfL = D98yuKi1.TfI_GZkM,
-                    atj = D98yuKi1.EOK1lTax,
+                    ati = BidRequestDevice.lqLazqUu,
+                    sbbCzVjX = BidRequestDevice.QyzJZXcN,
+                    ath = BidRequestDevice.ZEuGNGHP,
+                    oss1NzfL = BidRequestDevice.TfI_GZkM,
+                    atj = BidRequestDevice.EOK1lTax,
                     XGPdStYW = 2,
-                    atk = D98yuKi1.eaJngutI,
+                    atk = BidRequestDevice.eaJngutI,
                 },
                 J0JunPZD = new JZhPFqBA.prD9UPYN()
                 {
@@ -358,10 +358,10 @@ namespace VelreTix
                 }
             };
 
-            m5tn1KmT.SeK9H3nn(c.a.auRoVMcJ() + request.tmqq9ai9.ath + c.a.cuk() + request.tmqq9ai9.oss1NzfL + c.a.cul() + request.tmqq9ai9.ZtVolHGg.bXNx8mff);
+            OwnNetworkLog.SeK9H3nn(c.a.auRoVMcJ() + request.tmqq9ai9.ath + c.a.cuk() + request.tmqq9ai9.oss1NzfL + c.a.cul() + request.tmqq9ai9.ZtVolHGg.bXNx8mff);
             var json = JsonConvert.SerializeObject(request);
             json = DTUYevEx(json);
-            m5tn1KmT.SeK9H3nn(c.a.iz7Mqq1J() + json);
+            OwnNetworkLog.SeK9H3nn(c.a.iz7Mqq1J() + json);
             sbA3LPot = false;
             aug = false;
             HpVI3gDV = null;     // 数据清空 
@@ -387,10 +387,10 @@ namespace VelreTix
                 return;
             }
 
-            m5tn1KmT.YGIGRtQF(response.ato);
+            OwnNetworkLog.YGIGRtQF(response.ato);
             if (response.u9utk1U3.Length > 0 && response.u9utk1U3[0].atp.Length > 0)
             {
-                m5tn1KmT.YGIGRtQF(response.u9utk1U3[0].atp[0].atq);
+                OwnNetworkLog.YGIGRtQF(response.u9utk1U3[0].atp[0].atq);
             }
 
             avj(response);
@@ -412,10 +412,10 @@ namespace VelreTix
         {
             dcouGsIF?.Invoke();
 
-            m5tn1KmT.SeK9H3nn(string.Format(c.a.ctq(), GhQs9lJf == null));
+            OwnNetworkLog.SeK9H3nn(string.Format(c.a.ctq(), GhQs9lJf == null));
             if (GhQs9lJf != null)
             {
-                m5tn1KmT.SeK9H3nn(c.a.xabd0Tfc() + GhQs9lJf.bcy());
+                OwnNetworkLog.SeK9H3nn(c.a.xabd0Tfc() + GhQs9lJf.bcy());
                 UnityEngine.Application.OpenURL(GhQs9lJf.bcy());
 
                 // 外部打点
@@ -424,7 +424,7 @@ namespace VelreTix
                 {
                     var url = lMJBjq2G(item);
                     UrlPinger.SendRequest(url);
-                    m5tn1KmT.SeK9H3nn(c.a.TyU0KVw9() + url);
+                    OwnNetworkLog.SeK9H3nn(c.a.TyU0KVw9() + url);
                 }
 
                 if (WvImjlrr)
@@ -434,7 +434,7 @@ namespace VelreTix
                     {
                         var extraUrl = lMJBjq2G(item);
                         UrlPinger.SendRequest(extraUrl);
-                        m5tn1KmT.SeK9H3nn(c.a._5Vla1eX() + extraUrl);
+                        OwnNetworkLog.SeK9H3nn(c.a._5Vla1eX() + extraUrl);
                     }
                 }
             }
@@ -454,7 +454,7 @@ namespace VelreTix
             if (HpVI3gDV != null && HpVI3gDV.u9utk1U3.Length > 0 && HpVI3gDV.u9utk1U3[0].atp.Length > 0)
             {
                 var value = HpVI3gDV.u9utk1U3[0].atp[0].y9Msqrda/-456;
-                m5tn1KmT.SeK9H3nn(string.Format(c.a.TLH9zxft(), value));
+                OwnNetworkLog.SeK9H3nn(string.Format(c.a.TLH9zxft(), value));
                 return value;
             }
             return 1250d;
@@ -476,7 +476,7 @@ namespace VelreTix
             // 请求跳转链接
             var request = new JZhPFqBA.IJDHKlbA()
             {
-                Mr3rlUrG = D98yuKi1.asuCHozV,
+                Mr3rlUrG = BidRequestDevice.asuCHozV,
                 Dojp3yF_ = 2,
                 asp = 19,
                 ekeh_gjQ = new[]
@@ -497,7 +497,7 @@ namespace VelreTix
                 },
                 lb_MZIB9 = new JZhPFqBA.Zhsbmfqd()
                 {
-                    DgIwaFf3 = D98yuKi1.asuCHozV,
+                    DgIwaFf3 = BidRequestDevice.asuCHozV,
                     qYIGebP8 = UnityEngine.Application.identifier,
                     yQPJZXIS = UnityEngine.Application.version
                 },
@@ -505,19 +505,19 @@ namespace VelreTix
                 {
                     ZtVolHGg = new JZhPFqBA.ab()
                     {
-                        bXNx8mff = D98yuKi1.GAHTRfVm,
+                        bXNx8mff = BidRequestDevice.GAHTRfVm,
                     },
                     atg = 0,
                     ZOnmvgkQ = TaIE03wv,
-                    jZ5A9M9W = D98yuKi1.siIvSPdV(),
+                    jZ5A9M9W = BidRequestDevice.siIvSPdV(),
                     E_GEx8l1 = c.a.A2LqMheD(),
-                    ati = D98yuKi1.lqLazqUu,
-                    sbbCzVjX = D98yuKi1.QyzJZXcN,
-                    ath = D98yuKi1.ZEuGNGHP,
-                    oss1NzfL = D98yuKi1.TfI_GZkM,
-                    atj = D98yuKi1.EOK1lTax,
+                    ati = BidRequestDevice.lqLazqUu,
+                    sbbCzVjX = BidRequestDevice.QyzJZXcN,
+                    ath = BidRequestDevice.ZEuGNGHP,
+                    oss1NzfL = BidRequestDevice.TfI_GZkM,
+                    atj = BidRequestDevice.EOK1lTax,
                     XGPdStYW = 2,
-                    atk = D98yuKi1.eaJngutI,
+                    atk = BidRequestDevice.eaJngutI,
                 },
                 J0JunPZD = new JZhPFqBA.prD9UPYN()
                 {
@@ -528,10 +528,10 @@ namespace VelreTix
                 }
             };
 
-            m5tn1KmT.SeK9H3nn(c.a.auRoVMcJ() + request.tmqq9ai9.ath + c.a.cuk() + request.tmqq9ai9.oss1NzfL + c.a.cul() + request.tmqq9ai9.ZtVolHGg.bXNx8mff);
+            OwnNetworkLog.SeK9H3nn(c.a.auRoVMcJ() + request.tmqq9ai9.ath + c.a.cuk() + request.tmqq9ai9.oss1NzfL + c.a.cul() + request.tmqq9ai9.ZtVolHGg.bXNx8mff);
             var json = JsonConvert.SerializeObject(request);
             json = DTUYevEx(json);
-            m5tn1KmT.SeK9H3nn(c.a.iz7Mqq1J() + json);
+            OwnNetworkLog.SeK9H3nn(c.a.iz7Mqq1J() + json);
             sbA3LPot = false;
             aug = false;
             HpVI3gDV = null;     // 数据清空
@@ -545,7 +545,7 @@ namespace VelreTix
             if (HpVI3gDV != null && HpVI3gDV.u9utk1U3.Length > 0 && HpVI3gDV.u9utk1U3[0].atp.Length > 0)
             {
                 var value = HpVI3gDV.u9utk1U3[0].atp[0].y9Msqrda;
-                m5tn1KmT.SeK9H3nn(string.Format(c.a.OW3XSvok(), value));
+                OwnNetworkLog.SeK9H3nn(string.Format(c.a.OW3XSvok(), value));
                 return value;
             }
             return 3419d;
@@ -556,7 +556,7 @@ namespace VelreTix
             if (HpVI3gDV != null && HpVI3gDV.u9utk1U3.Length > 0 && HpVI3gDV.u9utk1U3[0].atp.Length > 0)
             {
                 var value = HpVI3gDV.u9utk1U3[0].atp[0].c6G6Re8U;
-                m5tn1KmT.SeK9H3nn(c.a.z27uR69F() + value);
+                OwnNetworkLog.SeK9H3nn(c.a.z27uR69F() + value);
                 return value;
             }
             return c.a.eNnRGxUh();
@@ -579,7 +579,7 @@ namespace VelreTix
         {
             var request = new JZhPFqBA.IJDHKlbA()
             {
-                Mr3rlUrG = D98yuKi1.asuCHozV,
+                Mr3rlUrG = BidRequestDevice.asuCHozV,
                 Dojp3yF_ = 2,
                 asp = -3,
                 ekeh_gjQ = new[]
@@ -600,7 +600,7 @@ namespace VelreTix
                 },
                 lb_MZIB9 = new JZhPFqBA.Zhsbmfqd()
                 {
-                    DgIwaFf3 = D98yuKi1.asuCHozV,
+                    DgIwaFf3 = BidRequestDevice.asuCHozV,
                     qYIGebP8 = UnityEngine.Application.identifier,
                     yQPJZXIS = UnityEngine.Application.version
                 },
@@ -608,19 +608,19 @@ namespace VelreTix
                 {
                     ZtVolHGg = new JZhPFqBA.ab()
                     {
-                        bXNx8mff = D98yuKi1.GAHTRfVm,
+                        bXNx8mff = BidRequestDevice.GAHTRfVm,
                     },
                     atg = 0,
                     ZOnmvgkQ = TaIE03wv,
-                    jZ5A9M9W = D98yuKi1.siIvSPdV(),
+                    jZ5A9M9W = BidRequestDevice.siIvSPdV(),
                     E_GEx8l1 = c.a.gwazCnJ4(),
-                    ati = D98yuKi1.lqLazqUu,
-                    sbbCzVjX = D98yuKi1.QyzJZXcN,
-                    ath = D98yuKi1.ZEuGNGHP,
-                    oss1NzfL = D98yuKi1.TfI_GZkM,
-                    atj = D98yuKi1.EOK1lTax,
+                    ati = BidRequestDevice.lqLazqUu,
+                    sbbCzVjX = BidRequestDevice.QyzJZXcN,
+                    ath = BidRequestDevice.ZEuGNGHP,
+                    oss1NzfL = BidRequestDevice.TfI_GZkM,
+                    atj = BidRequestDevice.EOK1lTax,
                     XGPdStYW = 2,
-                    atk = D98yuKi1.eaJngutI,
+                    atk = BidRequestDevice.eaJngutI,
                 },
                 J0JunPZD = new JZhPFqBA.prD9UPYN()
                 {
@@ -631,10 +631,10 @@ namespace VelreTix
                 }
             };
 
-            m5tn1KmT.SeK9H3nn(c.a.tUj5xSu1() + request.tmqq9ai9.ath + c.a.TqVdTogb() + request.tmqq9ai9.oss1NzfL + c.a.cuc() + request.tmqq9ai9.ZtVolHGg.bXNx8mff);
+            OwnNetworkLog.SeK9H3nn(c.a.tUj5xSu1() + request.tmqq9ai9.ath + c.a.TqVdTogb() + request.tmqq9ai9.oss1NzfL + c.a.cuc() + request.tmqq9ai9.ZtVolHGg.bXNx8mff);
             var json = JsonConvert.SerializeObject(request);
             json = DTUYevEx(json);
-            m5tn1KmT.SeK9H3nn(c.a.uSg36R20() + json);
+            OwnNetworkLog.SeK9H3nn(c.a.uSg36R20() + json);
             sbA3LPot = false;
             aug = false;
             HpVI3gDV = null;     // 数据清空
@@ -676,10 +676,10 @@ namespace VelreTix
         {
             dcouGsIF?.Invoke();
 
-            m5tn1KmT.SeK9H3nn(string.Format(c.a.KXxnOfDV(), GhQs9lJf == null));
+            OwnNetworkLog.SeK9H3nn(string.Format(c.a.KXxnOfDV(), GhQs9lJf == null));
             if (GhQs9lJf != null)
             {
-                m5tn1KmT.SeK9H3nn(c.a.CbJInY41() + GhQs9lJf.bcy());
+                OwnNetworkLog.SeK9H3nn(c.a.CbJInY41() + GhQs9lJf.bcy());
                 UnityEngine.Application.OpenURL(GhQs9lJf.bcy());
 
                 // 外部打点
@@ -688,7 +688,7 @@ namespace VelreTix
                 {
                     var url = lMJBjq2G(item);
                     UrlPinger.SendRequest(url);
-                    m5tn1KmT.SeK9H3nn(c.a.ctt() + url);
+                    OwnNetworkLog.SeK9H3nn(c.a.ctt() + url);
                 }
 
                 if (WvImjlrr)
@@ -698,7 +698,7 @@ namespace VelreTix
                     {
                         var extraUrl = lMJBjq2G(item);
                         UrlPinger.SendRequest(extraUrl);
-                        m5tn1KmT.SeK9H3nn(c.a.bNBVMKtE() + extraUrl);
+                        OwnNetworkLog.SeK9H3nn(c.a.bNBVMKtE() + extraUrl);
                     }
                 }
             }
@@ -709,7 +709,7 @@ namespace VelreTix
             // 请求跳转链接
             var request = new JZhPFqBA.IJDHKlbA()
             {
-                Mr3rlUrG = D98yuKi1.asuCHozV,
+                Mr3rlUrG = BidRequestDevice.asuCHozV,
                 Dojp3yF_ = 2,
                 asp = 19,
                 ekeh_gjQ = new[]
@@ -730,7 +730,7 @@ namespace VelreTix
                 },
                 lb_MZIB9 = new JZhPFqBA.Zhsbmfqd()
                 {
-                    DgIwaFf3 = D98yuKi1.asuCHozV,
+                    DgIwaFf3 = BidRequestDevice.asuCHozV,
                     qYIGebP8 = UnityEngine.Application.identifier,
                     yQPJZXIS = UnityEngine.Application.version
                 },
@@ -738,19 +738,19 @@ namespace VelreTix
                 {
                     ZtVolHGg = new JZhPFqBA.ab()
                     {
-                        bXNx8mff = D98yuKi1.GAHTRfVm,
+                        bXNx8mff = BidRequestDevice.GAHTRfVm,
                     },
                     atg = 0,
                     ZOnmvgkQ = TaIE03wv,
-                    jZ5A9M9W = D98yuKi1.siIvSPdV(),
+                    jZ5A9M9W = BidRequestDevice.siIvSPdV(),
                     E_GEx8l1 = c.a.A2LqMheD(),
-                    ati = D98yuKi1.lqLazqUu,
-                    sbbCzVjX = D98yuKi1.QyzJZXcN,
-                    ath = D98yuKi1.ZEuGNGHP,
-                    oss1NzfL = D98yuKi1.TfI_GZkM,
-                    atj = D98yuKi1.EOK1lTax,
+                    ati = BidRequestDevice.lqLazqUu,
+                    sbbCzVjX = BidRequestDevice.QyzJZXcN,
+                    ath = BidRequestDevice.ZEuGNGHP,
+                    oss1NzfL = BidRequestDevice.TfI_GZkM,
+                    atj = BidRequestDevice.EOK1lTax,
                     XGPdStYW = 2,
-                    atk = D98yuKi1.eaJngutI,
+                    atk = BidRequestDevice.eaJngutI,
                 },
                 J0JunPZD = new JZhPFqBA.prD9UPYN()
                 {
@@ -761,10 +761,10 @@ namespace VelreTix
                 }
             };
 
-            m5tn1KmT.SeK9H3nn(c.a.auRoVMcJ() + request.tmqq9ai9.ath + c.a.cuk() + request.tmqq9ai9.oss1NzfL + c.a.cul() + request.tmqq9ai9.ZtVolHGg.bXNx8mff);
+            OwnNetworkLog.SeK9H3nn(c.a.auRoVMcJ() + request.tmqq9ai9.ath + c.a.cuk() + request.tmqq9ai9.oss1NzfL + c.a.cul() + request.tmqq9ai9.ZtVolHGg.bXNx8mff);
             var json = JsonConvert.SerializeObject(request);
             json = DTUYevEx(json);
-            m5tn1KmT.SeK9H3nn(c.a.iz7Mqq1J() + json);
+            OwnNetworkLog.SeK9H3nn(c.a.iz7Mqq1J() + json);
             sbA3LPot = false;
             aug = false;
             HpVI3gDV = null;     // 数据清空
@@ -780,7 +780,7 @@ namespace VelreTix
             if (HpVI3gDV != null && HpVI3gDV.u9utk1U3.Length > 0)
             {
                 var value = HpVI3gDV.u9utk1U3[0].C6EqE4dV;
-                m5tn1KmT.SeK9H3nn(c.a.XsRJ9WmL() + value);
+                OwnNetworkLog.SeK9H3nn(c.a.XsRJ9WmL() + value);
                 return value;
             }
             return c.a.M2y4wrfM();
@@ -795,7 +795,7 @@ namespace VelreTix
             // 上一次数据未发送完成
             if (sbA3LPot && !aug)
             {
-                m5tn1KmT.SeK9H3nn(c.a.vTmf1KK7());
+                OwnNetworkLog.SeK9H3nn(c.a.vTmf1KK7());
                 return;
             }
             Siuditnf();
@@ -807,7 +807,7 @@ namespace VelreTix
             if (HpVI3gDV != null && HpVI3gDV.u9utk1U3.Length > 0 && HpVI3gDV.u9utk1U3[0].atp.Length > 0)
             {
                 var value = HpVI3gDV.u9utk1U3[0].atp[0].c6G6Re8U;
-                m5tn1KmT.SeK9H3nn(c.a.GdRd4MPg() + value);
+                OwnNetworkLog.SeK9H3nn(c.a.GdRd4MPg() + value);
                 return value;
             }
             return c.a.ctp();
@@ -818,14 +818,14 @@ namespace VelreTix
             if (HpVI3gDV != null && HpVI3gDV.u9utk1U3.Length > 0)
             {
                 var value = HpVI3gDV.u9utk1U3[0].C6EqE4dV;
-                m5tn1KmT.SeK9H3nn(c.a.mp4sxqAz() + value);
+                OwnNetworkLog.SeK9H3nn(c.a.mp4sxqAz() + value);
                 return value;
             }
             return c.a.XQnbe4gw();
         }
 
         public void GzQjuAQU(Action<bool> m3586gMd = null) { qS5U78mG(m3586gMd); }
-        private void avt(string a) { m5tn1KmT.DvzcH2IK(c.a.Qa8oxCUX() + CAz5oSJv.bfa + c.a.AQYlpY2y() + a); }
+        private void avt(string a) { OwnNetworkLog.DvzcH2IK(c.a.Qa8oxCUX() + CAz5oSJv.bfa + c.a.AQYlpY2y() + a); }
 
         /// <summary>
         /// Identical to ni1vNhmq: it skips the load when the previous ad is still pending.
@@ -835,7 +835,7 @@ namespace VelreTix
             // 上一次数据未发送完成
             if (sbA3LPot && !aug)
             {
-                m5tn1KmT.SeK9H3nn(c.a.vTmf1KK7());
+                OwnNetworkLog.SeK9H3nn(c.a.vTmf1KK7());
                 return;
             }
             Siuditnf();
@@ -867,10 +867,10 @@ namespace VelreTix
         {
             dcouGsIF?.Invoke();
 
-            m5tn1KmT.SeK9H3nn(string.Format(c.a.ctq(), GhQs9lJf == null));
+            OwnNetworkLog.SeK9H3nn(string.Format(c.a.ctq(), GhQs9lJf == null));
             if (GhQs9lJf != null)
             {
-                m5tn1KmT.SeK9H3nn(c.a.xabd0Tfc() + GhQs9lJf.bcy());
+                OwnNetworkLog.SeK9H3nn(c.a.xabd0Tfc() + GhQs9lJf.bcy());
                 UnityEngine.Application.OpenURL(GhQs9lJf.bcy());
 
                 // 外部打点
@@ -879,7 +879,7 @@ namespace VelreTix
                 {
                     var url = lMJBjq2G(item);
                     UrlPinger.SendRequest(url);
-                    m5tn1KmT.SeK9H3nn(c.a.TyU0KVw9() + url);
+                    OwnNetworkLog.SeK9H3nn(c.a.TyU0KVw9() + url);
                 }
 
                 if (WvImjlrr)
@@ -889,7 +889,7 @@ namespace VelreTix
                     {
                         var extraUrl = lMJBjq2G(item);
                         UrlPinger.SendRequest(extraUrl);
-                        m5tn1KmT.SeK9H3nn(c.a._5Vla1eX() + extraUrl);
+                        OwnNetworkLog.SeK9H3nn(c.a._5Vla1eX() + extraUrl);
                     }
                 }
             }
@@ -908,7 +908,7 @@ namespace VelreTix
                 {
                     var url = lMJBjq2G(urls[i]);
                     UrlPinger.SendRequest(url);
-                    m5tn1KmT.SeK9H3nn(c.a.pvAeTiqq() + url);
+                    OwnNetworkLog.SeK9H3nn(c.a.pvAeTiqq() + url);
                 }
             }
         }
@@ -929,7 +929,7 @@ namespace VelreTix
                 {
                     var url = lMJBjq2G(urls[i]);
                     UrlPinger.SendRequest(url);
-                    m5tn1KmT.SeK9H3nn(c.a.cRKRDBRS() + url);
+                    OwnNetworkLog.SeK9H3nn(c.a.cRKRDBRS() + url);
                 }
 
                 var match = GhQs9lJf.SXqwhK6l.Find(item => item.aek4q2Tx == c.a.cue());
@@ -959,7 +959,7 @@ namespace VelreTix
                 {
                     var url = lMJBjq2G(urls[i]);
                     UrlPinger.SendRequest(url);
-                    m5tn1KmT.SeK9H3nn(c.a.GsPM0P0F() + url);
+                    OwnNetworkLog.SeK9H3nn(c.a.GsPM0P0F() + url);
                 }
             }
         }
@@ -971,7 +971,7 @@ namespace VelreTix
             if (HpVI3gDV != null && HpVI3gDV.u9utk1U3.Length > 0 && HpVI3gDV.u9utk1U3[0].atp.Length > 0)
             {
                 var value = HpVI3gDV.u9utk1U3[0].atp[0].c6G6Re8U;
-                m5tn1KmT.SeK9H3nn(c.a.GkeBq0pv() + value);
+                OwnNetworkLog.SeK9H3nn(c.a.GkeBq0pv() + value);
                 return value;
             }
             return c.a.cum();

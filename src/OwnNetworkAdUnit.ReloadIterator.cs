@@ -8,13 +8,13 @@ using UnityEngine;
 
 namespace VelreTix
 {
-    public partial class HRnh9Nmw
+    public partial class OwnNetworkAdUnit
     {
         private sealed partial class XBClyRiE : IEnumerator<object>, IEnumerator, IDisposable
         {
             private int H2uKN8FL;
             private object axe;
-            public HRnh9Nmw wtFDBuhP;
+            public OwnNetworkAdUnit wtFDBuhP;
 
             [DebuggerHidden]
             public XBClyRiE(int state)
@@ -38,7 +38,7 @@ namespace VelreTix
                 // States: 0 before the first step, 1 after the wait has been yielded, -1 while
                 // running or once finished. Any other value ends the sequence.
                 int state = H2uKN8FL;
-                HRnh9Nmw owner = wtFDBuhP;
+                OwnNetworkAdUnit owner = wtFDBuhP;
                 switch (state)
                 {
                     default:
@@ -66,7 +66,7 @@ namespace VelreTix
             {
                 // Same sequence as MoveNextPrimary; only the wait value differs.
                 int state = H2uKN8FL;
-                HRnh9Nmw owner = wtFDBuhP;
+                OwnNetworkAdUnit owner = wtFDBuhP;
                 switch (state)
                 {
                     default:

@@ -4,16 +4,16 @@ namespace VelreTix
     /// Body of the own server's init and event posts: the app and device info (AupDl5z7) and the
     /// event's data (none for the init post).
     /// </summary>
-    public class T8c598KK
+    public class OwnServerPostBody
     {
         public string info = AupDl5z7.SbBIGDNU();
         public string[] data;
 
-        public T8c598KK()
+        public OwnServerPostBody()
         {
         }
 
-        public T8c598KK(params string[] evtDatas)
+        public OwnServerPostBody(params string[] evtDatas)
         {
             data = evtDatas;
         }
