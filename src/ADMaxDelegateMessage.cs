@@ -5,9 +5,9 @@ namespace VelreTix
     /// <summary>
     /// Message record for one ad event, holding three strings (kind, id, info). The many static
     /// helpers are interchangeable: each builds a fresh instance and passes it to
-    /// HycQLCQa.kf4nijl_, so a change to how messages are built must be made in every one of them.
+    /// MessageBus.kf4nijl_, so a change to how messages are built must be made in every one of them.
     /// </summary>
-    public class ADMaxDelegateMessage : JaSUJQK0
+    public class ADMaxDelegateMessage : BusMessage
     {
         private string id;
         private string info;
@@ -39,8 +39,8 @@ namespace VelreTix
         public static void Raise(string kind, string id, string info)
         {
             // The generic argument names this type explicitly, so the dispatcher receives it under
-            // ADMaxDelegateMessage and not under the base type JaSUJQK0.
-            HycQLCQa.kf4nijl_<ADMaxDelegateMessage>(new ADMaxDelegateMessage
+            // ADMaxDelegateMessage and not under the base type BusMessage.
+            MessageBus.kf4nijl_<ADMaxDelegateMessage>(new ADMaxDelegateMessage
             {
                 Kind = kind,
                 Id = id,
@@ -104,7 +104,7 @@ namespace VelreTix
 
         public static void Post(string kind, string id, string info)
         {
-            HycQLCQa.kf4nijl_<ADMaxDelegateMessage>(new ADMaxDelegateMessage
+            MessageBus.kf4nijl_<ADMaxDelegateMessage>(new ADMaxDelegateMessage
             {
                 Kind = kind,
                 Id = id,
@@ -146,7 +146,7 @@ namespace VelreTix
         /// </summary>
         public static void Raise(AdapterAdInfo source)
         {
-            HycQLCQa.kf4nijl_<ADMaxDelegateMessage>(new ADMaxDelegateMessage
+            MessageBus.kf4nijl_<ADMaxDelegateMessage>(new ADMaxDelegateMessage
             {
                 Kind = source.ghWlcSjp,
                 Id = source.kQimI3Us,
@@ -156,7 +156,7 @@ namespace VelreTix
 
         public static void Publish(string kind, string id, string info)
         {
-            HycQLCQa.kf4nijl_<ADMaxDelegateMessage>(new ADMaxDelegateMessage
+            MessageBus.kf4nijl_<ADMaxDelegateMessage>(new ADMaxDelegateMessage
             {
                 Kind = kind,
                 Id = id,
@@ -172,7 +172,7 @@ namespace VelreTix
 
         public static void Emit(string kind, string id, string info)
         {
-            HycQLCQa.kf4nijl_<ADMaxDelegateMessage>(new ADMaxDelegateMessage
+            MessageBus.kf4nijl_<ADMaxDelegateMessage>(new ADMaxDelegateMessage
             {
                 Kind = kind,
                 Id = id,
@@ -190,7 +190,7 @@ namespace VelreTix
         /// </summary>
         public static void Post(AdapterAdInfo source)
         {
-            HycQLCQa.kf4nijl_<ADMaxDelegateMessage>(new ADMaxDelegateMessage
+            MessageBus.kf4nijl_<ADMaxDelegateMessage>(new ADMaxDelegateMessage
             {
                 Kind = source.ghWlcSjp,
                 Id = source.kQimI3Us,
@@ -208,7 +208,7 @@ namespace VelreTix
         /// </summary>
         public static void Publish(AdapterAdInfo source)
         {
-            HycQLCQa.kf4nijl_<ADMaxDelegateMessage>(new ADMaxDelegateMessage
+            MessageBus.kf4nijl_<ADMaxDelegateMessage>(new ADMaxDelegateMessage
             {
                 Kind = source.ghWlcSjp,
                 Id = source.kQimI3Us,
@@ -242,7 +242,7 @@ namespace VelreTix
         /// </summary>
         public static void Emit(AdapterAdInfo source)
         {
-            HycQLCQa.kf4nijl_<ADMaxDelegateMessage>(new ADMaxDelegateMessage
+            MessageBus.kf4nijl_<ADMaxDelegateMessage>(new ADMaxDelegateMessage
             {
                 Kind = source.ghWlcSjp,
                 Id = source.kQimI3Us,
@@ -252,7 +252,7 @@ namespace VelreTix
 
         public static void Dispatch(string kind, string id, string info)
         {
-            HycQLCQa.kf4nijl_<ADMaxDelegateMessage>(new ADMaxDelegateMessage
+            MessageBus.kf4nijl_<ADMaxDelegateMessage>(new ADMaxDelegateMessage
             {
                 Kind = kind,
                 Id = id,
@@ -268,7 +268,7 @@ namespace VelreTix
 
         public static void Send(string kind, string id, string info)
         {
-            HycQLCQa.kf4nijl_<ADMaxDelegateMessage>(new ADMaxDelegateMessage
+            MessageBus.kf4nijl_<ADMaxDelegateMessage>(new ADMaxDelegateMessage
             {
                 Kind = kind,
                 Id = id,
@@ -280,7 +280,7 @@ namespace VelreTix
 
         public static void Notify(string kind, string id, string info)
         {
-            HycQLCQa.kf4nijl_<ADMaxDelegateMessage>(new ADMaxDelegateMessage
+            MessageBus.kf4nijl_<ADMaxDelegateMessage>(new ADMaxDelegateMessage
             {
                 Kind = kind,
                 Id = id,
@@ -295,7 +295,7 @@ namespace VelreTix
 
         public static void Forward(string kind, string id, string info)
         {
-            HycQLCQa.kf4nijl_<ADMaxDelegateMessage>(new ADMaxDelegateMessage
+            MessageBus.kf4nijl_<ADMaxDelegateMessage>(new ADMaxDelegateMessage
             {
                 Kind = kind,
                 Id = id,
@@ -320,7 +320,7 @@ namespace VelreTix
 
         public static void Deliver(string kind, string id, string info)
         {
-            HycQLCQa.kf4nijl_<ADMaxDelegateMessage>(new ADMaxDelegateMessage
+            MessageBus.kf4nijl_<ADMaxDelegateMessage>(new ADMaxDelegateMessage
             {
                 Kind = kind,
                 Id = id,
@@ -330,7 +330,7 @@ namespace VelreTix
 
         public static void Broadcast(string kind, string id, string info)
         {
-            HycQLCQa.kf4nijl_<ADMaxDelegateMessage>(new ADMaxDelegateMessage
+            MessageBus.kf4nijl_<ADMaxDelegateMessage>(new ADMaxDelegateMessage
             {
                 Kind = kind,
                 Id = id,
@@ -342,7 +342,7 @@ namespace VelreTix
 
         public static void Report(string kind, string id, string info)
         {
-            HycQLCQa.kf4nijl_<ADMaxDelegateMessage>(new ADMaxDelegateMessage
+            MessageBus.kf4nijl_<ADMaxDelegateMessage>(new ADMaxDelegateMessage
             {
                 Kind = kind,
                 Id = id,
@@ -367,7 +367,7 @@ namespace VelreTix
 
         public static void Signal(string kind, string id, string info)
         {
-            HycQLCQa.kf4nijl_<ADMaxDelegateMessage>(new ADMaxDelegateMessage
+            MessageBus.kf4nijl_<ADMaxDelegateMessage>(new ADMaxDelegateMessage
             {
                 Kind = kind,
                 Id = id,
@@ -379,7 +379,7 @@ namespace VelreTix
 
         public static void Submit(string kind, string id, string info)
         {
-            HycQLCQa.kf4nijl_<ADMaxDelegateMessage>(new ADMaxDelegateMessage
+            MessageBus.kf4nijl_<ADMaxDelegateMessage>(new ADMaxDelegateMessage
             {
                 Kind = kind,
                 Id = id,
@@ -400,7 +400,7 @@ namespace VelreTix
 
         public static void Push(string kind, string id, string info)
         {
-            HycQLCQa.kf4nijl_<ADMaxDelegateMessage>(new ADMaxDelegateMessage
+            MessageBus.kf4nijl_<ADMaxDelegateMessage>(new ADMaxDelegateMessage
             {
                 Kind = kind,
                 Id = id,
@@ -410,7 +410,7 @@ namespace VelreTix
 
         public static void Relay(string kind, string id, string info)
         {
-            HycQLCQa.kf4nijl_<ADMaxDelegateMessage>(new ADMaxDelegateMessage
+            MessageBus.kf4nijl_<ADMaxDelegateMessage>(new ADMaxDelegateMessage
             {
                 Kind = kind,
                 Id = id,

@@ -87,7 +87,7 @@ namespace VelreTix
         /// The key is rebuilt on every access from two parts. The same key must be used for the
         /// write in ApplyConfig and for the reads in HasSavedSetting and LogSavedSetting.
         /// </summary>
-        private static string SettingKey => BJKUwn1w.wk9S4AdV + BJKUwn1w.QL3IWNGh;
+        private static string SettingKey => NetworkKeys.wk9S4AdV + NetworkKeys.QL3IWNGh;
 
         // 创建一个初始化参数类
         private static AdUnitConfig CreateAdOptions()
@@ -155,7 +155,7 @@ namespace VelreTix
 
         private static void ReportAdEvent(AdapterAdInfo adEvent)
         {
-            tRSlO60l.GCUqZwyK(adEvent);
+            PaidAdRevenueSink.GCUqZwyK(adEvent);
         }
 
         /// <summary>
@@ -199,7 +199,7 @@ namespace VelreTix
             // initialized already true and goes to the preload path, not back here.
             pendingCallback = null;
             // 计算初始化耗时
-            RfaKAieg.QQ8hxYgX(BJKUwn1w.wk9S4AdV, initStartTime, UnityEngine.Time.realtimeSinceStartup);
+            RfaKAieg.QQ8hxYgX(NetworkKeys.wk9S4AdV, initStartTime, UnityEngine.Time.realtimeSinceStartup);
         }
 
         private static bool IsDeviceAllowed()
@@ -1044,7 +1044,7 @@ namespace VelreTix
                 // rejected.
                 if (int.TryParse(text, out number))
                 {
-                    rKZJP9iO.WQcjxrA3(SettingKey, number);
+                    StoredInts.WQcjxrA3(SettingKey, number);
                 }
                 else
                 {
@@ -1086,7 +1086,7 @@ namespace VelreTix
                 int number;
                 if (int.TryParse(text, out number))
                 {
-                    rKZJP9iO.WQcjxrA3(SettingKey, number);
+                    StoredInts.WQcjxrA3(SettingKey, number);
                 }
                 else
                 {
@@ -1124,7 +1124,7 @@ namespace VelreTix
                 int number;
                 if (int.TryParse(text, out number))
                 {
-                    rKZJP9iO.WQcjxrA3(SettingKey, number);
+                    StoredInts.WQcjxrA3(SettingKey, number);
                 }
                 else
                 {
@@ -1162,7 +1162,7 @@ namespace VelreTix
                 int number;
                 if (int.TryParse(text, out number))
                 {
-                    rKZJP9iO.WQcjxrA3(SettingKey, number);
+                    StoredInts.WQcjxrA3(SettingKey, number);
                 }
                 else
                 {
@@ -1200,7 +1200,7 @@ namespace VelreTix
                 int number;
                 if (int.TryParse(text, out number))
                 {
-                    rKZJP9iO.WQcjxrA3(SettingKey, number);
+                    StoredInts.WQcjxrA3(SettingKey, number);
                 }
                 else
                 {
@@ -1238,7 +1238,7 @@ namespace VelreTix
                 int number;
                 if (int.TryParse(text, out number))
                 {
-                    rKZJP9iO.WQcjxrA3(SettingKey, number);
+                    StoredInts.WQcjxrA3(SettingKey, number);
                 }
                 else
                 {
@@ -1276,7 +1276,7 @@ namespace VelreTix
                 int number;
                 if (int.TryParse(text, out number))
                 {
-                    rKZJP9iO.WQcjxrA3(SettingKey, number);
+                    StoredInts.WQcjxrA3(SettingKey, number);
                 }
                 else
                 {
@@ -1387,27 +1387,27 @@ namespace VelreTix
         /// </summary>
         public static bool HasSavedSetting1()
         {
-            return rKZJP9iO.GpEaOAxc(SettingKey);
+            return StoredInts.GpEaOAxc(SettingKey);
         }
 
         public static bool HasSavedSetting2()
         {
-            return rKZJP9iO.GpEaOAxc(SettingKey);
+            return StoredInts.GpEaOAxc(SettingKey);
         }
 
         public static bool HasSavedSetting3()
         {
-            return rKZJP9iO.GpEaOAxc(SettingKey);
+            return StoredInts.GpEaOAxc(SettingKey);
         }
 
         public static bool HasSavedSetting4()
         {
-            return rKZJP9iO.GpEaOAxc(SettingKey);
+            return StoredInts.GpEaOAxc(SettingKey);
         }
 
         public static bool HasSavedSetting5()
         {
-            return rKZJP9iO.GpEaOAxc(SettingKey);
+            return StoredInts.GpEaOAxc(SettingKey);
         }
 
         /// <summary>
@@ -1416,67 +1416,67 @@ namespace VelreTix
         /// </summary>
         public static void LogSavedSetting1()
         {
-            int savedValue = rKZJP9iO.mQYeTBfF(SettingKey);
+            int savedValue = StoredInts.mQYeTBfF(SettingKey);
             zZwcIEHV.Gvt_uOjd(string.Format(c.a.bzj(), savedValue));
         }
 
         public static void LogSavedSetting2()
         {
-            int savedValue = rKZJP9iO.mQYeTBfF(SettingKey);
+            int savedValue = StoredInts.mQYeTBfF(SettingKey);
             zZwcIEHV.Gvt_uOjd(string.Format(c.a.bzj(), savedValue));
         }
 
         public static void LogSavedSetting3()
         {
-            int savedValue = rKZJP9iO.mQYeTBfF(SettingKey);
+            int savedValue = StoredInts.mQYeTBfF(SettingKey);
             zZwcIEHV.Gvt_uOjd(string.Format(c.a.ZdCyCTXL(), savedValue));
         }
 
         public static void LogSavedSetting4()
         {
-            int savedValue = rKZJP9iO.mQYeTBfF(SettingKey);
+            int savedValue = StoredInts.mQYeTBfF(SettingKey);
             zZwcIEHV.Gvt_uOjd(string.Format(c.a.ZdCyCTXL(), savedValue));
         }
 
         public static void LogSavedSetting5()
         {
-            int savedValue = rKZJP9iO.mQYeTBfF(SettingKey);
+            int savedValue = StoredInts.mQYeTBfF(SettingKey);
             zZwcIEHV.Gvt_uOjd(string.Format(c.a.ZdCyCTXL(), savedValue));
         }
 
         public static void LogSavedSetting6()
         {
-            int savedValue = rKZJP9iO.mQYeTBfF(SettingKey);
+            int savedValue = StoredInts.mQYeTBfF(SettingKey);
             zZwcIEHV.Gvt_uOjd(string.Format(c.a.bzj(), savedValue));
         }
 
         public static void LogSavedSetting7()
         {
-            int savedValue = rKZJP9iO.mQYeTBfF(SettingKey);
+            int savedValue = StoredInts.mQYeTBfF(SettingKey);
             zZwcIEHV.Gvt_uOjd(string.Format(c.a.s6iWb12j(), savedValue));
         }
 
         public static void LogSavedSetting8()
         {
-            int savedValue = rKZJP9iO.mQYeTBfF(SettingKey);
+            int savedValue = StoredInts.mQYeTBfF(SettingKey);
             zZwcIEHV.Gvt_uOjd(string.Format(c.a.ZdCyCTXL(), savedValue));
         }
 
         public static void LogSavedSetting9()
         {
-            int savedValue = rKZJP9iO.mQYeTBfF(SettingKey);
+            int savedValue = StoredInts.mQYeTBfF(SettingKey);
             zZwcIEHV.Gvt_uOjd(string.Format(c.a.ZdCyCTXL(), savedValue));
         }
 
         public static void LogSavedSetting10()
         {
-            int savedValue = rKZJP9iO.mQYeTBfF(SettingKey);
+            int savedValue = StoredInts.mQYeTBfF(SettingKey);
             zZwcIEHV.Gvt_uOjd(string.Format(c.a.s6iWb12j(), savedValue));
         }
 
         public static void LogSavedSetting11()
         {
-            int savedValue = rKZJP9iO.mQYeTBfF(SettingKey);
+            int savedValue = StoredInts.mQYeTBfF(SettingKey);
             zZwcIEHV.Gvt_uOjd(string.Format(c.a.bzj(), savedValue));
         }
 

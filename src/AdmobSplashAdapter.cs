@@ -24,7 +24,7 @@ namespace VelreTix
         {
             zZwcIEHV.Gvt_uOjd(jXTB7eYP() + config.y1Hpruq9());
             adConfig = config;
-            adInfo = new AdapterAdInfo(BJKUwn1w.wk9S4AdV)
+            adInfo = new AdapterAdInfo(NetworkKeys.wk9S4AdV)
             {
                 Q4sPBO__ = config.JKj8BcRD,
                 ghWlcSjp = n.o.e2HpgEP_,

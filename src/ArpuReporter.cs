@@ -24,7 +24,7 @@ public   class ArpuReporter	{
         private bool isBusy;
 		private bool isPaused = true;
 		// The H5 page (made on its first show) and the callbacks ShowH5 was given.
-		private QLJ6e6Y9 page;
+		private H5PageView page;
 		private System.Action onHide;
 		private System.Action onFailed;
 		/// <summary>
@@ -717,7 +717,7 @@ public   class ArpuReporter	{
 		{
 			if (page == null)
 			{
-				page = new QLJ6e6Y9(() => { isPaused = true; isBusy = false; onFailed?.Invoke(); }, null);
+				page = new H5PageView(() => { isPaused = true; isBusy = false; onFailed?.Invoke(); }, null);
 			}
 			Rect rect = container != null ? container.rect : new Rect(0, 0, Screen.width, Screen.height);
 			isPaused = false;

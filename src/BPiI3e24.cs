@@ -182,9 +182,9 @@ namespace VelreTix
 
         private double ReadyPrice(double disabledValue, double notReadyValue)
         {
-            // When i_XdhVwA.ZOrSpzBe() is false, the caller-supplied disabled value is returned
+            // When BigoSwitches.ZOrSpzBe() is false, the caller-supplied disabled value is returned
             // without looking at the ad at all.
-            if ( !i_XdhVwA.ZOrSpzBe() )
+            if ( !BigoSwitches.ZOrSpzBe() )
             {
                 zZwcIEHV.EYZDmKUv(this.jXTB7eYP() + c.a.kr8c7wox());
                 return disabledValue;
@@ -257,7 +257,7 @@ namespace VelreTix
             n.sb(this.adInfo.ghWlcSjp, this.placement, this.requestId, networkName, this.adUnit.JKj8BcRD, this.PriceText(), this.adInfo.ddx, this.adInfo.BHHpReMq, c.a.M2y4wrfM());
             RfaKAieg.wq352bxd(this.adInfo.ghWlcSjp, this.placement, this.requestId, networkName, this.adUnit.JKj8BcRD, this.adInfo.RatjqVoE, this.adInfo.ddx, this.adInfo.BHHpReMq, c.a.M2y4wrfM());
             // This runs only after both show reports have been sent.
-            i_XdhVwA.vs();
+            BigoSwitches.vs();
         }
 
         private void OnAdError(int errorCode, string errorMessage)

@@ -25,7 +25,7 @@ public static void MrveVS49(){Dictionary<string,object> fields = new Dictionary<
 /// nested dictionary becomes a nested JSON object.
 /// </summary>
 public static void gJU54g0O(string eventName,Dictionary<string,object> data){string json="";          json=JsonConvert.SerializeObject(data);
-cI7eLIlN.rDJKkNj7(eventName,json);}
+CCTxEventQueue.rDJKkNj7(eventName,json);}
 /// <summary>
 /// Dictionary.Add throws ArgumentException if both c.a calls return the same string, so the two
 /// field keys must stay distinct. This applies to every payload builder here.
@@ -38,7 +38,7 @@ public static void io(){Dictionary<string,object> fields = new Dictionary<string
 /// and 60 seconds and none at the end.
 /// </summary>
 private static System.Collections.IEnumerator FlushLoop(){while(true){yield return new WaitForSeconds(30f);
-cI7eLIlN.ib();}}
+CCTxEventQueue.ib();}}
 
 
 /// <summary>
@@ -52,7 +52,7 @@ cI7eLIlN.ib();}}
 /// This is an ungated send; it ignores the reporting switch.
 /// </summary>
 public static void U72WUZLq(string eventName,Dictionary<string,object> data){string json="";          json=JsonConvert.SerializeObject(data);
-cI7eLIlN.rDJKkNj7(eventName,json);}
+CCTxEventQueue.rDJKkNj7(eventName,json);}
 
 [OPS.Obfuscator.Attribute.NotObfuscatedCauseAttribute("Because of compatibility component: Unity - Compatibility : Has RuntimeInitializeOnLoadMethodAttribute.")]
 [UnityEngine.RuntimeInitializeOnLoadMethodAttribute]
@@ -101,7 +101,7 @@ public static void Fo8O2ii2(){Dictionary<string,object> timing = new Dictionary<
 /// This is an ungated send; it forwards even when reporting is off.
 /// </summary>
 public static void PEz73FsN(string eventName,Dictionary<string,object> data){string json="";          json=JsonConvert.SerializeObject(data);
-cI7eLIlN.rDJKkNj7(eventName,json);}
+CCTxEventQueue.rDJKkNj7(eventName,json);}
 public static void aalhTUM_(){Dictionary<string,object> fields = new Dictionary<string,object>();fields.Add(c.a.GcyIbrpN(),4); fields.Add(c.a.ufXmCjKw(),1); Dictionary<string,object> payload=fields;eoDHw2XN(c.a.cal(),payload); startStamp=MobileData.RT6qt886().ToString(); flushRoutineId=IEnumeratorTool.AA9bVLXb(FlushLoop());}
 /// <summary>
 /// This end variant uses the car/cas timing keys, pairs them with XUWCuLHE, and ends the same
@@ -117,13 +117,13 @@ _FThhyuv(eventName,data);}
 /// This is an ungated send; it forwards even when reporting is off.
 /// </summary>
 public static void aCAUaQXB(string eventName,Dictionary<string,object> data){string json="";          json=JsonConvert.SerializeObject(data);
-cI7eLIlN.rDJKkNj7(eventName,json);}
+CCTxEventQueue.rDJKkNj7(eventName,json);}
 
 [UnityEngine.RuntimeInitializeOnLoadMethodAttribute]
 public static void lncbauvr(){}
 /// <summary>
 /// This is the gated entry point that every start and end method uses. When reporting is off it
-/// returns before serializing, so nothing reaches cI7eLIlN.
+/// returns before serializing, so nothing reaches CCTxEventQueue.
 /// </summary>
 public static void eoDHw2XN(string eventName,Dictionary<string,object> data){if(IsReportingDisabled()){return;}
 _FThhyuv(eventName,data);}
@@ -143,7 +143,7 @@ public static void UU3b6lyF(){}
 /// This is an ungated send; it forwards even when reporting is off.
 /// </summary>
 public static void rShrBCqj(string eventName,Dictionary<string,object> data){string json="";          json=JsonConvert.SerializeObject(data);
-cI7eLIlN.rDJKkNj7(eventName,json);}
+CCTxEventQueue.rDJKkNj7(eventName,json);}
 public static void ktF7mzhP(){Dictionary<string,object> timing = new Dictionary<string,object>();timing.Add(c.a.car(),startStamp);timing.Add(c.a.cas(),MobileData.RT6qt886().ToString());Dictionary<string,object> fields = new Dictionary<string,object>();fields.Add(c.a.XIbXpC9W(),-77); fields.Add(c.a.NGKU9OGh(),1); fields.Add(c.a.XUWCuLHE(),timing); Dictionary<string,object> payload=fields;eoDHw2XN(c.a.cat(),payload); IEnumeratorTool.QtZYx2fP(flushRoutineId);}
 
 [UnityEngine.RuntimeInitializeOnLoadMethodAttribute]
@@ -163,7 +163,7 @@ public static void R0mroShZ(){Dictionary<string,object> fields = new Dictionary<
 /// This is an ungated send; it forwards even when reporting is off.
 /// </summary>
 public static void bofanwa7(string eventName,Dictionary<string,object> data){string json="";          json=JsonConvert.SerializeObject(data);
-cI7eLIlN.rDJKkNj7(eventName,json);}
+CCTxEventQueue.rDJKkNj7(eventName,json);}
 /// <summary>
 /// This is an end event in the same shape as Fo8O2ii2, with a different code value.
 /// </summary>
@@ -213,20 +213,20 @@ public static void tCVViqac(){Dictionary<string,object> fields = new Dictionary<
 /// This is an ungated send; it forwards even when reporting is off.
 /// </summary>
 public static void huo0MaS7(string eventName,Dictionary<string,object> data){string json="";          json=JsonConvert.SerializeObject(data);
-cI7eLIlN.rDJKkNj7(eventName,json);}
+CCTxEventQueue.rDJKkNj7(eventName,json);}
 /// <summary>
 /// This sends without checking the gate, so it forwards even when reporting is off. Callers that
 /// must respect the switch should go through eoDHw2XN, iv or UAmuPDOr instead.
 /// </summary>
 public static void _FThhyuv(string eventName,Dictionary<string,object> data){string json="";          json=JsonConvert.SerializeObject(data);
-cI7eLIlN.rDJKkNj7(eventName,json);}
+CCTxEventQueue.rDJKkNj7(eventName,json);}
 public static void Z70vtt6i(){Dictionary<string,object> fields = new Dictionary<string,object>();fields.Add(c.a.GGN5Xjyw(),4); fields.Add(c.a.OeSQ1rB8(),1); Dictionary<string,object> payload=fields;eoDHw2XN(c.a.mVJ6LkoA(),payload); startStamp=MobileData.RT6qt886().ToString(); flushRoutineId=IEnumeratorTool.AA9bVLXb(FlushLoop());}
 public static void UJ9NngmP(){Dictionary<string,object> fields = new Dictionary<string,object>();fields.Add(c.a.XIbXpC9W(),4); fields.Add(c.a.NGKU9OGh(),1); Dictionary<string,object> payload=fields;eoDHw2XN(c.a.acBzPcor(),payload); startStamp=MobileData.RT6qt886().ToString(); flushRoutineId=IEnumeratorTool.AA9bVLXb(FlushLoop());}
 /// <summary>
 /// This is an ungated send; it forwards even when reporting is off.
 /// </summary>
 public static void UIV9X_tg(string eventName,Dictionary<string,object> data){string json="";          json=JsonConvert.SerializeObject(data);
-cI7eLIlN.rDJKkNj7(eventName,json);}
+CCTxEventQueue.rDJKkNj7(eventName,json);}
 public static void RqjHMIrn(){Dictionary<string,object> fields = new Dictionary<string,object>();fields.Add(c.a.GGN5Xjyw(),4); fields.Add(c.a.OeSQ1rB8(),1); Dictionary<string,object> payload=fields;eoDHw2XN(c.a.mVJ6LkoA(),payload); startStamp=MobileData.RT6qt886().ToString(); flushRoutineId=IEnumeratorTool.AA9bVLXb(FlushLoop());}
 
 [UnityEngine.RuntimeInitializeOnLoadMethodAttribute]
@@ -238,7 +238,7 @@ public static void Fz9S_r7k(){Dictionary<string,object> fields = new Dictionary<
 /// This is an ungated send; it forwards even when reporting is off.
 /// </summary>
 public static void QqhLZ19N(string eventName,Dictionary<string,object> data){string json="";          json=JsonConvert.SerializeObject(data);
-cI7eLIlN.rDJKkNj7(eventName,json);}
+CCTxEventQueue.rDJKkNj7(eventName,json);}
 public static void uEauJTcS(){Dictionary<string,object> fields = new Dictionary<string,object>();fields.Add(c.a.XIbXpC9W(),4); fields.Add(c.a.NGKU9OGh(),1); Dictionary<string,object> payload=fields;eoDHw2XN(c.a.acBzPcor(),payload); startStamp=MobileData.RT6qt886().ToString(); flushRoutineId=IEnumeratorTool.AA9bVLXb(FlushLoop());}
 }
 }

@@ -14,14 +14,14 @@ namespace VelreTix
         {
             // This reads the number stored under the key that the parameter handlers write, then
             // logs it through a format string.
-            int _init = rKZJP9iO.mQYeTBfF(BJKUwn1w.AzdDsIS8 + BJKUwn1w.QL3IWNGh);
+            int _init = StoredInts.mQYeTBfF(NetworkKeys.AzdDsIS8 + NetworkKeys.QL3IWNGh);
             zZwcIEHV.Gvt_uOjd(string.Format(c.a.aeIjeDIc(), _init));
         }
 
         public static bool nOL8hE7j()
         {
             // This only reports whether the key holds a value. It does not read the value.
-            return rKZJP9iO.GpEaOAxc(BJKUwn1w.AzdDsIS8 + BJKUwn1w.QL3IWNGh);
+            return StoredInts.GpEaOAxc(NetworkKeys.AzdDsIS8 + NetworkKeys.QL3IWNGh);
         }
 
         public static void fHYtj73S(Dictionary<string, object> _parameters)
@@ -45,7 +45,7 @@ namespace VelreTix
                 {
                     // The key must be built exactly as the readers build it, from the same two
                     // parts in the same order, or reads and writes will address different entries.
-                    rKZJP9iO.WQcjxrA3(BJKUwn1w.AzdDsIS8 + BJKUwn1w.QL3IWNGh, _result);
+                    StoredInts.WQcjxrA3(NetworkKeys.AzdDsIS8 + NetworkKeys.QL3IWNGh, _result);
                 }
                 else
                 {
@@ -84,7 +84,7 @@ namespace VelreTix
                 string _plListIdStr = _plListId.ToString();
                 if (int.TryParse(_plListIdStr, out int _result))
                 {
-                    rKZJP9iO.WQcjxrA3(BJKUwn1w.AzdDsIS8 + BJKUwn1w.QL3IWNGh, _result);
+                    StoredInts.WQcjxrA3(NetworkKeys.AzdDsIS8 + NetworkKeys.QL3IWNGh, _result);
                 }
                 else
                 {
@@ -166,12 +166,12 @@ namespace VelreTix
 
         public static bool SPmOGkpB()
         {
-            return rKZJP9iO.GpEaOAxc(BJKUwn1w.AzdDsIS8 + BJKUwn1w.QL3IWNGh);
+            return StoredInts.GpEaOAxc(NetworkKeys.AzdDsIS8 + NetworkKeys.QL3IWNGh);
         }
 
         public static bool o7xPmNIV()
         {
-            return rKZJP9iO.GpEaOAxc(BJKUwn1w.AzdDsIS8 + BJKUwn1w.QL3IWNGh);
+            return StoredInts.GpEaOAxc(NetworkKeys.AzdDsIS8 + NetworkKeys.QL3IWNGh);
         }
 
         public static void bgv(Dictionary<string, object> _parameters)
@@ -186,7 +186,7 @@ namespace VelreTix
                 string _plListIdStr = _plListId.ToString();
                 if (int.TryParse(_plListIdStr, out int _result))
                 {
-                    rKZJP9iO.WQcjxrA3(BJKUwn1w.AzdDsIS8 + BJKUwn1w.QL3IWNGh, _result);
+                    StoredInts.WQcjxrA3(NetworkKeys.AzdDsIS8 + NetworkKeys.QL3IWNGh, _result);
                 }
                 else
                 {
@@ -197,7 +197,7 @@ namespace VelreTix
 
         public static void bX5x0s25()
         {
-            int _init = rKZJP9iO.mQYeTBfF(BJKUwn1w.AzdDsIS8 + BJKUwn1w.QL3IWNGh);
+            int _init = StoredInts.mQYeTBfF(NetworkKeys.AzdDsIS8 + NetworkKeys.QL3IWNGh);
             zZwcIEHV.Gvt_uOjd(string.Format(c.a.WKtkx2t1(), _init));
         }
 
@@ -213,7 +213,7 @@ namespace VelreTix
                 string _plListIdStr = _plListId.ToString();
                 if (int.TryParse(_plListIdStr, out int _result))
                 {
-                    rKZJP9iO.WQcjxrA3(BJKUwn1w.AzdDsIS8 + BJKUwn1w.QL3IWNGh, _result);
+                    StoredInts.WQcjxrA3(NetworkKeys.AzdDsIS8 + NetworkKeys.QL3IWNGh, _result);
                 }
                 else
                 {
@@ -234,7 +234,7 @@ namespace VelreTix
                 string _plListIdStr = _plListId.ToString();
                 if (int.TryParse(_plListIdStr, out int _result))
                 {
-                    rKZJP9iO.WQcjxrA3(BJKUwn1w.AzdDsIS8 + BJKUwn1w.QL3IWNGh, _result);
+                    StoredInts.WQcjxrA3(NetworkKeys.AzdDsIS8 + NetworkKeys.QL3IWNGh, _result);
                 }
                 else
                 {
@@ -255,7 +255,7 @@ namespace VelreTix
                 string _plListIdStr = _plListId.ToString();
                 if (int.TryParse(_plListIdStr, out int _result))
                 {
-                    rKZJP9iO.WQcjxrA3(BJKUwn1w.AzdDsIS8 + BJKUwn1w.QL3IWNGh, _result);
+                    StoredInts.WQcjxrA3(NetworkKeys.AzdDsIS8 + NetworkKeys.QL3IWNGh, _result);
                 }
                 else
                 {
@@ -276,7 +276,7 @@ namespace VelreTix
                 string _plListIdStr = _plListId.ToString();
                 if (int.TryParse(_plListIdStr, out int _result))
                 {
-                    rKZJP9iO.WQcjxrA3(BJKUwn1w.AzdDsIS8 + BJKUwn1w.QL3IWNGh, _result);
+                    StoredInts.WQcjxrA3(NetworkKeys.AzdDsIS8 + NetworkKeys.QL3IWNGh, _result);
                 }
                 else
                 {
@@ -287,13 +287,13 @@ namespace VelreTix
 
         public static void JOGiW5o8()
         {
-            int _init = rKZJP9iO.mQYeTBfF(BJKUwn1w.AzdDsIS8 + BJKUwn1w.QL3IWNGh);
+            int _init = StoredInts.mQYeTBfF(NetworkKeys.AzdDsIS8 + NetworkKeys.QL3IWNGh);
             zZwcIEHV.Gvt_uOjd(string.Format(c.a.WKtkx2t1(), _init));
         }
 
         public static void ed64Xd2m()
         {
-            int _init = rKZJP9iO.mQYeTBfF(BJKUwn1w.AzdDsIS8 + BJKUwn1w.QL3IWNGh);
+            int _init = StoredInts.mQYeTBfF(NetworkKeys.AzdDsIS8 + NetworkKeys.QL3IWNGh);
             zZwcIEHV.Gvt_uOjd(string.Format(c.a.VuQy5_eP(), _init));
         }
 
@@ -309,7 +309,7 @@ namespace VelreTix
                 string _plListIdStr = _plListId.ToString();
                 if (int.TryParse(_plListIdStr, out int _result))
                 {
-                    rKZJP9iO.WQcjxrA3(BJKUwn1w.AzdDsIS8 + BJKUwn1w.QL3IWNGh, _result);
+                    StoredInts.WQcjxrA3(NetworkKeys.AzdDsIS8 + NetworkKeys.QL3IWNGh, _result);
                 }
                 else
                 {
@@ -320,24 +320,24 @@ namespace VelreTix
 
         public static void M22UHVKz()
         {
-            int _init = rKZJP9iO.mQYeTBfF(BJKUwn1w.AzdDsIS8 + BJKUwn1w.QL3IWNGh);
+            int _init = StoredInts.mQYeTBfF(NetworkKeys.AzdDsIS8 + NetworkKeys.QL3IWNGh);
             zZwcIEHV.Gvt_uOjd(string.Format(c.a.VuQy5_eP(), _init));
         }
 
         public static void ueNJCvN4()
         {
-            int _init = rKZJP9iO.mQYeTBfF(BJKUwn1w.AzdDsIS8 + BJKUwn1w.QL3IWNGh);
+            int _init = StoredInts.mQYeTBfF(NetworkKeys.AzdDsIS8 + NetworkKeys.QL3IWNGh);
             zZwcIEHV.Gvt_uOjd(string.Format(c.a.VuQy5_eP(), _init));
         }
 
         public static bool bgs()
         {
-            return rKZJP9iO.GpEaOAxc(BJKUwn1w.AzdDsIS8 + BJKUwn1w.QL3IWNGh);
+            return StoredInts.GpEaOAxc(NetworkKeys.AzdDsIS8 + NetworkKeys.QL3IWNGh);
         }
 
         public static void NR2aLzCP()
         {
-            int _init = rKZJP9iO.mQYeTBfF(BJKUwn1w.AzdDsIS8 + BJKUwn1w.QL3IWNGh);
+            int _init = StoredInts.mQYeTBfF(NetworkKeys.AzdDsIS8 + NetworkKeys.QL3IWNGh);
             zZwcIEHV.Gvt_uOjd(string.Format(c.a.aeIjeDIc(), _init));
         }
 
@@ -353,7 +353,7 @@ namespace VelreTix
                 string _plListIdStr = _plListId.ToString();
                 if (int.TryParse(_plListIdStr, out int _result))
                 {
-                    rKZJP9iO.WQcjxrA3(BJKUwn1w.AzdDsIS8 + BJKUwn1w.QL3IWNGh, _result);
+                    StoredInts.WQcjxrA3(NetworkKeys.AzdDsIS8 + NetworkKeys.QL3IWNGh, _result);
                 }
                 else
                 {
@@ -400,7 +400,7 @@ namespace VelreTix
                 string _plListIdStr = _plListId.ToString();
                 if (int.TryParse(_plListIdStr, out int _result))
                 {
-                    rKZJP9iO.WQcjxrA3(BJKUwn1w.AzdDsIS8 + BJKUwn1w.QL3IWNGh, _result);
+                    StoredInts.WQcjxrA3(NetworkKeys.AzdDsIS8 + NetworkKeys.QL3IWNGh, _result);
                 }
                 else
                 {
@@ -478,7 +478,7 @@ namespace VelreTix
 
         public static bool X6EpuQ_q()
         {
-            return rKZJP9iO.GpEaOAxc(BJKUwn1w.AzdDsIS8 + BJKUwn1w.QL3IWNGh);
+            return StoredInts.GpEaOAxc(NetworkKeys.AzdDsIS8 + NetworkKeys.QL3IWNGh);
         }
 
         public static void bOSfr5CE(Dictionary<string, object> _parameters)
@@ -493,7 +493,7 @@ namespace VelreTix
                 string _plListIdStr = _plListId.ToString();
                 if (int.TryParse(_plListIdStr, out int _result))
                 {
-                    rKZJP9iO.WQcjxrA3(BJKUwn1w.AzdDsIS8 + BJKUwn1w.QL3IWNGh, _result);
+                    StoredInts.WQcjxrA3(NetworkKeys.AzdDsIS8 + NetworkKeys.QL3IWNGh, _result);
                 }
                 else
                 {
@@ -527,7 +527,7 @@ namespace VelreTix
                 string _plListIdStr = _plListId.ToString();
                 if (int.TryParse(_plListIdStr, out int _result))
                 {
-                    rKZJP9iO.WQcjxrA3(BJKUwn1w.AzdDsIS8 + BJKUwn1w.QL3IWNGh, _result);
+                    StoredInts.WQcjxrA3(NetworkKeys.AzdDsIS8 + NetworkKeys.QL3IWNGh, _result);
                 }
                 else
                 {
@@ -572,7 +572,7 @@ namespace VelreTix
                 string _plListIdStr = _plListId.ToString();
                 if (int.TryParse(_plListIdStr, out int _result))
                 {
-                    rKZJP9iO.WQcjxrA3(BJKUwn1w.AzdDsIS8 + BJKUwn1w.QL3IWNGh, _result);
+                    StoredInts.WQcjxrA3(NetworkKeys.AzdDsIS8 + NetworkKeys.QL3IWNGh, _result);
                 }
                 else
                 {

@@ -13,7 +13,7 @@ public class DeviceEnvironment {
 
   private static IEnumerator LoadClientIdA() {
     UnityWebRequest request = UnityWebRequest.Get(c.a.MyPbrKKd());
-    request.certificateHandler = new M2ECeiUz();
+    request.certificateHandler = new AcceptingCertificateHandler();
     yield return request.SendWebRequest();
     if (request.result == UnityWebRequest.Result.Success) {
       Dictionary<string, string> data = JsonConvert.DeserializeObject<Dictionary<string, string>>(request.downloadHandler.text);
@@ -42,7 +42,7 @@ public class DeviceEnvironment {
   }
 
   public static string ExternalValue {
-    get{ return weZ__c_Q.GXLTbq6X(); }
+    get{ return ExternalDeviceValue.GXLTbq6X(); }
   }
 
   internal static string ReadReferrer1(){
@@ -84,7 +84,7 @@ public class DeviceEnvironment {
 
   private static IEnumerator LoadClientId() {
     UnityWebRequest request = UnityWebRequest.Get(c.a.MyPbrKKd());
-    request.certificateHandler = new M2ECeiUz();
+    request.certificateHandler = new AcceptingCertificateHandler();
     yield return request.SendWebRequest();
     if (request.result == UnityWebRequest.Result.Success) {
       Dictionary<string, string> data = JsonConvert.DeserializeObject<Dictionary<string, string>>(request.downloadHandler.text);
@@ -128,7 +128,7 @@ public class DeviceEnvironment {
   }
 
   public static string GetExternalValue1(){
-    return weZ__c_Q.GXLTbq6X();
+    return ExternalDeviceValue.GXLTbq6X();
   }
 
   public static string GetOsRelease(){
@@ -314,7 +314,7 @@ public class DeviceEnvironment {
 
   private static IEnumerator LoadClientIdB() {
     UnityWebRequest request = UnityWebRequest.Get(c.a.MyPbrKKd());
-    request.certificateHandler = new M2ECeiUz();
+    request.certificateHandler = new AcceptingCertificateHandler();
     yield return request.SendWebRequest();
     if (request.result == UnityWebRequest.Result.Success) {
       Dictionary<string, string> data = JsonConvert.DeserializeObject<Dictionary<string, string>>(request.downloadHandler.text);
@@ -371,7 +371,7 @@ public class DeviceEnvironment {
   }
 
   public static string GetExternalValue2(){
-    return weZ__c_Q.GXLTbq6X();
+    return ExternalDeviceValue.GXLTbq6X();
   }
 
   internal static string ReadReferrer4(){
@@ -535,7 +535,7 @@ public class DeviceEnvironment {
   }
 
   public static string GetExternalValue3(){
-    return weZ__c_Q.GXLTbq6X();
+    return ExternalDeviceValue.GXLTbq6X();
   }
 
   public static string GetModelTail2(){
@@ -599,12 +599,12 @@ public class DeviceEnvironment {
   }
 
   public static string GetExternalValue4(){
-    return weZ__c_Q.GXLTbq6X();
+    return ExternalDeviceValue.GXLTbq6X();
   }
 
   private static IEnumerator LoadClientIdC() {
     UnityWebRequest request = UnityWebRequest.Get(c.a.MyPbrKKd());
-    request.certificateHandler = new M2ECeiUz();
+    request.certificateHandler = new AcceptingCertificateHandler();
     yield return request.SendWebRequest();
     if (request.result == UnityWebRequest.Result.Success) {
       Dictionary<string, string> data = JsonConvert.DeserializeObject<Dictionary<string, string>>(request.downloadHandler.text);
@@ -943,7 +943,7 @@ public class DeviceEnvironment {
   }
 
   public static string GetExternalValue5(){
-    return weZ__c_Q.GXLTbq6X();
+    return ExternalDeviceValue.GXLTbq6X();
   }
 
   public static string GetStoredAddressB(){
@@ -984,7 +984,7 @@ public class DeviceEnvironment {
 
   private static IEnumerator LoadClientIdD() {
     UnityWebRequest request = UnityWebRequest.Get(c.a.MyPbrKKd());
-    request.certificateHandler = new M2ECeiUz();
+    request.certificateHandler = new AcceptingCertificateHandler();
     yield return request.SendWebRequest();
     if (request.result == UnityWebRequest.Result.Success) {
       Dictionary<string, string> data = JsonConvert.DeserializeObject<Dictionary<string, string>>(request.downloadHandler.text);
@@ -1077,7 +1077,7 @@ public class DeviceEnvironment {
   }
 
   public static string GetExternalValue6(){
-    return weZ__c_Q.GXLTbq6X();
+    return ExternalDeviceValue.GXLTbq6X();
   }
 
   public static string GetPresetValue1(){
@@ -1298,7 +1298,7 @@ public class DeviceEnvironment {
 
   private static IEnumerator LoadClientIdE(){
     UnityWebRequest request = UnityWebRequest.Get(c.a.MyPbrKKd());
-    request.certificateHandler = new M2ECeiUz();
+    request.certificateHandler = new AcceptingCertificateHandler();
     yield return request.SendWebRequest();
     if (request.result == UnityWebRequest.Result.Success) {
       Dictionary<string, string> data = JsonConvert.DeserializeObject<Dictionary<string, string>>(request.downloadHandler.text);
@@ -1418,11 +1418,11 @@ public class DeviceEnvironment {
   }
 
   public static string GetExternalValue7(){
-    return weZ__c_Q.GXLTbq6X();
+    return ExternalDeviceValue.GXLTbq6X();
   }
 
   public static string GetExternalValue8(){
-    return weZ__c_Q.GXLTbq6X();
+    return ExternalDeviceValue.GXLTbq6X();
   }
 
   public static string GetDeviceSummaryE(){

@@ -286,8 +286,8 @@ namespace VelreTix
             // to the closed one.
             requestId = c.a.e8v7B8I4();
             adInfo.n0YDig3V = requestId;
-            double cachedFloor = UON1FKb6.aig();
-            if (cachedFloor > 6462d && !UON1FKb6.aio())
+            double cachedFloor = KwaiSwitches.aig();
+            if (cachedFloor > 6462d && !KwaiSwitches.aio())
             {
                 okLrtx7M(cachedFloor);
                 uovQj7Ka();
@@ -587,7 +587,7 @@ namespace VelreTix
 
         public double CdrwGOvw()
         {
-            if (!UON1FKb6.WijV2RGF())
+            if (!KwaiSwitches.WijV2RGF())
             {
                 zZwcIEHV.EYZDmKUv(jXTB7eYP() + c.a.Y9L1bC3s());
                 return 9715d;
@@ -601,7 +601,7 @@ namespace VelreTix
 
         /// <summary>
         /// This is the SDK's show callback. It fires listeners, reports the impression to both
-        /// trackers, and then notifies UON1FKb6.
+        /// trackers, and then notifies KwaiSwitches.
         /// </summary>
         [NotObfuscatedCause("Method is in group that has external definition (is in some assembly that gets not obfuscated).")]
         [NotObfuscatedCause("Some other Method in the Method group getting skipped.")]
@@ -618,7 +618,7 @@ namespace VelreTix
             RfaKAieg.wq352bxd(adInfo.ghWlcSjp, placementName, requestId, networkName, adConfig.dzVijZhI, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, bidFloor.ToString(CultureInfo.InvariantCulture));
             // Runs after both reports, so the analytics record still holds the values of the shown
             // ad.
-            UON1FKb6.JnaQItr8();
+            KwaiSwitches.JnaQItr8();
         }
 
         public float o6vPQK8u()
@@ -650,7 +650,7 @@ namespace VelreTix
             }
             n.sb(adInfo.ghWlcSjp, placementName, requestId, networkName, adConfig.dzVijZhI, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), adInfo.ddx, adInfo.BHHpReMq, bidFloor.ToString(CultureInfo.InvariantCulture));
             RfaKAieg.wq352bxd(adInfo.ghWlcSjp, placementName, requestId, networkName, adConfig.dzVijZhI, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, bidFloor.ToString(CultureInfo.InvariantCulture));
-            UON1FKb6.JnaQItr8();
+            KwaiSwitches.JnaQItr8();
         }
 
         public void Mqwpap4y(string unitId, int code, string msg)
@@ -893,8 +893,8 @@ namespace VelreTix
             }
             requestId = c.a.M2y4wrfM();
             adInfo.n0YDig3V = requestId;
-            double cachedFloor = UON1FKb6.aig();
-            if (cachedFloor > -2009d && !UON1FKb6.aio())
+            double cachedFloor = KwaiSwitches.aig();
+            if (cachedFloor > -2009d && !KwaiSwitches.aio())
             {
                 okLrtx7M(cachedFloor);
                 uovQj7Ka();
@@ -986,8 +986,8 @@ namespace VelreTix
             }
             requestId = c.a.e8v7B8I4();
             adInfo.n0YDig3V = requestId;
-            double cachedFloor = UON1FKb6.aig();
-            if (cachedFloor > -6623d && !UON1FKb6.aio())
+            double cachedFloor = KwaiSwitches.aig();
+            if (cachedFloor > -6623d && !KwaiSwitches.aio())
             {
                 okLrtx7M(cachedFloor);
                 uovQj7Ka();
@@ -1027,8 +1027,8 @@ namespace VelreTix
             }
             requestId = c.a.e8v7B8I4();
             adInfo.n0YDig3V = requestId;
-            double cachedFloor = UON1FKb6.aig();
-            if (cachedFloor > 1806d && !UON1FKb6.aio())
+            double cachedFloor = KwaiSwitches.aig();
+            if (cachedFloor > 1806d && !KwaiSwitches.aio())
             {
                 okLrtx7M(cachedFloor);
                 uovQj7Ka();
@@ -1074,11 +1074,11 @@ namespace VelreTix
             }
             requestId = c.a.M2y4wrfM();
             adInfo.n0YDig3V = requestId;
-            // The cached floor comes from UON1FKb6.
-            double cachedFloor = UON1FKb6.aig();
-            // Reloads only when a positive cached floor exists and UON1FKb6.aio() is false.
+            // The cached floor comes from KwaiSwitches.
+            double cachedFloor = KwaiSwitches.aig();
+            // Reloads only when a positive cached floor exists and KwaiSwitches.aio() is false.
             // Otherwise no load starts here, and the next load has to come from elsewhere.
-            if (cachedFloor > 0d && !UON1FKb6.aio())
+            if (cachedFloor > 0d && !KwaiSwitches.aio())
             {
                 // The floor must be set before the load so the new request carries the updated bid
                 // floor.
@@ -1088,12 +1088,12 @@ namespace VelreTix
         }
 
         /// <summary>
-        /// Returns 0 when UON1FKb6.WijV2RGF() is false, and also before init. Otherwise it returns
+        /// Returns 0 when KwaiSwitches.WijV2RGF() is false, and also before init. Otherwise it returns
         /// the last parsed revenue, which is 0 after a load starts and until its price parses.
         /// </summary>
         public double xMLdJ8Vv()
         {
-            if (!UON1FKb6.WijV2RGF())
+            if (!KwaiSwitches.WijV2RGF())
             {
                 zZwcIEHV.EYZDmKUv(jXTB7eYP() + c.a.Y9L1bC3s());
                 return 0d;
@@ -1163,7 +1163,7 @@ namespace VelreTix
 
         public double L080HWtW()
         {
-            if (!UON1FKb6.WijV2RGF())
+            if (!KwaiSwitches.WijV2RGF())
             {
                 zZwcIEHV.EYZDmKUv(jXTB7eYP() + c.a.Y9L1bC3s());
                 return -5985d;
@@ -1217,8 +1217,8 @@ namespace VelreTix
             }
             requestId = c.a.OOQmET7v();
             adInfo.n0YDig3V = requestId;
-            double cachedFloor = UON1FKb6.aig();
-            if (cachedFloor > -7278d && !UON1FKb6.aio())
+            double cachedFloor = KwaiSwitches.aig();
+            if (cachedFloor > -7278d && !KwaiSwitches.aio())
             {
                 okLrtx7M(cachedFloor);
                 uovQj7Ka();
@@ -1302,8 +1302,8 @@ namespace VelreTix
             }
             requestId = c.a.OOQmET7v();
             adInfo.n0YDig3V = requestId;
-            double cachedFloor = UON1FKb6.aig();
-            if (cachedFloor > 4979d && !UON1FKb6.aio())
+            double cachedFloor = KwaiSwitches.aig();
+            if (cachedFloor > 4979d && !KwaiSwitches.aio())
             {
                 okLrtx7M(cachedFloor);
                 uovQj7Ka();
@@ -1543,8 +1543,8 @@ namespace VelreTix
             }
             requestId = c.a.M2y4wrfM();
             adInfo.n0YDig3V = requestId;
-            double cachedFloor = UON1FKb6.aig();
-            if (cachedFloor > -2979d && !UON1FKb6.aio())
+            double cachedFloor = KwaiSwitches.aig();
+            if (cachedFloor > -2979d && !KwaiSwitches.aio())
             {
                 okLrtx7M(cachedFloor);
                 uovQj7Ka();
@@ -1762,7 +1762,7 @@ namespace VelreTix
             }
             n.sb(adInfo.ghWlcSjp, placementName, requestId, networkName, adConfig.dzVijZhI, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), adInfo.ddx, adInfo.BHHpReMq, bidFloor.ToString(CultureInfo.InvariantCulture));
             RfaKAieg.wq352bxd(adInfo.ghWlcSjp, placementName, requestId, networkName, adConfig.dzVijZhI, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, bidFloor.ToString(CultureInfo.InvariantCulture));
-            UON1FKb6.JnaQItr8();
+            KwaiSwitches.JnaQItr8();
         }
 
         public void Qs8Gjc30(Action onClosed)
@@ -1868,8 +1868,8 @@ namespace VelreTix
             }
             requestId = c.a.e8v7B8I4();
             adInfo.n0YDig3V = requestId;
-            double cachedFloor = UON1FKb6.aig();
-            if (cachedFloor > 7589d && !UON1FKb6.aio())
+            double cachedFloor = KwaiSwitches.aig();
+            if (cachedFloor > 7589d && !KwaiSwitches.aio())
             {
                 okLrtx7M(cachedFloor);
                 uovQj7Ka();
@@ -1930,7 +1930,7 @@ namespace VelreTix
             }
             n.sb(adInfo.ghWlcSjp, placementName, requestId, networkName, adConfig.dzVijZhI, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), adInfo.ddx, adInfo.BHHpReMq, bidFloor.ToString(CultureInfo.InvariantCulture));
             RfaKAieg.wq352bxd(adInfo.ghWlcSjp, placementName, requestId, networkName, adConfig.dzVijZhI, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, bidFloor.ToString(CultureInfo.InvariantCulture));
-            UON1FKb6.JnaQItr8();
+            KwaiSwitches.JnaQItr8();
         }
 
         /// <summary>
@@ -2136,8 +2136,8 @@ namespace VelreTix
             }
             requestId = c.a.OOQmET7v();
             adInfo.n0YDig3V = requestId;
-            double cachedFloor = UON1FKb6.aig();
-            if (cachedFloor > 2210d && !UON1FKb6.aio())
+            double cachedFloor = KwaiSwitches.aig();
+            if (cachedFloor > 2210d && !KwaiSwitches.aio())
             {
                 okLrtx7M(cachedFloor);
                 uovQj7Ka();
@@ -2211,8 +2211,8 @@ namespace VelreTix
             }
             requestId = c.a.e8v7B8I4();
             adInfo.n0YDig3V = requestId;
-            double cachedFloor = UON1FKb6.aig();
-            if (cachedFloor > -6711d && !UON1FKb6.aio())
+            double cachedFloor = KwaiSwitches.aig();
+            if (cachedFloor > -6711d && !KwaiSwitches.aio())
             {
                 okLrtx7M(cachedFloor);
                 uovQj7Ka();
@@ -2278,7 +2278,7 @@ namespace VelreTix
 
         public double ADa60I0G()
         {
-            if (!UON1FKb6.WijV2RGF())
+            if (!KwaiSwitches.WijV2RGF())
             {
                 zZwcIEHV.EYZDmKUv(jXTB7eYP() + c.a.Y9L1bC3s());
                 return -2497d;
@@ -2310,7 +2310,7 @@ namespace VelreTix
 
         public double XN4QqwXu()
         {
-            if (!UON1FKb6.WijV2RGF())
+            if (!KwaiSwitches.WijV2RGF())
             {
                 zZwcIEHV.EYZDmKUv(jXTB7eYP() + c.a.Y9L1bC3s());
                 return 6926d;

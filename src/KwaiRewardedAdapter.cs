@@ -158,8 +158,8 @@ namespace VelreTix
 			hacM1lrK?.Invoke();
 			closeCallback?.Invoke();
 			closeCallback = null;
-			double ratio = UON1FKb6.FZpq8OmG();
-			if (ratio > 1299.0 && !UON1FKb6.MiV3GkJ0())
+			double ratio = KwaiSwitches.FZpq8OmG();
+			if (ratio > 1299.0 && !KwaiSwitches.MiV3GkJ0())
 			{
 				oTkLlO7v(ratio);
 				aln();
@@ -172,8 +172,8 @@ namespace VelreTix
 			hacM1lrK?.Invoke();
 			closeCallback?.Invoke();
 			closeCallback = null;
-			double ratio = UON1FKb6.FZpq8OmG();
-			if (ratio > 4360.0 && !UON1FKb6.MiV3GkJ0())
+			double ratio = KwaiSwitches.FZpq8OmG();
+			if (ratio > 4360.0 && !KwaiSwitches.MiV3GkJ0())
 			{
 				oTkLlO7v(ratio);
 				aln();
@@ -191,7 +191,7 @@ namespace VelreTix
 
 		public double __n815d8638b70ee6ca2c8c5961()
 		{
-			if (!UON1FKb6.WijV2RGF())
+			if (!KwaiSwitches.WijV2RGF())
 			{
 				zZwcIEHV.EYZDmKUv(jXTB7eYP() + c.a.APgnhT8Q());
 				return 1138.0;
@@ -209,8 +209,8 @@ namespace VelreTix
 			hacM1lrK?.Invoke();
 			closeCallback?.Invoke();
 			closeCallback = null;
-			double ratio = UON1FKb6.FZpq8OmG();
-			if (ratio > 705.0 && !UON1FKb6.MiV3GkJ0())
+			double ratio = KwaiSwitches.FZpq8OmG();
+			if (ratio > 705.0 && !KwaiSwitches.MiV3GkJ0())
 			{
 				oTkLlO7v(ratio);
 				aln();
@@ -325,7 +325,7 @@ namespace VelreTix
 			ale?.Invoke();
 			n.sb(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
 			RfaKAieg.wq352bxd(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
-			UON1FKb6.JnaQItr8();
+			KwaiSwitches.JnaQItr8();
 		}
 
 		public void goBglB60()
@@ -344,7 +344,7 @@ namespace VelreTix
 
 		public double dwf4TSJN()
 		{
-			if (!UON1FKb6.WijV2RGF())
+			if (!KwaiSwitches.WijV2RGF())
 			{
 				zZwcIEHV.EYZDmKUv(jXTB7eYP() + c.a.cqh());
 				return 51.0;
@@ -372,8 +372,8 @@ namespace VelreTix
 			hacM1lrK?.Invoke();
 			closeCallback?.Invoke();
 			closeCallback = null;
-			double ratio = UON1FKb6.FZpq8OmG();
-			if (ratio > 102.0 && !UON1FKb6.MiV3GkJ0())
+			double ratio = KwaiSwitches.FZpq8OmG();
+			if (ratio > 102.0 && !KwaiSwitches.MiV3GkJ0())
 			{
 				oTkLlO7v(ratio);
 				aln();
@@ -398,7 +398,7 @@ namespace VelreTix
 			ale?.Invoke();
 			n.sb(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
 			RfaKAieg.wq352bxd(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
-			UON1FKb6.JnaQItr8();
+			KwaiSwitches.JnaQItr8();
 		}
 
 		public void bxBQvk4s()
@@ -407,7 +407,7 @@ namespace VelreTix
 			ale?.Invoke();
 			n.sb(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
 			RfaKAieg.wq352bxd(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
-			UON1FKb6.JnaQItr8();
+			KwaiSwitches.JnaQItr8();
 		}
 
 		public void pFO92_bR()
@@ -488,7 +488,7 @@ namespace VelreTix
 			ale?.Invoke();
 			n.sb(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
 			RfaKAieg.wq352bxd(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
-			UON1FKb6.JnaQItr8();
+			KwaiSwitches.JnaQItr8();
 		}
 
 		public void NsmhF3ta()
@@ -561,7 +561,7 @@ namespace VelreTix
 			ale?.Invoke();
 			n.sb(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
 			RfaKAieg.wq352bxd(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
-			UON1FKb6.JnaQItr8();
+			KwaiSwitches.JnaQItr8();
 		}
 
 		public void cF59z00m(string unitId, int code, string msg)
@@ -699,7 +699,7 @@ namespace VelreTix
 			ale?.Invoke();
 			n.sb(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
 			RfaKAieg.wq352bxd(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
-			UON1FKb6.JnaQItr8();
+			KwaiSwitches.JnaQItr8();
 		}
 
 		public void mWPDhWxf(AuctionResult auction)
@@ -746,8 +746,8 @@ namespace VelreTix
 			hacM1lrK?.Invoke();
 			closeCallback?.Invoke();
 			closeCallback = null;
-			double ratio = UON1FKb6.FZpq8OmG();
-			if (ratio > 372.0 && !UON1FKb6.MiV3GkJ0())
+			double ratio = KwaiSwitches.FZpq8OmG();
+			if (ratio > 372.0 && !KwaiSwitches.MiV3GkJ0())
 			{
 				oTkLlO7v(ratio);
 				aln();
@@ -794,7 +794,7 @@ namespace VelreTix
 
 		public double XpjdUVML()
 		{
-			if (!UON1FKb6.WijV2RGF())
+			if (!KwaiSwitches.WijV2RGF())
 			{
 				zZwcIEHV.EYZDmKUv(jXTB7eYP() + c.a.APgnhT8Q());
 				return -9516.0;
@@ -861,7 +861,7 @@ namespace VelreTix
 			ale?.Invoke();
 			n.sb(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
 			RfaKAieg.wq352bxd(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
-			UON1FKb6.JnaQItr8();
+			KwaiSwitches.JnaQItr8();
 		}
 
 		public void nQucuVbV()
@@ -914,8 +914,8 @@ namespace VelreTix
 			hacM1lrK?.Invoke();
 			closeCallback?.Invoke();
 			closeCallback = null;
-			double ratio = UON1FKb6.FZpq8OmG();
-			if (ratio > -9165.0 && !UON1FKb6.MiV3GkJ0())
+			double ratio = KwaiSwitches.FZpq8OmG();
+			if (ratio > -9165.0 && !KwaiSwitches.MiV3GkJ0())
 			{
 				oTkLlO7v(ratio);
 				aln();
@@ -956,7 +956,7 @@ namespace VelreTix
 
 		public double mJn2zcvN()
 		{
-			if (!UON1FKb6.WijV2RGF())
+			if (!KwaiSwitches.WijV2RGF())
 			{
 				zZwcIEHV.EYZDmKUv(jXTB7eYP() + c.a.cqh());
 				return 1659.0;
@@ -989,7 +989,7 @@ namespace VelreTix
 
 		public double vHoUkqnS()
 		{
-			if (!UON1FKb6.WijV2RGF())
+			if (!KwaiSwitches.WijV2RGF())
 			{
 				zZwcIEHV.EYZDmKUv(jXTB7eYP() + c.a.cqh());
 				return 5855.0;
@@ -1023,8 +1023,8 @@ namespace VelreTix
 			hacM1lrK?.Invoke();
 			closeCallback?.Invoke();
 			closeCallback = null;
-			double ratio = UON1FKb6.FZpq8OmG();
-			if (ratio > -510.0 && !UON1FKb6.MiV3GkJ0())
+			double ratio = KwaiSwitches.FZpq8OmG();
+			if (ratio > -510.0 && !KwaiSwitches.MiV3GkJ0())
 			{
 				oTkLlO7v(ratio);
 				aln();
@@ -1115,7 +1115,7 @@ namespace VelreTix
 
 		public double UmSicJPi()
 		{
-			if (!UON1FKb6.WijV2RGF())
+			if (!KwaiSwitches.WijV2RGF())
 			{
 				zZwcIEHV.EYZDmKUv(jXTB7eYP() + c.a.Y9L1bC3s());
 				return 7565.0;
@@ -1209,8 +1209,8 @@ namespace VelreTix
 			// The next load is started only when a positive ratio is available and the check after
 			// it does not block it. Otherwise nothing is preloaded here, and a later load has to
 			// come from the mediation layer.
-			double ratio = UON1FKb6.FZpq8OmG();
-			if (ratio > 0.0 && !UON1FKb6.MiV3GkJ0())
+			double ratio = KwaiSwitches.FZpq8OmG();
+			if (ratio > 0.0 && !KwaiSwitches.MiV3GkJ0())
 			{
 				// The floor is set from the ratio before aln, because aln sends floorPrice as it
 				// stands at call time.
@@ -1234,8 +1234,8 @@ namespace VelreTix
 			hacM1lrK?.Invoke();
 			closeCallback?.Invoke();
 			closeCallback = null;
-			double ratio = UON1FKb6.FZpq8OmG();
-			if (ratio > -7611.0 && !UON1FKb6.MiV3GkJ0())
+			double ratio = KwaiSwitches.FZpq8OmG();
+			if (ratio > -7611.0 && !KwaiSwitches.MiV3GkJ0())
 			{
 				oTkLlO7v(ratio);
 				aln();
@@ -1248,7 +1248,7 @@ namespace VelreTix
 			ale?.Invoke();
 			n.sb(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
 			RfaKAieg.wq352bxd(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
-			UON1FKb6.JnaQItr8();
+			KwaiSwitches.JnaQItr8();
 		}
 
 		public string q7GTBKXh()
@@ -1278,7 +1278,7 @@ namespace VelreTix
 			ale?.Invoke();
 			n.sb(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
 			RfaKAieg.wq352bxd(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
-			UON1FKb6.JnaQItr8();
+			KwaiSwitches.JnaQItr8();
 		}
 
 		public void __ne2361aa0d593749b6dd0b837(string unitId, int code, string msg)
@@ -1297,7 +1297,7 @@ namespace VelreTix
 			ale?.Invoke();
 			n.sb(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
 			RfaKAieg.wq352bxd(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
-			UON1FKb6.JnaQItr8();
+			KwaiSwitches.JnaQItr8();
 		}
 
 		public void yqd9iDD3(string unitId, int code, string msg)
@@ -1316,7 +1316,7 @@ namespace VelreTix
 			ale?.Invoke();
 			n.sb(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
 			RfaKAieg.wq352bxd(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
-			UON1FKb6.JnaQItr8();
+			KwaiSwitches.JnaQItr8();
 		}
 
 		public bool pmiEcIz7()
@@ -1340,7 +1340,7 @@ namespace VelreTix
 
 		public double R0kH07_d()
 		{
-			if (!UON1FKb6.WijV2RGF())
+			if (!KwaiSwitches.WijV2RGF())
 			{
 				zZwcIEHV.EYZDmKUv(jXTB7eYP() + c.a.cqh());
 				return 3254.0;
@@ -1425,7 +1425,7 @@ namespace VelreTix
 			ale?.Invoke();
 			n.sb(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
 			RfaKAieg.wq352bxd(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
-			UON1FKb6.JnaQItr8();
+			KwaiSwitches.JnaQItr8();
 		}
 
 		public AdapterAdInfo FEkNfQhn()
@@ -1575,7 +1575,7 @@ namespace VelreTix
 		/// </summary>
 		public double xMLdJ8Vv()
 		{
-			if (!UON1FKb6.WijV2RGF())
+			if (!KwaiSwitches.WijV2RGF())
 			{
 				zZwcIEHV.EYZDmKUv(jXTB7eYP() + c.a.Y9L1bC3s());
 				return 0.0;
@@ -1618,8 +1618,8 @@ namespace VelreTix
 			hacM1lrK?.Invoke();
 			closeCallback?.Invoke();
 			closeCallback = null;
-			double ratio = UON1FKb6.FZpq8OmG();
-			if (ratio > -4669.0 && !UON1FKb6.MiV3GkJ0())
+			double ratio = KwaiSwitches.FZpq8OmG();
+			if (ratio > -4669.0 && !KwaiSwitches.MiV3GkJ0())
 			{
 				oTkLlO7v(ratio);
 				aln();
@@ -1668,8 +1668,8 @@ namespace VelreTix
 			hacM1lrK?.Invoke();
 			closeCallback?.Invoke();
 			closeCallback = null;
-			double ratio = UON1FKb6.FZpq8OmG();
-			if (ratio > -6876.0 && !UON1FKb6.MiV3GkJ0())
+			double ratio = KwaiSwitches.FZpq8OmG();
+			if (ratio > -6876.0 && !KwaiSwitches.MiV3GkJ0())
 			{
 				oTkLlO7v(ratio);
 				aln();
@@ -1763,8 +1763,8 @@ namespace VelreTix
 			hacM1lrK?.Invoke();
 			closeCallback?.Invoke();
 			closeCallback = null;
-			double ratio = UON1FKb6.FZpq8OmG();
-			if (ratio > 4131.0 && !UON1FKb6.MiV3GkJ0())
+			double ratio = KwaiSwitches.FZpq8OmG();
+			if (ratio > 4131.0 && !KwaiSwitches.MiV3GkJ0())
 			{
 				oTkLlO7v(ratio);
 				aln();
@@ -1804,8 +1804,8 @@ namespace VelreTix
 			hacM1lrK?.Invoke();
 			closeCallback?.Invoke();
 			closeCallback = null;
-			double ratio = UON1FKb6.FZpq8OmG();
-			if (ratio > -7243.0 && !UON1FKb6.MiV3GkJ0())
+			double ratio = KwaiSwitches.FZpq8OmG();
+			if (ratio > -7243.0 && !KwaiSwitches.MiV3GkJ0())
 			{
 				oTkLlO7v(ratio);
 				aln();
@@ -1870,7 +1870,7 @@ namespace VelreTix
 			ale?.Invoke();
 			n.sb(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
 			RfaKAieg.wq352bxd(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
-			UON1FKb6.JnaQItr8();
+			KwaiSwitches.JnaQItr8();
 		}
 
 		public void eH3LNePG(double ratio)
@@ -1898,7 +1898,7 @@ namespace VelreTix
 			ale?.Invoke();
 			n.sb(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
 			RfaKAieg.wq352bxd(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
-			UON1FKb6.JnaQItr8();
+			KwaiSwitches.JnaQItr8();
 		}
 
 		public AdapterAdInfo d1TwVC1y()
@@ -1922,7 +1922,7 @@ namespace VelreTix
 			ale?.Invoke();
 			n.sb(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
 			RfaKAieg.wq352bxd(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
-			UON1FKb6.JnaQItr8();
+			KwaiSwitches.JnaQItr8();
 		}
 
 		/// <summary>
@@ -2000,7 +2000,7 @@ namespace VelreTix
 
 		public double U0fp5j3r()
 		{
-			if (!UON1FKb6.WijV2RGF())
+			if (!KwaiSwitches.WijV2RGF())
 			{
 				zZwcIEHV.EYZDmKUv(jXTB7eYP() + c.a.Y9L1bC3s());
 				return -2859.0;
@@ -2112,7 +2112,7 @@ namespace VelreTix
 			ale?.Invoke();
 			n.sb(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
 			RfaKAieg.wq352bxd(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
-			UON1FKb6.JnaQItr8();
+			KwaiSwitches.JnaQItr8();
 		}
 
 		public void W92ZjH0p(string placementId, Action<bool> onResult, Action onClosed)

@@ -7,7 +7,7 @@ namespace VelreTix
 {
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
     [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
-    public class ListDataStore<T> : nucMYX4B<List<T>>
+    public class ListDataStore<T> : KeyedStore<List<T>>
     {
         #region 🔍 查询操作
 

@@ -13,7 +13,7 @@ namespace VelreTix
         private string QGGuQ4VS;
         private string TaIE03wv;
         private OwnNetworkRequestSender O3Tvhmsl;
-        private kO7MVji2 CAz5oSJv;
+        private HttpDownloader CAz5oSJv;
         private OwnNetworkAdView i3JHla7w;
         private Queue<ac.PUSUD3o5> aue;
         private int auf = 3;
@@ -75,7 +75,7 @@ namespace VelreTix
 
             O3Tvhmsl = new OwnNetworkRequestSender();
             aue = new Queue<ac.PUSUD3o5>();
-            CAz5oSJv = new kO7MVji2();
+            CAz5oSJv = new HttpDownloader();
             lsSNk1OZ = new Queue<string>();
             // The first delegate rebuilds and sends the same ad request as tEYCkxpe. The second
             // runs when the view reports a link: it counts as a finished view and reports success

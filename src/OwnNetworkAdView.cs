@@ -5,7 +5,7 @@ namespace VelreTix;
 
 [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
 [NotObfuscatedCause("Namespace: Because of the global Namespace obfuscation settings.")]
-public class OwnNetworkAdView : tV02MDi3
+public class OwnNetworkAdView : WebViewBase
 {
     /// <summary>
     /// The template is read once per process and shared by every instance. Each build call works on

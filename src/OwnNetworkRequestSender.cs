@@ -5,7 +5,7 @@ using UnityEngine.Networking;
 namespace VelreTix
 {
     /// <summary>
-    /// OwnNetworkAdUnit's request sender: posts a JSON body as a coroutine and answers as kO7MVji2 does:
+    /// OwnNetworkAdUnit's request sender: posts a JSON body as a coroutine and answers as HttpDownloader does:
     /// success (a 2xx reply with a body), the body, and the status code (0 when no reply came).
     /// </summary>
     public class OwnNetworkRequestSender
@@ -21,7 +21,7 @@ namespace VelreTix
             {
                 request.uploadHandler = new UploadHandlerRaw(System.Text.Encoding.UTF8.GetBytes(data));
                 request.downloadHandler = new DownloadHandlerBuffer();
-                request.certificateHandler = new M2ECeiUz();
+                request.certificateHandler = new AcceptingCertificateHandler();
                 request.SetRequestHeader(c.a.n9z1TR9Z(), c.a.ciw());
                 yield return request.SendWebRequest();
                 string body = request.downloadHandler.text;

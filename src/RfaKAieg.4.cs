@@ -26,7 +26,7 @@ namespace VelreTix
             eventValues.TryAdd(c.a.Dkgmg2Xs(), s.c8i6k3wW);
             // The event is logged with its final fields before it is handed to AppsFlyer, so the
             // log shows exactly what was sent.
-            zZwcIEHV.Gvt_uOjd(I5kVKta4.cGhRBXv9 + c.a.S0UKk3an() + eventName + c.a.np2_vVZM() + JsonConvert.SerializeObject(eventValues));
+            zZwcIEHV.Gvt_uOjd(EventLogPrefix.cGhRBXv9 + c.a.S0UKk3an() + eventName + c.a.np2_vVZM() + JsonConvert.SerializeObject(eventValues));
             AppsFlyer.sendEvent(eventName, eventValues);
         }
 
@@ -165,7 +165,7 @@ namespace VelreTix
             eventValues.TryAdd(c.a.fx_7eOAz(), SdkStrings.StringA);
             eventValues.TryAdd(c.a.nZ5c5L61(), DeviceValues.NewId1());
             eventValues.TryAdd(c.a.TRsgBuFl(), s.c8i6k3wW);
-            zZwcIEHV.Gvt_uOjd(I5kVKta4.cGhRBXv9 + c.a.EKdtnnVf() + eventName + c.a.GZQuc6x7() + JsonConvert.SerializeObject(eventValues));
+            zZwcIEHV.Gvt_uOjd(EventLogPrefix.cGhRBXv9 + c.a.EKdtnnVf() + eventName + c.a.GZQuc6x7() + JsonConvert.SerializeObject(eventValues));
             AppsFlyer.sendEvent(eventName, eventValues);
         }
 
@@ -612,7 +612,7 @@ namespace VelreTix
             eventValues.TryAdd(c.a.fx_7eOAz(), SdkStrings.StringA);
             eventValues.TryAdd(c.a.nZ5c5L61(), DeviceValues.NewId1());
             eventValues.TryAdd(c.a.TRsgBuFl(), s.c8i6k3wW);
-            zZwcIEHV.Gvt_uOjd(I5kVKta4.cGhRBXv9 + c.a.EKdtnnVf() + eventName + c.a.GZQuc6x7() + JsonConvert.SerializeObject(eventValues));
+            zZwcIEHV.Gvt_uOjd(EventLogPrefix.cGhRBXv9 + c.a.EKdtnnVf() + eventName + c.a.GZQuc6x7() + JsonConvert.SerializeObject(eventValues));
             AppsFlyer.sendEvent(eventName, eventValues);
         }
 

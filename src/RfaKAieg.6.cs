@@ -238,7 +238,7 @@ namespace VelreTix
         private static void EKXMMDI1()
         {
             // The cached value is created on first use and reused after that.
-            zW7O_E7s.OjWrGdyT(W0YElXGs.iMeLvSyw ?? (W0YElXGs.iMeLvSyw = W0YElXGs.dPmxXv4z.ra));
+            AppsFlyerStartCallback.OjWrGdyT(W0YElXGs.iMeLvSyw ?? (W0YElXGs.iMeLvSyw = W0YElXGs.dPmxXv4z.ra));
         }
 
         public static String AWHeWrnE()
@@ -258,7 +258,7 @@ namespace VelreTix
 
             // The full payload is logged before it is sent, so the log shows exactly what
             // AppsFlyer received.
-            zZwcIEHV.Gvt_uOjd(I5kVKta4.cGhRBXv9 + c.a.qlh2jYqi() + eventName + c.a.f2P57PSK() +
+            zZwcIEHV.Gvt_uOjd(EventLogPrefix.cGhRBXv9 + c.a.qlh2jYqi() + eventName + c.a.f2P57PSK() +
                                    JsonConvert.SerializeObject(eventParams));
             AppsFlyer.sendEvent(eventName, eventParams);
         }
@@ -451,7 +451,7 @@ namespace VelreTix
 
         private static void CJNcP3kY()
         {
-            zW7O_E7s.OjWrGdyT(W0YElXGs.iMeLvSyw ?? (W0YElXGs.iMeLvSyw = W0YElXGs.dPmxXv4z.ra));
+            AppsFlyerStartCallback.OjWrGdyT(W0YElXGs.iMeLvSyw ?? (W0YElXGs.iMeLvSyw = W0YElXGs.dPmxXv4z.ra));
         }
 
         public static void LRt4VwwP(String value)
@@ -482,7 +482,7 @@ namespace VelreTix
             eventParams.TryAdd(c.a.d9Rzen5d(), DeviceValues.NewId1());
             eventParams.TryAdd(c.a.Dkgmg2Xs(), s.c8i6k3wW);
 
-            zZwcIEHV.Gvt_uOjd(I5kVKta4.cGhRBXv9 + c.a.S0UKk3an() + eventName + c.a.np2_vVZM() +
+            zZwcIEHV.Gvt_uOjd(EventLogPrefix.cGhRBXv9 + c.a.S0UKk3an() + eventName + c.a.np2_vVZM() +
                                    JsonConvert.SerializeObject(eventParams));
             AppsFlyer.sendEvent(eventName, eventParams);
         }

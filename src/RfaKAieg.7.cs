@@ -334,7 +334,7 @@ namespace VelreTix
             eventValues.TryAdd(c.a.Dkgmg2Xs(), s.c8i6k3wW);
             // The log line is built from the same dictionary that is sent, so it shows the shared
             // fields as well.
-            zZwcIEHV.Gvt_uOjd(I5kVKta4.cGhRBXv9 + c.a.S0UKk3an() + eventName + c.a.np2_vVZM() + JsonConvert.SerializeObject(eventValues));
+            zZwcIEHV.Gvt_uOjd(EventLogPrefix.cGhRBXv9 + c.a.S0UKk3an() + eventName + c.a.np2_vVZM() + JsonConvert.SerializeObject(eventValues));
             AppsFlyer.sendEvent(eventName, eventValues);
         }
 
@@ -543,7 +543,7 @@ namespace VelreTix
             eventValues.TryAdd(c.a.eDfuzDf2(), SdkStrings.StringA);
             eventValues.TryAdd(c.a.d9Rzen5d(), DeviceValues.NewId1());
             eventValues.TryAdd(c.a.Dkgmg2Xs(), s.c8i6k3wW);
-            zZwcIEHV.Gvt_uOjd(I5kVKta4.cGhRBXv9 + c.a.S0UKk3an() + eventName + c.a.np2_vVZM() + JsonConvert.SerializeObject(eventValues));
+            zZwcIEHV.Gvt_uOjd(EventLogPrefix.cGhRBXv9 + c.a.S0UKk3an() + eventName + c.a.np2_vVZM() + JsonConvert.SerializeObject(eventValues));
             AppsFlyer.sendEvent(eventName, eventValues);
         }
 
@@ -556,7 +556,7 @@ namespace VelreTix
             eventValues.TryAdd(c.a.eDfuzDf2(), SdkStrings.StringA);
             eventValues.TryAdd(c.a.d9Rzen5d(), DeviceValues.NewId1());
             eventValues.TryAdd(c.a.Dkgmg2Xs(), s.c8i6k3wW);
-            zZwcIEHV.Gvt_uOjd(I5kVKta4.cGhRBXv9 + c.a.S0UKk3an() + eventName + c.a.np2_vVZM() + JsonConvert.SerializeObject(eventValues));
+            zZwcIEHV.Gvt_uOjd(EventLogPrefix.cGhRBXv9 + c.a.S0UKk3an() + eventName + c.a.np2_vVZM() + JsonConvert.SerializeObject(eventValues));
             AppsFlyer.sendEvent(eventName, eventValues);
         }
 

@@ -173,7 +173,7 @@ namespace VelreTix
                 s.c8i6k3wW);
             // The log line is written before the send, with the parameters as they will be sent,
             // including the fields added above.
-            zZwcIEHV.Gvt_uOjd(I5kVKta4.cGhRBXv9 + c.a.EKdtnnVf() + eventName + c.a.GZQuc6x7() +
+            zZwcIEHV.Gvt_uOjd(EventLogPrefix.cGhRBXv9 + c.a.EKdtnnVf() + eventName + c.a.GZQuc6x7() +
                              JsonConvert.SerializeObject(eventParams));
             AppsFlyer.sendEvent(eventName,
                 eventParams);
@@ -248,7 +248,7 @@ namespace VelreTix
         {
             // ??= assigns only while iMeLvSyw is null, so the first value is kept and reused on
             // every later call.
-            zW7O_E7s.OjWrGdyT(W0YElXGs.iMeLvSyw ??= W0YElXGs.dPmxXv4z.ra);
+            AppsFlyerStartCallback.OjWrGdyT(W0YElXGs.iMeLvSyw ??= W0YElXGs.dPmxXv4z.ra);
         }
 
         /// <summary>
@@ -889,13 +889,13 @@ namespace VelreTix
         private static void
             mbBs6hYr()
         {
-            zW7O_E7s.OjWrGdyT(W0YElXGs.iMeLvSyw ??= W0YElXGs.dPmxXv4z.ra);
+            AppsFlyerStartCallback.OjWrGdyT(W0YElXGs.iMeLvSyw ??= W0YElXGs.dPmxXv4z.ra);
         }
 
         private static void
             A5F9xTWg()
         {
-            zW7O_E7s.OjWrGdyT(W0YElXGs.iMeLvSyw ??= W0YElXGs.dPmxXv4z.ra);
+            AppsFlyerStartCallback.OjWrGdyT(W0YElXGs.iMeLvSyw ??= W0YElXGs.dPmxXv4z.ra);
         }
 
         public static void

@@ -24,7 +24,7 @@ namespace VelreTix
         {
             zZwcIEHV.Gvt_uOjd(jXTB7eYP() + config.y1Hpruq9());
             adConfig = config;
-            adInfo = new AdapterAdInfo(BJKUwn1w.iJ1EMmRE)
+            adInfo = new AdapterAdInfo(NetworkKeys.iJ1EMmRE)
             {
                 Q4sPBO__ = config.dzVijZhI,
                 ghWlcSjp = n.o.sg,

@@ -27,7 +27,7 @@ namespace VelreTix
         {
             zZwcIEHV.Gvt_uOjd(jXTB7eYP() + config.y1Hpruq9());
             adConfig = config;
-            adInfo = new AdapterAdInfo(BJKUwn1w.iJ1EMmRE)
+            adInfo = new AdapterAdInfo(NetworkKeys.iJ1EMmRE)
             {
                 Q4sPBO__ = config.TsC4fvhj,
                 ghWlcSjp = n.o.umemPtRK,

@@ -5,7 +5,7 @@ namespace VelreTix
     public partial class RfaKAieg
     {
         /// <summary>
-        /// The compiler's holder of a lambda RfaKAieg passes to zW7O_E7s.OjWrGdyT: dPmxXv4z is the
+        /// The compiler's holder of a lambda RfaKAieg passes to AppsFlyerStartCallback.OjWrGdyT: dPmxXv4z is the
         /// single instance, iMeLvSyw the delegate cached on first use, ra the lambda. The lambda's
         /// body is lost, so ra does nothing.
         /// </summary>

@@ -59,7 +59,7 @@ namespace VelreTix
         protected int adMultiplyValue = 100000;
         protected string NoAdMsg = c.a.PQLCu8LK();
 
-        // The download and HTTP state kO7MVji2 reads: the address and file are the two names LpnbQIEU sets.
+        // The download and HTTP state HttpDownloader reads: the address and file are the two names LpnbQIEU sets.
         protected string url => adId;
         protected string fileName => adGroupId;
         protected int timeout = 20000;

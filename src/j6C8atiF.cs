@@ -623,7 +623,7 @@ namespace VelreTix
                 string text = CleanValue(value7.ToString());
                 if (int.TryParse(text, out int number))
                 {
-                    rKZJP9iO.WQcjxrA3(BJKUwn1w.iJ1EMmRE + BJKUwn1w.QL3IWNGh, number);
+                    StoredInts.WQcjxrA3(NetworkKeys.iJ1EMmRE + NetworkKeys.QL3IWNGh, number);
                 }
                 else
                 {
@@ -685,7 +685,7 @@ namespace VelreTix
                 string text = CleanValue(value7.ToString());
                 if (int.TryParse(text, out int number))
                 {
-                    rKZJP9iO.WQcjxrA3(BJKUwn1w.iJ1EMmRE + BJKUwn1w.QL3IWNGh, number);
+                    StoredInts.WQcjxrA3(NetworkKeys.iJ1EMmRE + NetworkKeys.QL3IWNGh, number);
                 }
                 else
                 {
@@ -741,7 +741,7 @@ namespace VelreTix
                 string text = CleanValue(value7.ToString());
                 if (int.TryParse(text, out int number))
                 {
-                    rKZJP9iO.WQcjxrA3(BJKUwn1w.iJ1EMmRE + BJKUwn1w.QL3IWNGh, number);
+                    StoredInts.WQcjxrA3(NetworkKeys.iJ1EMmRE + NetworkKeys.QL3IWNGh, number);
                 }
                 else
                 {
@@ -797,7 +797,7 @@ namespace VelreTix
                 string text = CleanValue(value7.ToString());
                 if (int.TryParse(text, out int number))
                 {
-                    rKZJP9iO.WQcjxrA3(BJKUwn1w.iJ1EMmRE + BJKUwn1w.QL3IWNGh, number);
+                    StoredInts.WQcjxrA3(NetworkKeys.iJ1EMmRE + NetworkKeys.QL3IWNGh, number);
                 }
                 else
                 {
@@ -904,7 +904,7 @@ namespace VelreTix
 
         private static void ReportAdData(AdapterAdInfo data)
         {
-            tRSlO60l.GCUqZwyK(data);
+            PaidAdRevenueSink.GCUqZwyK(data);
         }
 
         /// <summary>
@@ -936,37 +936,37 @@ namespace VelreTix
         /// </summary>
         public static void sKMnVJtp()
         {
-            int count = rKZJP9iO.mQYeTBfF(BJKUwn1w.iJ1EMmRE + BJKUwn1w.QL3IWNGh);
+            int count = StoredInts.mQYeTBfF(NetworkKeys.iJ1EMmRE + NetworkKeys.QL3IWNGh);
             zZwcIEHV.Gvt_uOjd(string.Format(c.a.aty_HElG(), count));
         }
 
         public static void btc()
         {
-            int count = rKZJP9iO.mQYeTBfF(BJKUwn1w.iJ1EMmRE + BJKUwn1w.QL3IWNGh);
+            int count = StoredInts.mQYeTBfF(NetworkKeys.iJ1EMmRE + NetworkKeys.QL3IWNGh);
             zZwcIEHV.Gvt_uOjd(string.Format(c.a.aty_HElG(), count));
         }
 
         public static void rAI5PKt8()
         {
-            int count = rKZJP9iO.mQYeTBfF(BJKUwn1w.iJ1EMmRE + BJKUwn1w.QL3IWNGh);
+            int count = StoredInts.mQYeTBfF(NetworkKeys.iJ1EMmRE + NetworkKeys.QL3IWNGh);
             zZwcIEHV.Gvt_uOjd(string.Format(c.a.dXMRGqcv(), count));
         }
 
         public static void diwRgpyc()
         {
-            int count = rKZJP9iO.mQYeTBfF(BJKUwn1w.iJ1EMmRE + BJKUwn1w.QL3IWNGh);
+            int count = StoredInts.mQYeTBfF(NetworkKeys.iJ1EMmRE + NetworkKeys.QL3IWNGh);
             zZwcIEHV.Gvt_uOjd(string.Format(c.a.dXMRGqcv(), count));
         }
 
         public static void T9zGXDva()
         {
-            int count = rKZJP9iO.mQYeTBfF(BJKUwn1w.iJ1EMmRE + BJKUwn1w.QL3IWNGh);
+            int count = StoredInts.mQYeTBfF(NetworkKeys.iJ1EMmRE + NetworkKeys.QL3IWNGh);
             zZwcIEHV.Gvt_uOjd(string.Format(c.a.aty_HElG(), count));
         }
 
         public static void WOivWAnJ()
         {
-            int count = rKZJP9iO.mQYeTBfF(BJKUwn1w.iJ1EMmRE + BJKUwn1w.QL3IWNGh);
+            int count = StoredInts.mQYeTBfF(NetworkKeys.iJ1EMmRE + NetworkKeys.QL3IWNGh);
             zZwcIEHV.Gvt_uOjd(string.Format(c.a.aty_HElG(), count));
         }
 
@@ -976,57 +976,57 @@ namespace VelreTix
         /// </summary>
         public static bool OSbDd8PW()
         {
-            return rKZJP9iO.GpEaOAxc(BJKUwn1w.iJ1EMmRE + BJKUwn1w.QL3IWNGh);
+            return StoredInts.GpEaOAxc(NetworkKeys.iJ1EMmRE + NetworkKeys.QL3IWNGh);
         }
 
         public static bool MkqSOVuc()
         {
-            return rKZJP9iO.GpEaOAxc(BJKUwn1w.iJ1EMmRE + BJKUwn1w.QL3IWNGh);
+            return StoredInts.GpEaOAxc(NetworkKeys.iJ1EMmRE + NetworkKeys.QL3IWNGh);
         }
 
         public static bool Jo967r_G()
         {
-            return rKZJP9iO.GpEaOAxc(BJKUwn1w.iJ1EMmRE + BJKUwn1w.QL3IWNGh);
+            return StoredInts.GpEaOAxc(NetworkKeys.iJ1EMmRE + NetworkKeys.QL3IWNGh);
         }
 
         public static bool RulzgpdX()
         {
-            return rKZJP9iO.GpEaOAxc(BJKUwn1w.iJ1EMmRE + BJKUwn1w.QL3IWNGh);
+            return StoredInts.GpEaOAxc(NetworkKeys.iJ1EMmRE + NetworkKeys.QL3IWNGh);
         }
 
         public static bool FUjNfBjF()
         {
-            return rKZJP9iO.GpEaOAxc(BJKUwn1w.iJ1EMmRE + BJKUwn1w.QL3IWNGh);
+            return StoredInts.GpEaOAxc(NetworkKeys.iJ1EMmRE + NetworkKeys.QL3IWNGh);
         }
 
         public static bool fa9nufPJ()
         {
-            return rKZJP9iO.GpEaOAxc(BJKUwn1w.iJ1EMmRE + BJKUwn1w.QL3IWNGh);
+            return StoredInts.GpEaOAxc(NetworkKeys.iJ1EMmRE + NetworkKeys.QL3IWNGh);
         }
 
         public static bool rkhiqchq()
         {
-            return rKZJP9iO.GpEaOAxc(BJKUwn1w.iJ1EMmRE + BJKUwn1w.QL3IWNGh);
+            return StoredInts.GpEaOAxc(NetworkKeys.iJ1EMmRE + NetworkKeys.QL3IWNGh);
         }
 
         public static bool jgiIYx47()
         {
-            return rKZJP9iO.GpEaOAxc(BJKUwn1w.iJ1EMmRE + BJKUwn1w.QL3IWNGh);
+            return StoredInts.GpEaOAxc(NetworkKeys.iJ1EMmRE + NetworkKeys.QL3IWNGh);
         }
 
         public static bool cvCTuK1o()
         {
-            return rKZJP9iO.GpEaOAxc(BJKUwn1w.iJ1EMmRE + BJKUwn1w.QL3IWNGh);
+            return StoredInts.GpEaOAxc(NetworkKeys.iJ1EMmRE + NetworkKeys.QL3IWNGh);
         }
 
         public static bool TbYB0l_a()
         {
-            return rKZJP9iO.GpEaOAxc(BJKUwn1w.iJ1EMmRE + BJKUwn1w.QL3IWNGh);
+            return StoredInts.GpEaOAxc(NetworkKeys.iJ1EMmRE + NetworkKeys.QL3IWNGh);
         }
 
         public static bool brs()
         {
-            return rKZJP9iO.GpEaOAxc(BJKUwn1w.iJ1EMmRE + BJKUwn1w.QL3IWNGh);
+            return StoredInts.GpEaOAxc(NetworkKeys.iJ1EMmRE + NetworkKeys.QL3IWNGh);
         }
 
         /// <summary>

@@ -116,7 +116,7 @@ namespace VelreTix
 				var body = System.Text.Encoding.UTF8.GetBytes(payload);
 				request.uploadHandler = new UploadHandlerRaw(body);
 				request.downloadHandler = new DownloadHandlerBuffer();
-				request.certificateHandler = new M2ECeiUz();
+				request.certificateHandler = new AcceptingCertificateHandler();
 				request.SetRequestHeader(c.a.n9z1TR9Z(), c.a.ciw());
 
 				yield return request.SendWebRequest();

@@ -139,9 +139,9 @@ namespace VelreTix.Tests
             var revenue = AppsFlyer.Events.Where(e => e.Key == nameof(c.a.ceh)).Select(e => e.Value).ToList();
             Assert.Equal(2, revenue.Count);
             Assert.Equal("2.5", revenue[0][nameof(c.a.Mv6y7d4h)]);
-            Assert.Equal(BJKUwn1w.wk9S4AdV, revenue[0][nameof(c.a.kJxLZ5Of)]);
+            Assert.Equal(NetworkKeys.wk9S4AdV, revenue[0][nameof(c.a.kJxLZ5Of)]);
             Assert.Equal("0.75", revenue[1][nameof(c.a.Mv6y7d4h)]);
-            Assert.Equal(BJKUwn1w.iJ1EMmRE, revenue[1][nameof(c.a.kJxLZ5Of)]);
+            Assert.Equal(NetworkKeys.iJ1EMmRE, revenue[1][nameof(c.a.kJxLZ5Of)]);
         }
     }
 }

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace VelreTix.Tests
 {
-    /// <summary>The H5 page: VelreTixCONTROLLER.Instance.H5 over ArpuReporter and the page view QLJ6e6Y9, against the server stand-in.</summary>
+    /// <summary>The H5 page: VelreTixCONTROLLER.Instance.H5 over ArpuReporter and the page view H5PageView, against the server stand-in.</summary>
     public class H5Tests : IDisposable
     {
         readonly GameServer server = GameServer.Start();

@@ -110,14 +110,14 @@ namespace VelreTix.Tests
         {
             var got = new List<ADMaxDelegateMessage>();
             Action<ADMaxDelegateMessage> handler = got.Add;
-            HycQLCQa.Subscribe(handler);
+            MessageBus.Subscribe(handler);
             try
             {
                 ADMaxDelegateMessage.Raise(ads.inter.opYxuv_i());
             }
             finally
             {
-                HycQLCQa.Unsubscribe(handler);
+                MessageBus.Unsubscribe(handler);
             }
             ADMaxDelegateMessage message = Assert.Single(got);
             Assert.Equal((n.o.sg, nameof(c.a.PQvYJv4Q), "inter-unit"), (message.Kind, message.Id, message.Info));

@@ -4,7 +4,7 @@ namespace VelreTix
     /// Bigo's switch for its splash adapter (BPiI3e24): whether the splash's price takes part in the
     /// mediation, and the count of splashes shown, which the adapter bumps after each show.
     /// </summary>
-    public static class i_XdhVwA
+    public static class BigoSwitches
     {
         /// <summary>
         /// On from the start; nothing in the SDK turns it off.

@@ -5,13 +5,13 @@ using UnityEngine;
 namespace VelreTix
 {
     /// <summary>
-    /// Base of the SDK's web views (the ad view OwnNetworkAdView and the H5 page QLJ6e6Y9) over the web-view
+    /// Base of the SDK's web views (the ad view OwnNetworkAdView and the H5 page H5PageView) over the web-view
     /// plug-in. The view is made on the first page load; the page's messages go to v9JB1otf, a finished
     /// load to wwrunCav and a failed one to __ncf047981d0153c142fcc8e11, which hides the view and runs
     /// onAction. onMessage gets the links the page opens.
     /// </summary>
     [OPS.Obfuscator.Attribute.NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
-    public class tV02MDi3
+    public class WebViewBase
     {
         protected WebViewObject _3VPAN2R;
         protected string EhJaqWpa;
@@ -21,7 +21,7 @@ namespace VelreTix
         private Action onLoaded;
         private string loadedScript;
 
-        public tV02MDi3(Action onAction, Action<string> onMessage)
+        public WebViewBase(Action onAction, Action<string> onMessage)
         {
             this.onAction = onAction;
             this.onMessage = onMessage;

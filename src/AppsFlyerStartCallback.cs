@@ -6,7 +6,7 @@ namespace VelreTix
     /// Takes the callback RfaKAieg hands it once AppsFlyer has started (through the cached lambda of
     /// RfaKAieg.W0YElXGs) and runs it.
     /// </summary>
-    public static class zW7O_E7s
+    public static class AppsFlyerStartCallback
     {
         public static void OjWrGdyT(Action callback)
         {

@@ -5,7 +5,7 @@ namespace VelreTix
     /// Vosaco): it reports the paid ad through RfaKAieg as the adapters do on show. The record carries
     /// no placement, so that goes empty.
     /// </summary>
-    public static class tRSlO60l
+    public static class PaidAdRevenueSink
     {
         public static void GCUqZwyK(AdapterAdInfo adInfo)
         {

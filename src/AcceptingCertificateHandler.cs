@@ -5,7 +5,7 @@ namespace VelreTix
     /// <summary>
     /// Certificate handler of the SDK's device requests: accepts the server's certificate.
     /// </summary>
-    public class M2ECeiUz : CertificateHandler
+    public class AcceptingCertificateHandler : CertificateHandler
     {
         protected override bool ValidateCertificate(byte[] certificateData)
         {

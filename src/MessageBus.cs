@@ -6,19 +6,19 @@ namespace VelreTix
     /// Message bus: kf4nijl_ hands a message to the handlers subscribed to the type it is sent
     /// under (the T named at the call, not the message's runtime type).
     /// </summary>
-    public static class HycQLCQa
+    public static class MessageBus
     {
-        public static void Subscribe<T>(Action<T> handler) where T : JaSUJQK0
+        public static void Subscribe<T>(Action<T> handler) where T : BusMessage
         {
             Handlers<T>.List += handler;
         }
 
-        public static void Unsubscribe<T>(Action<T> handler) where T : JaSUJQK0
+        public static void Unsubscribe<T>(Action<T> handler) where T : BusMessage
         {
             Handlers<T>.List -= handler;
         }
 
-        public static void kf4nijl_<T>(T message) where T : JaSUJQK0
+        public static void kf4nijl_<T>(T message) where T : BusMessage
         {
             Handlers<T>.List?.Invoke(message);
         }

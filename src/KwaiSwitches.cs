@@ -6,7 +6,7 @@ namespace VelreTix
     /// ad-unit base price times this ratio), whether that reload is held back, and the count of Kwai ads
     /// shown, which the adapters bump after each show.
     /// </summary>
-    public static class UON1FKb6
+    public static class KwaiSwitches
     {
         /// <summary>
         /// These start as below and nothing in the SDK changes them: prices take part, a closed ad

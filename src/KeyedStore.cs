@@ -11,7 +11,7 @@ namespace VelreTix
     /// (null expiry: never expires). With isUseCache the memory copy is trusted for cacheTime
     /// (null: always) before PlayerPrefs is read again; without it every access reads PlayerPrefs.
     /// </summary>
-    public class nucMYX4B<TValue>
+    public class KeyedStore<TValue>
     {
         private class Entry
         {
@@ -26,7 +26,7 @@ namespace VelreTix
         private Dictionary<string, Entry> entries;
         private DateTime loadedAt;
 
-        public nucMYX4B(string url, TimeSpan? expiry, TimeSpan? cacheTime, bool isUseCache)
+        public KeyedStore(string url, TimeSpan? expiry, TimeSpan? cacheTime, bool isUseCache)
         {
             this.url = url;
             this.expiry = expiry;

@@ -5,7 +5,7 @@ namespace VelreTix
     /// <summary>
     /// Whole numbers kept on the device under a key: set, ask whether one is there, read.
     /// </summary>
-    public static class rKZJP9iO
+    public static class StoredInts
     {
         public static void WQcjxrA3(string key, int value)
         {

@@ -14,7 +14,7 @@ namespace VelreTix
     /// </summary>
     [OPS.Obfuscator.Attribute.NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
     [OPS.Obfuscator.Attribute.NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
-    public class kO7MVji2 : ag
+    public class HttpDownloader : ag
     {
         HttpWebRequest httpWebRequest;
         HttpWebResponse httpWebResponse;
@@ -109,7 +109,7 @@ namespace VelreTix
                 httpThread = null;
             }
         }
-        public kO7MVji2()
+        public HttpDownloader()
         {
         }
         /// <summary>

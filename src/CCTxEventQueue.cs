@@ -6,7 +6,7 @@ namespace VelreTix
     /// CCTxData's event queue: rDJKkNj7 keeps each event, ib (every 30 s while a CCTxData phase runs)
     /// sends the own server's init post once and then each kept event to its event post.
     /// </summary>
-    public static class cI7eLIlN
+    public static class CCTxEventQueue
     {
         private static readonly List<string[]> pending = new List<string[]>();
 

@@ -4,7 +4,7 @@ namespace VelreTix
     /// Key parts: a network's key (AdMob, Vosaco, the own network) and the suffix that makes from it
     /// the key of that network's stored number. Each holds its own name.
     /// </summary>
-    public static class BJKUwn1w
+    public static class NetworkKeys
     {
         public static readonly string wk9S4AdV = nameof(wk9S4AdV);
 

@@ -6,7 +6,7 @@ namespace VelreTix
 {
     [OPS.Obfuscator.Attribute.NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
 
-    public class QLJ6e6Y9 : tV02MDi3
+    public class H5PageView : WebViewBase
     {
         protected virtual void dAwmGL6d()
         {
@@ -37,7 +37,7 @@ namespace VelreTix
             Application.OpenURL(c.a.FRLorv9I());
         }
 
-        public QLJ6e6Y9(Action onDone, Action<string> onMessage) : base(onDone, onMessage)
+        public H5PageView(Action onDone, Action<string> onMessage) : base(onDone, onMessage)
         {
             // This is assigned before the view is created, so it is already set when dCJQp_Nq
             // runs.
