@@ -30,7 +30,7 @@ namespace VelreTix
                  eventName);
             if (parameters != null)
             {
-                RfaKAieg.xo9HkWqk(
+                EventTracking.xo9HkWqk(
                     eventName, parameters);
             }
         }
@@ -197,7 +197,7 @@ namespace VelreTix
                  eventName);
             if (parameters != null)
             {
-                RfaKAieg.xo9HkWqk(
+                EventTracking.xo9HkWqk(
                     eventName, parameters);
             }
         }
@@ -262,7 +262,7 @@ namespace VelreTix
                  eventName);
             if (parameters != null)
             {
-                RfaKAieg.xo9HkWqk(
+                EventTracking.xo9HkWqk(
                     eventName, parameters);
             }
         }

@@ -199,7 +199,7 @@ namespace VelreTix
             // initialized already true and goes to the preload path, not back here.
             pendingCallback = null;
             // 计算初始化耗时
-            RfaKAieg.QQ8hxYgX(NetworkKeys.wk9S4AdV, initStartTime, UnityEngine.Time.realtimeSinceStartup);
+            EventTracking.QQ8hxYgX(NetworkKeys.wk9S4AdV, initStartTime, UnityEngine.Time.realtimeSinceStartup);
         }
 
         private static bool IsDeviceAllowed()

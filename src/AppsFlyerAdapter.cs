@@ -6,13 +6,13 @@ using UnityEngine;
 namespace VelreTix
 {
     /// <summary>
-    /// The component RfaKAieg puts on its AppsFlyer GameObject and hands to AppsFlyer.initSDK as the
+    /// The component EventTracking puts on its AppsFlyer GameObject and hands to AppsFlyer.initSDK as the
     /// object that receives the SDK's callbacks; the object is kept across scene loads.
     /// </summary>
     public class AppsFlyerAdapter : MonoBehaviour, IAppsFlyerConversionData
     {
         /// <summary>
-        /// The install's media source (AppsFlyer's key media_source) becomes RfaKAieg's network; an
+        /// The install's media source (AppsFlyer's key media_source) becomes EventTracking's network; an
         /// organic install has none and leaves the network as it is.
         /// </summary>
         public void onConversionDataSuccess(string conversionData)
@@ -20,7 +20,7 @@ namespace VelreTix
             var data = JsonConvert.DeserializeObject<Dictionary<string, object>>(conversionData);
             if (data != null && data.TryGetValue("media_source", out object source) && source != null)
             {
-                RfaKAieg.SEtt6qbO(source.ToString(), conversionData, null, null);
+                EventTracking.SEtt6qbO(source.ToString(), conversionData, null, null);
             }
         }
 

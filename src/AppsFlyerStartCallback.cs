@@ -3,8 +3,8 @@ using System;
 namespace VelreTix
 {
     /// <summary>
-    /// Takes the callback RfaKAieg hands it once AppsFlyer has started (through the cached lambda of
-    /// RfaKAieg.W0YElXGs) and runs it.
+    /// Takes the callback EventTracking hands it once AppsFlyer has started (through the cached lambda of
+    /// EventTracking.W0YElXGs) and runs it.
     /// </summary>
     public static class AppsFlyerStartCallback
     {

@@ -103,7 +103,7 @@ public   class ArpuReporter	{
 				// Country and network are read fresh on every tick, so changes made after
 				// ApplyConfig are picked up on the next report.
 				var country = DeviceValues.ValueB;
-				var network = RfaKAieg.ddl;
+				var network = EventTracking.ddl;
 				// Stays 0 when no entry matches, which suppresses the report below.
 				var arpu = 0f;
 				
@@ -119,7 +119,7 @@ public   class ArpuReporter	{
 				{
 					// InvariantCulture keeps a '.' decimal separator whatever the device locale,
 					// so 1.5f is sent as "1.5" and never as "1,5".
-					RfaKAieg.wscCbFhs(ReportSource, arpu.ToString(CultureInfo.InvariantCulture), country, network);
+					EventTracking.wscCbFhs(ReportSource, arpu.ToString(CultureInfo.InvariantCulture), country, network);
 				}
 			}
 			catch (Exception ex)

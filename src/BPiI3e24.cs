@@ -255,7 +255,7 @@ namespace VelreTix
             // both carrying the same request id.
             this.nQ1zybmq?.Invoke();
             n.sb(this.adInfo.ghWlcSjp, this.placement, this.requestId, networkName, this.adUnit.JKj8BcRD, this.PriceText(), this.adInfo.ddx, this.adInfo.BHHpReMq, c.a.M2y4wrfM());
-            RfaKAieg.wq352bxd(this.adInfo.ghWlcSjp, this.placement, this.requestId, networkName, this.adUnit.JKj8BcRD, this.adInfo.RatjqVoE, this.adInfo.ddx, this.adInfo.BHHpReMq, c.a.M2y4wrfM());
+            EventTracking.wq352bxd(this.adInfo.ghWlcSjp, this.placement, this.requestId, networkName, this.adUnit.JKj8BcRD, this.adInfo.RatjqVoE, this.adInfo.ddx, this.adInfo.BHHpReMq, c.a.M2y4wrfM());
             // This runs only after both show reports have been sent.
             BigoSwitches.vs();
         }

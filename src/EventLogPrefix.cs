@@ -1,7 +1,7 @@
 namespace VelreTix
 {
     /// <summary>
-    /// The prefix of the log line RfaKAieg writes for each event before sending it. Like the other
+    /// The prefix of the log line EventTracking writes for each event before sending it. Like the other
     /// fixed strings it is set once; the value is its own name, as the table stand-in gives.
     /// </summary>
     public static class EventLogPrefix

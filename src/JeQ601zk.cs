@@ -615,7 +615,7 @@ namespace VelreTix
                 mVd218H6();
             }
             n.sb(adInfo.ghWlcSjp, placementName, requestId, networkName, adConfig.dzVijZhI, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), adInfo.ddx, adInfo.BHHpReMq, bidFloor.ToString(CultureInfo.InvariantCulture));
-            RfaKAieg.wq352bxd(adInfo.ghWlcSjp, placementName, requestId, networkName, adConfig.dzVijZhI, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, bidFloor.ToString(CultureInfo.InvariantCulture));
+            EventTracking.wq352bxd(adInfo.ghWlcSjp, placementName, requestId, networkName, adConfig.dzVijZhI, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, bidFloor.ToString(CultureInfo.InvariantCulture));
             // Runs after both reports, so the analytics record still holds the values of the shown
             // ad.
             KwaiSwitches.JnaQItr8();
@@ -649,7 +649,7 @@ namespace VelreTix
                 mVd218H6();
             }
             n.sb(adInfo.ghWlcSjp, placementName, requestId, networkName, adConfig.dzVijZhI, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), adInfo.ddx, adInfo.BHHpReMq, bidFloor.ToString(CultureInfo.InvariantCulture));
-            RfaKAieg.wq352bxd(adInfo.ghWlcSjp, placementName, requestId, networkName, adConfig.dzVijZhI, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, bidFloor.ToString(CultureInfo.InvariantCulture));
+            EventTracking.wq352bxd(adInfo.ghWlcSjp, placementName, requestId, networkName, adConfig.dzVijZhI, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, bidFloor.ToString(CultureInfo.InvariantCulture));
             KwaiSwitches.JnaQItr8();
         }
 
@@ -1761,7 +1761,7 @@ namespace VelreTix
                 mVd218H6();
             }
             n.sb(adInfo.ghWlcSjp, placementName, requestId, networkName, adConfig.dzVijZhI, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), adInfo.ddx, adInfo.BHHpReMq, bidFloor.ToString(CultureInfo.InvariantCulture));
-            RfaKAieg.wq352bxd(adInfo.ghWlcSjp, placementName, requestId, networkName, adConfig.dzVijZhI, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, bidFloor.ToString(CultureInfo.InvariantCulture));
+            EventTracking.wq352bxd(adInfo.ghWlcSjp, placementName, requestId, networkName, adConfig.dzVijZhI, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, bidFloor.ToString(CultureInfo.InvariantCulture));
             KwaiSwitches.JnaQItr8();
         }
 
@@ -1929,7 +1929,7 @@ namespace VelreTix
                 mVd218H6();
             }
             n.sb(adInfo.ghWlcSjp, placementName, requestId, networkName, adConfig.dzVijZhI, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), adInfo.ddx, adInfo.BHHpReMq, bidFloor.ToString(CultureInfo.InvariantCulture));
-            RfaKAieg.wq352bxd(adInfo.ghWlcSjp, placementName, requestId, networkName, adConfig.dzVijZhI, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, bidFloor.ToString(CultureInfo.InvariantCulture));
+            EventTracking.wq352bxd(adInfo.ghWlcSjp, placementName, requestId, networkName, adConfig.dzVijZhI, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, bidFloor.ToString(CultureInfo.InvariantCulture));
             KwaiSwitches.JnaQItr8();
         }
 

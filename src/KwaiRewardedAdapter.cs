@@ -324,7 +324,7 @@ namespace VelreTix
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.qKTDhiSO());
 			ale?.Invoke();
 			n.sb(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
-			RfaKAieg.wq352bxd(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
+			EventTracking.wq352bxd(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
 			KwaiSwitches.JnaQItr8();
 		}
 
@@ -397,7 +397,7 @@ namespace VelreTix
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.P2Dv3mhq());
 			ale?.Invoke();
 			n.sb(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
-			RfaKAieg.wq352bxd(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
+			EventTracking.wq352bxd(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
 			KwaiSwitches.JnaQItr8();
 		}
 
@@ -406,7 +406,7 @@ namespace VelreTix
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.qKTDhiSO());
 			ale?.Invoke();
 			n.sb(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
-			RfaKAieg.wq352bxd(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
+			EventTracking.wq352bxd(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
 			KwaiSwitches.JnaQItr8();
 		}
 
@@ -487,7 +487,7 @@ namespace VelreTix
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.P2Dv3mhq());
 			ale?.Invoke();
 			n.sb(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
-			RfaKAieg.wq352bxd(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
+			EventTracking.wq352bxd(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
 			KwaiSwitches.JnaQItr8();
 		}
 
@@ -560,7 +560,7 @@ namespace VelreTix
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.qKTDhiSO());
 			ale?.Invoke();
 			n.sb(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
-			RfaKAieg.wq352bxd(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
+			EventTracking.wq352bxd(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
 			KwaiSwitches.JnaQItr8();
 		}
 
@@ -698,7 +698,7 @@ namespace VelreTix
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.cpz());
 			ale?.Invoke();
 			n.sb(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
-			RfaKAieg.wq352bxd(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
+			EventTracking.wq352bxd(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
 			KwaiSwitches.JnaQItr8();
 		}
 
@@ -860,7 +860,7 @@ namespace VelreTix
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.uHMt_xW7());
 			ale?.Invoke();
 			n.sb(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
-			RfaKAieg.wq352bxd(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
+			EventTracking.wq352bxd(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
 			KwaiSwitches.JnaQItr8();
 		}
 
@@ -1247,7 +1247,7 @@ namespace VelreTix
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.cpz());
 			ale?.Invoke();
 			n.sb(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
-			RfaKAieg.wq352bxd(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
+			EventTracking.wq352bxd(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
 			KwaiSwitches.JnaQItr8();
 		}
 
@@ -1277,7 +1277,7 @@ namespace VelreTix
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.cpz());
 			ale?.Invoke();
 			n.sb(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
-			RfaKAieg.wq352bxd(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
+			EventTracking.wq352bxd(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
 			KwaiSwitches.JnaQItr8();
 		}
 
@@ -1296,7 +1296,7 @@ namespace VelreTix
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.cpz());
 			ale?.Invoke();
 			n.sb(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
-			RfaKAieg.wq352bxd(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
+			EventTracking.wq352bxd(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
 			KwaiSwitches.JnaQItr8();
 		}
 
@@ -1315,7 +1315,7 @@ namespace VelreTix
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.P2Dv3mhq());
 			ale?.Invoke();
 			n.sb(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
-			RfaKAieg.wq352bxd(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
+			EventTracking.wq352bxd(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
 			KwaiSwitches.JnaQItr8();
 		}
 
@@ -1424,7 +1424,7 @@ namespace VelreTix
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.P2Dv3mhq());
 			ale?.Invoke();
 			n.sb(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
-			RfaKAieg.wq352bxd(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
+			EventTracking.wq352bxd(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
 			KwaiSwitches.JnaQItr8();
 		}
 
@@ -1869,7 +1869,7 @@ namespace VelreTix
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.cpz());
 			ale?.Invoke();
 			n.sb(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
-			RfaKAieg.wq352bxd(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
+			EventTracking.wq352bxd(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
 			KwaiSwitches.JnaQItr8();
 		}
 
@@ -1897,7 +1897,7 @@ namespace VelreTix
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.qKTDhiSO());
 			ale?.Invoke();
 			n.sb(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
-			RfaKAieg.wq352bxd(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
+			EventTracking.wq352bxd(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
 			KwaiSwitches.JnaQItr8();
 		}
 
@@ -1921,7 +1921,7 @@ namespace VelreTix
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.qKTDhiSO());
 			ale?.Invoke();
 			n.sb(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
-			RfaKAieg.wq352bxd(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
+			EventTracking.wq352bxd(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
 			KwaiSwitches.JnaQItr8();
 		}
 
@@ -2111,7 +2111,7 @@ namespace VelreTix
 			zZwcIEHV.Gvt_uOjd(jXTB7eYP() + c.a.P2Dv3mhq());
 			ale?.Invoke();
 			n.sb(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE.ToString(CultureInfo.InvariantCulture), adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
-			RfaKAieg.wq352bxd(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
+			EventTracking.wq352bxd(adInfo.ghWlcSjp, placement, requestId, NetworkName, adConfig.TsC4fvhj, adInfo.RatjqVoE, adInfo.ddx, adInfo.BHHpReMq, floorPrice.ToString(CultureInfo.InvariantCulture));
 			KwaiSwitches.JnaQItr8();
 		}
 

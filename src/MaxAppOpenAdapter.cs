@@ -114,7 +114,7 @@ namespace VelreTix
         private void OnRevenuePaid(string adUnitId, MaxSdkBase.AdInfo info)
         {
             adInfo.RatjqVoE = info.Revenue;
-            RfaKAieg.wq352bxd(adInfo.ghWlcSjp, string.Empty, adInfo.n0YDig3V, adInfo.kQimI3Us, adInfo.Q4sPBO__, info.Revenue, adInfo.ddx, adInfo.BHHpReMq);
+            EventTracking.wq352bxd(adInfo.ghWlcSjp, string.Empty, adInfo.n0YDig3V, adInfo.kQimI3Us, adInfo.Q4sPBO__, info.Revenue, adInfo.ddx, adInfo.BHHpReMq);
         }
 
         private void OnHidden(string adUnitId, MaxSdkBase.AdInfo info)

@@ -135,7 +135,7 @@ namespace VelreTix
 
 		private void OnAdDisplayed()
 		{
-			RfaKAieg.wq352bxd(adInfo.ghWlcSjp, placement, requestId, SourceName, c.a.M2y4wrfM(), xMLdJ8Vv(), adInfo.ddx, adInfo.BHHpReMq, c.a.M2y4wrfM());
+			EventTracking.wq352bxd(adInfo.ghWlcSjp, placement, requestId, SourceName, c.a.M2y4wrfM(), xMLdJ8Vv(), adInfo.ddx, adInfo.BHHpReMq, c.a.M2y4wrfM());
 			n.sb(adInfo.ghWlcSjp, placement, requestId, SourceName, c.a.M2y4wrfM(), xMLdJ8Vv().ToString(CultureInfo.InvariantCulture), adInfo.ddx, adInfo.BHHpReMq, c.a.M2y4wrfM());
 		}
 

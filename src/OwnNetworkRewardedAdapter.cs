@@ -258,7 +258,7 @@ namespace VelreTix
 		private void OnAdDisplayedAlt1()
 		{
 			e4Bi2h4E?.Invoke();
-			RfaKAieg.wq352bxd(adInfo.ghWlcSjp, placement, requestId, SourceName, c.a.M2y4wrfM(), xMLdJ8Vv(), adInfo.ddx, adInfo.BHHpReMq, c.a.M2y4wrfM());
+			EventTracking.wq352bxd(adInfo.ghWlcSjp, placement, requestId, SourceName, c.a.M2y4wrfM(), xMLdJ8Vv(), adInfo.ddx, adInfo.BHHpReMq, c.a.M2y4wrfM());
 			n.sb(adInfo.ghWlcSjp, placement, requestId, SourceName, c.a.M2y4wrfM(), xMLdJ8Vv().ToString(CultureInfo.InvariantCulture), adInfo.ddx, adInfo.BHHpReMq, c.a.M2y4wrfM());
 			Co7a_d6_.bX5x0s25();
 		}
@@ -572,7 +572,7 @@ namespace VelreTix
 		private void OnAdDisplayed()
 		{
 			e4Bi2h4E?.Invoke();
-			RfaKAieg.wq352bxd(adInfo.ghWlcSjp, placement, requestId, SourceName, c.a.M2y4wrfM(), xMLdJ8Vv(), adInfo.ddx, adInfo.BHHpReMq, c.a.M2y4wrfM());
+			EventTracking.wq352bxd(adInfo.ghWlcSjp, placement, requestId, SourceName, c.a.M2y4wrfM(), xMLdJ8Vv(), adInfo.ddx, adInfo.BHHpReMq, c.a.M2y4wrfM());
 			n.sb(adInfo.ghWlcSjp, placement, requestId, SourceName, c.a.M2y4wrfM(), xMLdJ8Vv().ToString(CultureInfo.InvariantCulture), adInfo.ddx, adInfo.BHHpReMq, c.a.M2y4wrfM());
 			Co7a_d6_.bX5x0s25();
 		}
@@ -849,7 +849,7 @@ namespace VelreTix
 		private void OnAdDisplayedAlt2()
 		{
 			e4Bi2h4E?.Invoke();
-			RfaKAieg.wq352bxd(adInfo.ghWlcSjp, placement, requestId, SourceName, c.a.M2y4wrfM(), xMLdJ8Vv(), adInfo.ddx, adInfo.BHHpReMq, c.a.M2y4wrfM());
+			EventTracking.wq352bxd(adInfo.ghWlcSjp, placement, requestId, SourceName, c.a.M2y4wrfM(), xMLdJ8Vv(), adInfo.ddx, adInfo.BHHpReMq, c.a.M2y4wrfM());
 			n.sb(adInfo.ghWlcSjp, placement, requestId, SourceName, c.a.M2y4wrfM(), xMLdJ8Vv().ToString(CultureInfo.InvariantCulture), adInfo.ddx, adInfo.BHHpReMq, c.a.M2y4wrfM());
 			Co7a_d6_.bX5x0s25();
 		}
@@ -1237,7 +1237,7 @@ namespace VelreTix
 		private void OnAdDisplayedAlt3()
 		{
 			e4Bi2h4E?.Invoke();
-			RfaKAieg.wq352bxd(adInfo.ghWlcSjp, placement, requestId, SourceName, c.a.M2y4wrfM(), xMLdJ8Vv(), adInfo.ddx, adInfo.BHHpReMq, c.a.M2y4wrfM());
+			EventTracking.wq352bxd(adInfo.ghWlcSjp, placement, requestId, SourceName, c.a.M2y4wrfM(), xMLdJ8Vv(), adInfo.ddx, adInfo.BHHpReMq, c.a.M2y4wrfM());
 			n.sb(adInfo.ghWlcSjp, placement, requestId, SourceName, c.a.M2y4wrfM(), xMLdJ8Vv().ToString(CultureInfo.InvariantCulture), adInfo.ddx, adInfo.BHHpReMq, c.a.M2y4wrfM());
 			Co7a_d6_.bX5x0s25();
 		}

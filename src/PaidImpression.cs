@@ -1,7 +1,7 @@
 namespace VelreTix
 {
     /// <summary>
-    /// One paid ad impression as RfaKAieg's revenue reports take it: ad unit id, currency, ad format and
+    /// One paid ad impression as EventTracking's revenue reports take it: ad unit id, currency, ad format and
     /// revenue, handed on in that order to the same fan-out as wq352bxd.
     /// </summary>
     public class PaidImpression

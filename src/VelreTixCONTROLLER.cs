@@ -114,7 +114,7 @@ namespace VelreTix
 
             FirebaseInitializer.Initialize();
 
-            RfaKAieg.QlvKu8dL();
+            EventTracking.QlvKu8dL();
 
             VelreTix_AD_COMPONENT.mRDT73Ft();
 
@@ -202,7 +202,7 @@ namespace VelreTix
         public void Track(string evtName, Dictionary<string, string> evtValues)
         {
 
-            RfaKAieg.TcUeIAJ3(evtName, evtValues);
+            EventTracking.TcUeIAJ3(evtName, evtValues);
         }
 
         /// <summary>
@@ -211,7 +211,7 @@ namespace VelreTix
         public void TrackLevelUp(int level)
         {
 
-            RfaKAieg.HU8quNIf(level);
+            EventTracking.HU8quNIf(level);
         }
 
         /// <summary>

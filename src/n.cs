@@ -44,7 +44,7 @@ namespace VelreTix
 			// the caller omits it.
 			dictionary.Add(c.a.dlpayFYy(), K33sOlyN);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.xxyq7FyS(), data);
+			EventTracking.xo9HkWqk(c.a.xxyq7FyS(), data);
 		}
 
 		/// <summary>
@@ -67,7 +67,7 @@ namespace VelreTix
 			dictionary.Add(c.a.vztEUpAN(), b7m2oOnT);
 			dictionary.Add(c.a.suwcoSQC(), by);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.YUMV8XHE(), data);
+			EventTracking.xo9HkWqk(c.a.YUMV8XHE(), data);
 		}
 
 		/// <summary>
@@ -90,7 +90,7 @@ namespace VelreTix
 			dictionary.Add(c.a.WgIATCS5(), aD0BopJk);
 			dictionary.Add(c.a.ZTssGcfd(), iazibu7R);
 			Dictionary<string, string> eventInfo = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.mCmh2TYK(), eventInfo);
+			EventTracking.xo9HkWqk(c.a.mCmh2TYK(), eventInfo);
 		}
 
 		/// <summary>
@@ -110,7 +110,7 @@ namespace VelreTix
 			dictionary.Add(c.a.cet(), (W63Lf60x - sKlWsV3l).ToString(CultureInfo.InvariantCulture));
 			dictionary.Add(c.a.sFuEDIwb(), OLzRfahi);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.PhxQ7toH(), data);
+			EventTracking.xo9HkWqk(c.a.PhxQ7toH(), data);
 		}
 
 		/// <summary>
@@ -123,7 +123,7 @@ namespace VelreTix
 			// Add throws on an existing key instead of overwriting it, so the same dictionary
 			// cannot be passed twice.
 			sVdItwzr.Add(c.a.fNL1K1eN(), c.a.dXWb7zXi());
-			RfaKAieg.xo9HkWqk(c.a.N9XKNw9D(), sVdItwzr);
+			EventTracking.xo9HkWqk(c.a.N9XKNw9D(), sVdItwzr);
 		}
 
 		/// <summary>
@@ -166,7 +166,7 @@ namespace VelreTix
 			dictionary.Add(c.a.ayRWI9xG(), Jw6J1rXU);
 			dictionary.Add(c.a.Whdl6soF(), jPAT5lE6);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a._nDb3jSu(), data);
+			EventTracking.xo9HkWqk(c.a._nDb3jSu(), data);
 		}
 
 		/// <summary>
@@ -188,7 +188,7 @@ namespace VelreTix
 			dictionary.Add(c.a.WgIATCS5(), LJlF1Nyi);
 			dictionary.Add(c.a.ZTssGcfd(), WPccqa_H);
 			Dictionary<string, string> eventInfo = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.mCmh2TYK(), eventInfo);
+			EventTracking.xo9HkWqk(c.a.mCmh2TYK(), eventInfo);
 		}
 
 		/// <summary>
@@ -213,7 +213,7 @@ namespace VelreTix
 			dictionary.Add(c.a.WgIATCS5(), srEVqHVJ);
 			dictionary.Add(c.a.ZTssGcfd(), KZYIJb_A);
 			Dictionary<string, string> eventInfo = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.cgt(), eventInfo);
+			EventTracking.xo9HkWqk(c.a.cgt(), eventInfo);
 		}
 
 		/// <summary>
@@ -232,7 +232,7 @@ namespace VelreTix
 			dictionary.Add(c.a.D9VG51eg(), text);
 			dictionary.Add(c.a.e4e1U4xz(), Do1Z3CB3.ToString());
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.Q4tGyqER(), data);
+			EventTracking.xo9HkWqk(c.a.Q4tGyqER(), data);
 		}
 
 		/// <summary>
@@ -248,7 +248,7 @@ namespace VelreTix
 			dictionary.Add(c.a.uzrvrox_(), a);
 			dictionary.Add(c.a.xYFSN2v1(), t);
 			Dictionary<string, string> eventInfo = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.lHAUw0lu(), eventInfo);
+			EventTracking.xo9HkWqk(c.a.lHAUw0lu(), eventInfo);
 		}
 
 		/// <summary>
@@ -323,7 +323,7 @@ namespace VelreTix
 			Dictionary<string, string> data = dictionary;
 			// The event name is built from a format string plus the count, so 5 and 10 reach the
 			// receiver as two different events.
-			RfaKAieg.xo9HkWqk(string.Format(c.a.tECnBj4_(), num), data);
+			EventTracking.xo9HkWqk(string.Format(c.a.tECnBj4_(), num), data);
 		}
 
 		public static void Ez9QiZ8I(string WvtsTYDW, string a, string Ti6Kvm5q, string eFJucLya, string PUFprzAV, string pJl40mcN, string WhmLicq8, string vvssl8AA, string QEnjJVqn = "")
@@ -341,7 +341,7 @@ namespace VelreTix
 			dictionary.Add(c.a.WgIATCS5(), vvssl8AA);
 			dictionary.Add(c.a.ZTssGcfd(), QEnjJVqn);
 			Dictionary<string, string> eventInfo = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.cgt(), eventInfo);
+			EventTracking.xo9HkWqk(c.a.cgt(), eventInfo);
 		}
 
 		/// <summary>
@@ -360,7 +360,7 @@ namespace VelreTix
 			dictionary.Add(c.a.EjCPk2cj(), (a - jIMHaz1_).ToString(CultureInfo.InvariantCulture));
 			dictionary.Add(c.a.IDvIcWOe(), S5cDWAU_);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.ZJd_07eU(), data);
+			EventTracking.xo9HkWqk(c.a.ZJd_07eU(), data);
 		}
 
 		/// <summary>
@@ -376,7 +376,7 @@ namespace VelreTix
 			dictionary.Add(c.a.N2nnKiCd(), YeBO124F);
 			dictionary.Add(c.a.kJxLZ5Of(), m7rDqcWW);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.VYhk0Tbu(), data);
+			EventTracking.xo9HkWqk(c.a.VYhk0Tbu(), data);
 		}
 		/// <summary>
 		/// Load milestone counter. It is called after the main event in several senders below, so
@@ -402,7 +402,7 @@ namespace VelreTix
 			dictionary.Add(c.a.Px8Xn4JI(), string.Format(c.a.AMRIvgEl(), num));
 			dictionary.Add(c.a.adWEKeaa(), ZlqSzC1f.ToString());
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(string.Format(c.a.Y0uPTiKN(), num), data);
+			EventTracking.xo9HkWqk(string.Format(c.a.Y0uPTiKN(), num), data);
 		}
 
 		/// <summary>
@@ -417,7 +417,7 @@ namespace VelreTix
 			dictionary.Add(c.a.LGfHKCK1(), IzkG34Qf);
 			dictionary.Add(c.a.xTqKonpj(), HPryVVL6);
 			Dictionary<string, string> eventInfo = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.SHBDOevm(), eventInfo);
+			EventTracking.xo9HkWqk(c.a.SHBDOevm(), eventInfo);
 		}
 
 		public static void NdS6N59x(string WvtsTYDW, string a, string Ti6Kvm5q, string eFJucLya, string PUFprzAV, string pJl40mcN, string WhmLicq8, string vvssl8AA, string QEnjJVqn = "")
@@ -435,7 +435,7 @@ namespace VelreTix
 			dictionary.Add(c.a.WgIATCS5(), vvssl8AA);
 			dictionary.Add(c.a.ZTssGcfd(), QEnjJVqn);
 			Dictionary<string, string> eventInfo = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.cgt(), eventInfo);
+			EventTracking.xo9HkWqk(c.a.cgt(), eventInfo);
 		}
 
 		public static void rg(string MLRHW8qF, string a, string t, string G0K0Z6l9, string @as, string h3AZof9D, string Do1Z3CB3)
@@ -451,7 +451,7 @@ namespace VelreTix
 			dictionary.Add(c.a.D9VG51eg(), text);
 			dictionary.Add(c.a.e4e1U4xz(), Do1Z3CB3.ToString());
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.Q4tGyqER(), data);
+			EventTracking.xo9HkWqk(c.a.Q4tGyqER(), data);
 		}
 
 		public static void J47H8w1K(string NVadSSKd, string VQOX6bkU, string dvViq39B, string LmeK9Im9, string QuDOJ5Fl, string PZVPG4Jp, string a, string DPygufU5, string K33sOlyN = "")
@@ -469,7 +469,7 @@ namespace VelreTix
 			dictionary.Add(c.a.HQIZTOqO(), DPygufU5);
 			dictionary.Add(c.a.dlpayFYy(), K33sOlyN);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.xxyq7FyS(), data);
+			EventTracking.xo9HkWqk(c.a.xxyq7FyS(), data);
 		}
 
 		/// <summary>
@@ -491,7 +491,7 @@ namespace VelreTix
 			dictionary.Add(c.a.UsnAk4fr(), jYj_yyEC);
 			dictionary.Add(c.a.CoqYsfQF(), a);
 			Dictionary<string, string> eventInfo = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.kLJHNGKp(), eventInfo);
+			EventTracking.xo9HkWqk(c.a.kLJHNGKp(), eventInfo);
 		}
 
 		/// <summary>
@@ -507,7 +507,7 @@ namespace VelreTix
 			dictionary.Add(c.a.TdILuBSM(), (bGhuNxXu - MRWG45JY).ToString(CultureInfo.InvariantCulture));
 			dictionary.Add(c.a.hJAW2k1o(), eTf2EABr);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.hI5oegzD(), data);
+			EventTracking.xo9HkWqk(c.a.hI5oegzD(), data);
 		}
 
 		/// <summary>
@@ -526,7 +526,7 @@ namespace VelreTix
 			dictionary.Add(c.a.TOU60td2(), text);
 			dictionary.Add(c.a._Xa2KS8n(), DtRGg3rh.ToString());
 			Dictionary<string, string> eventInfo = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.MFlWc8wY(), eventInfo);
+			EventTracking.xo9HkWqk(c.a.MFlWc8wY(), eventInfo);
 		}
 
 		/// <summary>
@@ -547,7 +547,7 @@ namespace VelreTix
 			dictionary.Add(c.a.WgIATCS5(), a);
 			dictionary.Add(c.a.ZTssGcfd(), t);
 			Dictionary<string, string> eventInfo = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.ceh(), eventInfo);
+			EventTracking.xo9HkWqk(c.a.ceh(), eventInfo);
 			// This runs after the main event is sent, so the milestone event, when due, always
 			// follows it.
 			rf(xJbrGj6P);
@@ -570,7 +570,7 @@ namespace VelreTix
 			dictionary.Add(c.a.pj9tKf4k(), string.Format(c.a.wo96RBcI(), num));
 			dictionary.Add(c.a.NVKOmwxm(), tFKkC2VZ.ToString());
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(string.Format(c.a.v9M8_KSU(), num), data);
+			EventTracking.xo9HkWqk(string.Format(c.a.v9M8_KSU(), num), data);
 		}
 		public static void rh(string pnA6oHWr, string jhz48brH, string kcGA0Qac, string a, string t, string jUx50vZh, string @as, string Jw6J1rXU, string jPAT5lE6 = "")
 		{
@@ -587,7 +587,7 @@ namespace VelreTix
 			dictionary.Add(c.a.ayRWI9xG(), Jw6J1rXU);
 			dictionary.Add(c.a.Whdl6soF(), jPAT5lE6);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a._nDb3jSu(), data);
+			EventTracking.xo9HkWqk(c.a._nDb3jSu(), data);
 		}
 
 		/// <summary>
@@ -608,7 +608,7 @@ namespace VelreTix
 			dictionary.Add(c.a.v62Yxefm(), a);
 			dictionary.Add(c.a.JNuHv9tV(), QrZIwEc7);
 			Dictionary<string, string> eventInfo = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.QdKJflZB(), eventInfo);
+			EventTracking.xo9HkWqk(c.a.QdKJflZB(), eventInfo);
 		}
 
 		public static void ri()
@@ -636,7 +636,7 @@ namespace VelreTix
 			dictionary.Add(c.a.TOU60td2(), text);
 			dictionary.Add(c.a._Xa2KS8n(), DtRGg3rh.ToString());
 			Dictionary<string, string> eventInfo = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.MFlWc8wY(), eventInfo);
+			EventTracking.xo9HkWqk(c.a.MFlWc8wY(), eventInfo);
 		}
 
 		public static void WehNTmdE(string EDhuAk2n, string GRIUqN7j, string rcfLDP0K, string F8P4fNLm, string uR47DNxs, string oxej3Tm2, string KwyzMX05, string w4_k1lwz, string aD0BopJk, string iazibu7R = "")
@@ -656,7 +656,7 @@ namespace VelreTix
 			dictionary.Add(c.a.WgIATCS5(), aD0BopJk);
 			dictionary.Add(c.a.ZTssGcfd(), iazibu7R);
 			Dictionary<string, string> eventInfo = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.mCmh2TYK(), eventInfo);
+			EventTracking.xo9HkWqk(c.a.mCmh2TYK(), eventInfo);
 		}
 
 		public static void MY5ONL6a(string i2mSyc09, string EeYK_mje, string oYEcTyLS, string lsfExjZi, string JOTZ7SHR, string wIGtiUqM)
@@ -679,7 +679,7 @@ namespace VelreTix
 			dictionary.Add(c.a.vztEUpAN(), b7m2oOnT);
 			dictionary.Add(c.a.suwcoSQC(), by);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.YUMV8XHE(), data);
+			EventTracking.xo9HkWqk(c.a.YUMV8XHE(), data);
 		}
 
 		/// <summary>
@@ -694,7 +694,7 @@ namespace VelreTix
 			dictionary.Add(c.a.Vj444ZzG(), vhACAg8Q);
 			dictionary.Add(c.a.hsu2QubH(), EYZm047x);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.r6zAK_5g(), data);
+			EventTracking.xo9HkWqk(c.a.r6zAK_5g(), data);
 		}
 
 		public static string VflGvN_a(string _oOp4s9x, string a, string aVaQk091, string NQRleHLh, string t, bool @as, string aJ3oMBq5)
@@ -727,7 +727,7 @@ namespace VelreTix
 			dictionary.Add(c.a.WgIATCS5(), srEVqHVJ);
 			dictionary.Add(c.a.ZTssGcfd(), KZYIJb_A);
 			Dictionary<string, string> eventInfo = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.cgt(), eventInfo);
+			EventTracking.xo9HkWqk(c.a.cgt(), eventInfo);
 		}
 
 		/// <summary>
@@ -762,7 +762,7 @@ namespace VelreTix
 			dictionary.Add(c.a.N2nnKiCd(), q1k2KEH9);
 			dictionary.Add(c.a.oA2cFqWp(), jKctNvxT);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.NKJvdnZj(), data);
+			EventTracking.xo9HkWqk(c.a.NKJvdnZj(), data);
 		}
 
 		/// <summary>
@@ -783,7 +783,7 @@ namespace VelreTix
 			dictionary.Add(c.a.q0HHJFbR(), agUQ1Xn8);
 			dictionary.Add(c.a.h830qoK9(), RLiERs_o);
 			Dictionary<string, string> eventInfo = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.cid(), eventInfo);
+			EventTracking.xo9HkWqk(c.a.cid(), eventInfo);
 			// The milestone is counted from this sender's own value argument and comes after the
 			// main event.
 			rf(FPlrMtFD);
@@ -802,7 +802,7 @@ namespace VelreTix
 			dictionary.Add(c.a.D9VG51eg(), text);
 			dictionary.Add(c.a.e4e1U4xz(), Do1Z3CB3.ToString());
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.Q4tGyqER(), data);
+			EventTracking.xo9HkWqk(c.a.Q4tGyqER(), data);
 		}
 
 		/// <summary>
@@ -823,7 +823,7 @@ namespace VelreTix
 			dictionary.Add(c.a.PVsPBjj9(), qx0W17_k);
 			dictionary.Add(c.a.chm(), XqhjImI2);
 			Dictionary<string, string> eventInfo = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.w_T2qmt9(), eventInfo);
+			EventTracking.xo9HkWqk(c.a.w_T2qmt9(), eventInfo);
 			// The milestone call follows the send, so an exception thrown while building the
 			// dictionary above stops both events.
 			rf(DSIHNga1);
@@ -836,7 +836,7 @@ namespace VelreTix
 		public static void KWLALClL(Dictionary<string, string> a)
 		{
 			a.Add(c.a.ms25Xq4g(), c.a.xHKL1Bw3());
-			RfaKAieg.xo9HkWqk(c.a.chj(), a);
+			EventTracking.xo9HkWqk(c.a.chj(), a);
 		}
 
 		/// <summary>
@@ -855,7 +855,7 @@ namespace VelreTix
 			dictionary.Add(c.a.cii(), text);
 			dictionary.Add(c.a.rsF1ybhU(), bM9FEv1w.ToString());
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.PHLoJVeZ(), data);
+			EventTracking.xo9HkWqk(c.a.PHLoJVeZ(), data);
 		}
 
 		public static void hlu5Ox_E(string lEIQWLFE, string L7rDmWXF, string y2RhcO2A, string Y0jyzzWE, string mC4sLy9g, string RpACnyIy, string ELvljVz6, string tL4KI2X8, string rG4YF6Vj = "")
@@ -874,7 +874,7 @@ namespace VelreTix
 			dictionary.Add(c.a.WgIATCS5(), tL4KI2X8);
 			dictionary.Add(c.a.ZTssGcfd(), rG4YF6Vj);
 			Dictionary<string, string> eventInfo = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.cif(), eventInfo);
+			EventTracking.xo9HkWqk(c.a.cif(), eventInfo);
 		}
 
 		/// <summary>
@@ -946,7 +946,7 @@ namespace VelreTix
 			dictionary.Add(c.a.k0D8xEn4(), XnJhSswH);
 			dictionary.Add(c.a.A2UteTw1(), OevbCbhr);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.udAud_yR(), data);
+			EventTracking.xo9HkWqk(c.a.udAud_yR(), data);
 		}
 
 		public static void ZdAPufIe(string mpdW_Rp0, string KBI38UHE, string J4x3HC5C, string HWF0pqqp, string f82vmopO, string dCbE_DXC, string NOAyel_b, string Uk8kSCRc, string jYj_yyEC, string a = "")
@@ -965,7 +965,7 @@ namespace VelreTix
 			dictionary.Add(c.a.UsnAk4fr(), jYj_yyEC);
 			dictionary.Add(c.a.CoqYsfQF(), a);
 			Dictionary<string, string> eventInfo = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.kLJHNGKp(), eventInfo);
+			EventTracking.xo9HkWqk(c.a.kLJHNGKp(), eventInfo);
 		}
 
 		public static void uHc9nVw1(string tFKkC2VZ)
@@ -984,7 +984,7 @@ namespace VelreTix
 			dictionary.Add(c.a.pj9tKf4k(), string.Format(c.a.wo96RBcI(), num));
 			dictionary.Add(c.a.NVKOmwxm(), tFKkC2VZ.ToString());
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(string.Format(c.a.v9M8_KSU(), num), data);
+			EventTracking.xo9HkWqk(string.Format(c.a.v9M8_KSU(), num), data);
 		}
 
 		public static void EvLYlLIg(string pnA6oHWr, string jhz48brH, string kcGA0Qac, string a, string t, string jUx50vZh, string @as, string Jw6J1rXU, string jPAT5lE6 = "")
@@ -1002,7 +1002,7 @@ namespace VelreTix
 			dictionary.Add(c.a.ayRWI9xG(), Jw6J1rXU);
 			dictionary.Add(c.a.Whdl6soF(), jPAT5lE6);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a._nDb3jSu(), data);
+			EventTracking.xo9HkWqk(c.a._nDb3jSu(), data);
 		}
 
 		/// <summary>
@@ -1021,7 +1021,7 @@ namespace VelreTix
 			dictionary.Add(c.a.kJxLZ5Of(), t);
 			dictionary.Add(c.a.ZTssGcfd(), jci4ZXrk);
 			Dictionary<string, string> eventInfo = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.PYlyjbr6(), eventInfo);
+			EventTracking.xo9HkWqk(c.a.PYlyjbr6(), eventInfo);
 		}
 
 		public static void i7ut0QU1(string nnFSOQjY, string cPCXWbLn, string a, string t, string xV0UJQ8I, string vzoZHoU8, string qLnjSUyL, string h2TGUaaE, string srEVqHVJ, string KZYIJb_A = "")
@@ -1040,7 +1040,7 @@ namespace VelreTix
 			dictionary.Add(c.a.WgIATCS5(), srEVqHVJ);
 			dictionary.Add(c.a.ZTssGcfd(), KZYIJb_A);
 			Dictionary<string, string> eventInfo = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.cgt(), eventInfo);
+			EventTracking.xo9HkWqk(c.a.cgt(), eventInfo);
 		}
 		public static void XNPBllRk(string BXndNSs8, string a, string glodKqT1, string t, string NcNmX1dV, string Xi96aDpu, string Jb6I3Tmv, string @as, string b7m2oOnT, string by = "")
 		{
@@ -1058,7 +1058,7 @@ namespace VelreTix
 			dictionary.Add(c.a.vztEUpAN(), b7m2oOnT);
 			dictionary.Add(c.a.suwcoSQC(), by);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.YUMV8XHE(), data);
+			EventTracking.xo9HkWqk(c.a.YUMV8XHE(), data);
 		}
 
 		public static void rB9408EB(string E7ynVHnS, string ONATUERM, string yT8Qd6lI, string kLYAkgpL, string x4Nr3c3X, string a, string DtRGg3rh)
@@ -1074,7 +1074,7 @@ namespace VelreTix
 			dictionary.Add(c.a.TOU60td2(), text);
 			dictionary.Add(c.a._Xa2KS8n(), DtRGg3rh.ToString());
 			Dictionary<string, string> eventInfo = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.MFlWc8wY(), eventInfo);
+			EventTracking.xo9HkWqk(c.a.MFlWc8wY(), eventInfo);
 		}
 
 		public static void BgzeSPFR(string o7f80XMN, string a_ji5q6x, string YcXc3fQq, string sdaUPrf9, string Ai1SfYCj, string a)
@@ -1094,7 +1094,7 @@ namespace VelreTix
 			dictionary.Add(c.a.TOU60td2(), text);
 			dictionary.Add(c.a._Xa2KS8n(), DtRGg3rh.ToString());
 			Dictionary<string, string> eventInfo = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.MFlWc8wY(), eventInfo);
+			EventTracking.xo9HkWqk(c.a.MFlWc8wY(), eventInfo);
 		}
 
 		public static void v_1lYH55(string ZlqSzC1f)
@@ -1113,7 +1113,7 @@ namespace VelreTix
 			dictionary.Add(c.a.Px8Xn4JI(), string.Format(c.a.AMRIvgEl(), num));
 			dictionary.Add(c.a.adWEKeaa(), ZlqSzC1f.ToString());
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(string.Format(c.a.Y0uPTiKN(), num), data);
+			EventTracking.xo9HkWqk(string.Format(c.a.Y0uPTiKN(), num), data);
 		}
 
 		public static void ZcoeThrs(string WvtsTYDW, string a, string Ti6Kvm5q, string eFJucLya, string PUFprzAV, string pJl40mcN, string WhmLicq8, string vvssl8AA, string QEnjJVqn = "")
@@ -1131,7 +1131,7 @@ namespace VelreTix
 			dictionary.Add(c.a.WgIATCS5(), vvssl8AA);
 			dictionary.Add(c.a.ZTssGcfd(), QEnjJVqn);
 			Dictionary<string, string> eventInfo = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.cgt(), eventInfo);
+			EventTracking.xo9HkWqk(c.a.cgt(), eventInfo);
 		}
 
 		/// <summary>
@@ -1146,7 +1146,7 @@ namespace VelreTix
 			dictionary.Add(c.a.N2nnKiCd(), unVM3LIa);
 			dictionary.Add(c.a.rZeiHz_O(), a);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.R1vWO8sp(), data);
+			EventTracking.xo9HkWqk(c.a.R1vWO8sp(), data);
 		}
 
 		public static void xYnOQObw(string a, string B4tzZfRd, string hLy0laZd, string t, string sUKJwJyx, string yf0MKVdL)
@@ -1166,7 +1166,7 @@ namespace VelreTix
 			dictionary.Add(c.a.cii(), text);
 			dictionary.Add(c.a.rsF1ybhU(), bM9FEv1w.ToString());
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.PHLoJVeZ(), data);
+			EventTracking.xo9HkWqk(c.a.PHLoJVeZ(), data);
 		}
 
 		public static void ro()
@@ -1189,7 +1189,7 @@ namespace VelreTix
 			dictionary.Add(c.a.Vj444ZzG(), vhACAg8Q);
 			dictionary.Add(c.a.hsu2QubH(), EYZm047x);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.r6zAK_5g(), data);
+			EventTracking.xo9HkWqk(c.a.r6zAK_5g(), data);
 		}
 		public static void rp(string IbBa4IGc, string u6EPtYjd, string sRzfsgp6, string TCvSMBGr, string lQ_lld4s, string nalkUFAI, string xJbrGj6P, string a, string t = "")
 		{
@@ -1207,7 +1207,7 @@ namespace VelreTix
 			dictionary.Add(c.a.WgIATCS5(), a);
 			dictionary.Add(c.a.ZTssGcfd(), t);
 			Dictionary<string, string> eventInfo = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.ceh(), eventInfo);
+			EventTracking.xo9HkWqk(c.a.ceh(), eventInfo);
 			rf(xJbrGj6P);
 		}
 
@@ -1220,7 +1220,7 @@ namespace VelreTix
 			dictionary.Add(c.a.Vj444ZzG(), vhACAg8Q);
 			dictionary.Add(c.a.hsu2QubH(), EYZm047x);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.r6zAK_5g(), data);
+			EventTracking.xo9HkWqk(c.a.r6zAK_5g(), data);
 		}
 
 		/// <summary>
@@ -1239,7 +1239,7 @@ namespace VelreTix
 			dictionary.Add(c.a.oA2cFqWp(), text);
 			dictionary.Add(c.a.adWEKeaa(), b9Ddq3XJ.ToString());
 			Dictionary<string, string> eventInfo = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.Qcr_Vn3F(), eventInfo);
+			EventTracking.xo9HkWqk(c.a.Qcr_Vn3F(), eventInfo);
 		}
 
 		public static void XqsC8LWE(string a, string q1k2KEH9, string Zjw5vnW9, string jKctNvxT)
@@ -1251,19 +1251,19 @@ namespace VelreTix
 			dictionary.Add(c.a.N2nnKiCd(), q1k2KEH9);
 			dictionary.Add(c.a.oA2cFqWp(), jKctNvxT);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.NKJvdnZj(), data);
+			EventTracking.xo9HkWqk(c.a.NKJvdnZj(), data);
 		}
 
 		public static void v07rVKGr(Dictionary<string, string> sVdItwzr)
 		{
 			sVdItwzr.Add(c.a.fNL1K1eN(), c.a.dXWb7zXi());
-			RfaKAieg.xo9HkWqk(c.a.N9XKNw9D(), sVdItwzr);
+			EventTracking.xo9HkWqk(c.a.N9XKNw9D(), sVdItwzr);
 		}
 
 		public static void SGMm8rKT(Dictionary<string, string> sVdItwzr)
 		{
 			sVdItwzr.Add(c.a.fNL1K1eN(), c.a.dXWb7zXi());
-			RfaKAieg.xo9HkWqk(c.a.N9XKNw9D(), sVdItwzr);
+			EventTracking.xo9HkWqk(c.a.N9XKNw9D(), sVdItwzr);
 		}
 
 		public static void TIsSchER(string q_pYmJhZ, float sKlWsV3l, float W63Lf60x, string OLzRfahi)
@@ -1276,7 +1276,7 @@ namespace VelreTix
 			dictionary.Add(c.a.cet(), (W63Lf60x - sKlWsV3l).ToString(CultureInfo.InvariantCulture));
 			dictionary.Add(c.a.sFuEDIwb(), OLzRfahi);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.PhxQ7toH(), data);
+			EventTracking.xo9HkWqk(c.a.PhxQ7toH(), data);
 		}
 
 		public static void WJIUw6VV(string BXndNSs8, string a, string glodKqT1, string t, string NcNmX1dV, string Xi96aDpu, string Jb6I3Tmv, string @as, string b7m2oOnT, string by = "")
@@ -1295,7 +1295,7 @@ namespace VelreTix
 			dictionary.Add(c.a.vztEUpAN(), b7m2oOnT);
 			dictionary.Add(c.a.suwcoSQC(), by);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.YUMV8XHE(), data);
+			EventTracking.xo9HkWqk(c.a.YUMV8XHE(), data);
 		}
 
 		public static string yLbOjvvn(string _oOp4s9x, string a, string aVaQk091, string NQRleHLh, string t, bool @as, string aJ3oMBq5)
@@ -1330,7 +1330,7 @@ namespace VelreTix
 			dictionary.Add(c.a.OrmiuzJM(), dYmz3Hpz);
 			dictionary.Add(c.a.osTE0HDH(), UZkc5Ods);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.cqOHhtWo(), data);
+			EventTracking.xo9HkWqk(c.a.cqOHhtWo(), data);
 			// The load counter advances on every call, whether or not a milestone is due.
 			rf(yg47c9NF);
 		}
@@ -1338,7 +1338,7 @@ namespace VelreTix
 		public static void hge4WM0Z(Dictionary<string, string> a)
 		{
 			a.Add(c.a.ms25Xq4g(), c.a.xHKL1Bw3());
-			RfaKAieg.xo9HkWqk(c.a.chj(), a);
+			EventTracking.xo9HkWqk(c.a.chj(), a);
 		}
 
 		public static string EfEkt1qt(string nIe7pdy6, string I40Mu2QL, string dkpUEfY6, string a, string iYzG4qAg, bool qPpJeDzF, string Uxkse0q8)
@@ -1370,14 +1370,14 @@ namespace VelreTix
 			dictionary.Add(c.a.OrmiuzJM(), dYmz3Hpz);
 			dictionary.Add(c.a.osTE0HDH(), UZkc5Ods);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.cqOHhtWo(), data);
+			EventTracking.xo9HkWqk(c.a.cqOHhtWo(), data);
 			rf(yg47c9NF);
 		}
 
 		public static void bx2cU0xm(Dictionary<string, string> sVdItwzr)
 		{
 			sVdItwzr.Add(c.a.fNL1K1eN(), c.a.dXWb7zXi());
-			RfaKAieg.xo9HkWqk(c.a.N9XKNw9D(), sVdItwzr);
+			EventTracking.xo9HkWqk(c.a.N9XKNw9D(), sVdItwzr);
 		}
 
 		public static void ZQIIifHq(string a, string B4tzZfRd, string hLy0laZd, string t, string sUKJwJyx, string yf0MKVdL)
@@ -1398,7 +1398,7 @@ namespace VelreTix
 			dictionary.Add(c.a.cik(), (rK0kJvzn - qZCDir2o).ToString(CultureInfo.InvariantCulture));
 			dictionary.Add(c.a.YLdRuzU2(), FEn5xdK7);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.KRLQmThw(), data);
+			EventTracking.xo9HkWqk(c.a.KRLQmThw(), data);
 		}
 
 		public static void rr(string i2mSyc09, string EeYK_mje, string oYEcTyLS, string lsfExjZi, string JOTZ7SHR, string wIGtiUqM)
@@ -1415,7 +1415,7 @@ namespace VelreTix
 			dictionary.Add(c.a.cet(), (W63Lf60x - sKlWsV3l).ToString(CultureInfo.InvariantCulture));
 			dictionary.Add(c.a.sFuEDIwb(), OLzRfahi);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.PhxQ7toH(), data);
+			EventTracking.xo9HkWqk(c.a.PhxQ7toH(), data);
 		}
 
 		/// <summary>
@@ -1430,7 +1430,7 @@ namespace VelreTix
 			dictionary.Add(c.a.RLSW0FsX(), HD4btrVs);
 			dictionary.Add(c.a.FukZlWHn(), ukT2KGv1);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.chn(), data);
+			EventTracking.xo9HkWqk(c.a.chn(), data);
 		}
 
 		public static void gjUSj_NW(string e1ZsAgDU, string vhACAg8Q, string a, string EYZm047x)
@@ -1442,7 +1442,7 @@ namespace VelreTix
 			dictionary.Add(c.a.Vj444ZzG(), vhACAg8Q);
 			dictionary.Add(c.a.hsu2QubH(), EYZm047x);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.r6zAK_5g(), data);
+			EventTracking.xo9HkWqk(c.a.r6zAK_5g(), data);
 		}
 
 		public static void Zjv8g5um(string BXndNSs8, string a, string glodKqT1, string t, string NcNmX1dV, string Xi96aDpu, string Jb6I3Tmv, string @as, string b7m2oOnT, string by = "")
@@ -1461,7 +1461,7 @@ namespace VelreTix
 			dictionary.Add(c.a.vztEUpAN(), b7m2oOnT);
 			dictionary.Add(c.a.suwcoSQC(), by);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.YUMV8XHE(), data);
+			EventTracking.xo9HkWqk(c.a.YUMV8XHE(), data);
 		}
 
 		public static void PCBwJGU5(string a, string B4tzZfRd, string hLy0laZd, string t, string sUKJwJyx, string yf0MKVdL)
@@ -1478,7 +1478,7 @@ namespace VelreTix
 			dictionary.Add(c.a.EjCPk2cj(), (a - jIMHaz1_).ToString(CultureInfo.InvariantCulture));
 			dictionary.Add(c.a.IDvIcWOe(), S5cDWAU_);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.ZJd_07eU(), data);
+			EventTracking.xo9HkWqk(c.a.ZJd_07eU(), data);
 		}
 		/// <summary>
 		/// Ten-entry sender. Its first and seventh arguments must be non-null.
@@ -1498,7 +1498,7 @@ namespace VelreTix
 			dictionary.Add(c.a.b0KszxK9(), @as);
 			dictionary.Add(c.a.zqdALCxS(), QjS8aCn5);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.HJzYmP5J(), data);
+			EventTracking.xo9HkWqk(c.a.HJzYmP5J(), data);
 		}
 
 		/// <summary>
@@ -1519,7 +1519,7 @@ namespace VelreTix
 			dictionary.Add(c.a.ttmSOy0g(), t);
 			dictionary.Add(c.a.czvRfwvn(), mvj0WQ16);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.d60b97UA(), data);
+			EventTracking.xo9HkWqk(c.a.d60b97UA(), data);
 		}
 
 		public static void f0b9mtNn(string a, string Wdk3RcUQ, string keocWIoT, string h042KmeK, string wIUE7Kbo, string EMtiv3FB, string gNxMTth1, string t, string mvj0WQ16 = "")
@@ -1537,7 +1537,7 @@ namespace VelreTix
 			dictionary.Add(c.a.ttmSOy0g(), t);
 			dictionary.Add(c.a.czvRfwvn(), mvj0WQ16);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.d60b97UA(), data);
+			EventTracking.xo9HkWqk(c.a.d60b97UA(), data);
 		}
 
 		public static string EA2W3FCf(string _oOp4s9x, string a, string aVaQk091, string NQRleHLh, string t, bool @as, string aJ3oMBq5)
@@ -1567,7 +1567,7 @@ namespace VelreTix
 			dictionary.Add(c.a.TOU60td2(), text);
 			dictionary.Add(c.a._Xa2KS8n(), DtRGg3rh.ToString());
 			Dictionary<string, string> eventInfo = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.MFlWc8wY(), eventInfo);
+			EventTracking.xo9HkWqk(c.a.MFlWc8wY(), eventInfo);
 		}
 
 		public static void XVH1Ff8P(string vr1vgLzf, float jIMHaz1_, float a, string S5cDWAU_)
@@ -1580,7 +1580,7 @@ namespace VelreTix
 			dictionary.Add(c.a.EjCPk2cj(), (a - jIMHaz1_).ToString(CultureInfo.InvariantCulture));
 			dictionary.Add(c.a.IDvIcWOe(), S5cDWAU_);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.ZJd_07eU(), data);
+			EventTracking.xo9HkWqk(c.a.ZJd_07eU(), data);
 		}
 
 		public static void kx0FpPrH(string pBI4wY0S, string IzkG34Qf, string o2hllm_d, string HPryVVL6)
@@ -1592,7 +1592,7 @@ namespace VelreTix
 			dictionary.Add(c.a.LGfHKCK1(), IzkG34Qf);
 			dictionary.Add(c.a.xTqKonpj(), HPryVVL6);
 			Dictionary<string, string> eventInfo = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.SHBDOevm(), eventInfo);
+			EventTracking.xo9HkWqk(c.a.SHBDOevm(), eventInfo);
 		}
 
 		/// <summary>
@@ -1602,7 +1602,7 @@ namespace VelreTix
 		public static void rt(Dictionary<string, string> a)
 		{
 			a.Add(c.a.ms25Xq4g(), c.a.xHKL1Bw3());
-			RfaKAieg.xo9HkWqk(c.a.chj(), a);
+			EventTracking.xo9HkWqk(c.a.chj(), a);
 		}
 
 		public static void QEcffMNw(string _ALZJi44, string R9dF81ab, string mj2cL9KC, string NAlWmAFZ, string rceclXtk, string nTQiN32t, string FPlrMtFD, string agUQ1Xn8, string RLiERs_o = "")
@@ -1620,7 +1620,7 @@ namespace VelreTix
 			dictionary.Add(c.a.q0HHJFbR(), agUQ1Xn8);
 			dictionary.Add(c.a.h830qoK9(), RLiERs_o);
 			Dictionary<string, string> eventInfo = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.cid(), eventInfo);
+			EventTracking.xo9HkWqk(c.a.cid(), eventInfo);
 			rf(FPlrMtFD);
 		}
 
@@ -1639,7 +1639,7 @@ namespace VelreTix
 			dictionary.Add(c.a.PVsPBjj9(), qx0W17_k);
 			dictionary.Add(c.a.chm(), XqhjImI2);
 			Dictionary<string, string> eventInfo = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.w_T2qmt9(), eventInfo);
+			EventTracking.xo9HkWqk(c.a.w_T2qmt9(), eventInfo);
 			rf(DSIHNga1);
 		}
 
@@ -1649,7 +1649,7 @@ namespace VelreTix
 		public static void YSY470f3(Dictionary<string, string> vQoP9yu3)
 		{
 			vQoP9yu3.Add(c.a.eE4vK4dq(), c.a.tDeLKJdv());
-			RfaKAieg.xo9HkWqk(c.a.htvNJ54m(), vQoP9yu3);
+			EventTracking.xo9HkWqk(c.a.htvNJ54m(), vQoP9yu3);
 		}
 
 		public static void X3jVjlxy(string wkjw1Cuq, string unVM3LIa, string KS2Bxg4z, string a)
@@ -1661,7 +1661,7 @@ namespace VelreTix
 			dictionary.Add(c.a.N2nnKiCd(), unVM3LIa);
 			dictionary.Add(c.a.rZeiHz_O(), a);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.R1vWO8sp(), data);
+			EventTracking.xo9HkWqk(c.a.R1vWO8sp(), data);
 		}
 
 		public static void ru(string o7f80XMN, string a_ji5q6x, string YcXc3fQq, string sdaUPrf9, string Ai1SfYCj, string a)
@@ -1700,7 +1700,7 @@ namespace VelreTix
 			dictionary.Add(c.a.HQIZTOqO(), DPygufU5);
 			dictionary.Add(c.a.dlpayFYy(), K33sOlyN);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.xxyq7FyS(), data);
+			EventTracking.xo9HkWqk(c.a.xxyq7FyS(), data);
 		}
 		/// <summary>
 		/// Eight-entry sender with its own key set.
@@ -1718,7 +1718,7 @@ namespace VelreTix
 			dictionary.Add(c.a.xDuZKJtq(), text);
 			dictionary.Add(c.a.c_UrvOYS(), wOd6gu2A.ToString());
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.Dw5w9eGy(), data);
+			EventTracking.xo9HkWqk(c.a.Dw5w9eGy(), data);
 		}
 
 		public static void tlMoN0hj()
@@ -1751,7 +1751,7 @@ namespace VelreTix
 			dictionary.Add(c.a.b0KszxK9(), @as);
 			dictionary.Add(c.a.zqdALCxS(), QjS8aCn5);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.HJzYmP5J(), data);
+			EventTracking.xo9HkWqk(c.a.HJzYmP5J(), data);
 		}
 
 		public static void CB09qKed(string e1ZsAgDU, string vhACAg8Q, string a, string EYZm047x)
@@ -1763,7 +1763,7 @@ namespace VelreTix
 			dictionary.Add(c.a.Vj444ZzG(), vhACAg8Q);
 			dictionary.Add(c.a.hsu2QubH(), EYZm047x);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.r6zAK_5g(), data);
+			EventTracking.xo9HkWqk(c.a.r6zAK_5g(), data);
 		}
 
 		public static void U3458cNy()
@@ -1793,7 +1793,7 @@ namespace VelreTix
 			dictionary.Add(c.a.kJxLZ5Of(), t);
 			dictionary.Add(c.a.ZTssGcfd(), jci4ZXrk);
 			Dictionary<string, string> eventInfo = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.PYlyjbr6(), eventInfo);
+			EventTracking.xo9HkWqk(c.a.PYlyjbr6(), eventInfo);
 		}
 
 		/// <summary>
@@ -1803,7 +1803,7 @@ namespace VelreTix
 		public static void rx(Dictionary<string, string> l3pMKGUW)
 		{
 			l3pMKGUW.Add(c.a.fsIhObev(), c.a.apik5LDx());
-			RfaKAieg.xo9HkWqk(c.a.cig(), l3pMKGUW);
+			EventTracking.xo9HkWqk(c.a.cig(), l3pMKGUW);
 		}
 
 		public static void EtAcQ3ca(string mpdW_Rp0, string KBI38UHE, string J4x3HC5C, string HWF0pqqp, string f82vmopO, string dCbE_DXC, string NOAyel_b, string Uk8kSCRc, string jYj_yyEC, string a = "")
@@ -1822,13 +1822,13 @@ namespace VelreTix
 			dictionary.Add(c.a.UsnAk4fr(), jYj_yyEC);
 			dictionary.Add(c.a.CoqYsfQF(), a);
 			Dictionary<string, string> eventInfo = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.kLJHNGKp(), eventInfo);
+			EventTracking.xo9HkWqk(c.a.kLJHNGKp(), eventInfo);
 		}
 
 		public static void pXXLowXT(Dictionary<string, string> a)
 		{
 			a.Add(c.a.ms25Xq4g(), c.a.xHKL1Bw3());
-			RfaKAieg.xo9HkWqk(c.a.chj(), a);
+			EventTracking.xo9HkWqk(c.a.chj(), a);
 		}
 
 		public static void GZs0TM6Z(string OoJV6V_b, string a, string bVJRWRVd, string OjETridG, string uNqwoyU8, string uR3C5Y0H, string t, string jci4ZXrk = "")
@@ -1844,7 +1844,7 @@ namespace VelreTix
 			dictionary.Add(c.a.kJxLZ5Of(), t);
 			dictionary.Add(c.a.ZTssGcfd(), jci4ZXrk);
 			Dictionary<string, string> eventInfo = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.PYlyjbr6(), eventInfo);
+			EventTracking.xo9HkWqk(c.a.PYlyjbr6(), eventInfo);
 		}
 
 		public static void BvRU93Tj(string oWROfO2U, string a, string bpKqEcvA, string t)
@@ -1856,7 +1856,7 @@ namespace VelreTix
 			dictionary.Add(c.a.uzrvrox_(), a);
 			dictionary.Add(c.a.xYFSN2v1(), t);
 			Dictionary<string, string> eventInfo = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.lHAUw0lu(), eventInfo);
+			EventTracking.xo9HkWqk(c.a.lHAUw0lu(), eventInfo);
 		}
 
 		/// <summary>
@@ -1901,7 +1901,7 @@ namespace VelreTix
 			dictionary.Add(c.a.ttmSOy0g(), t);
 			dictionary.Add(c.a.czvRfwvn(), mvj0WQ16);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.d60b97UA(), data);
+			EventTracking.xo9HkWqk(c.a.d60b97UA(), data);
 		}
 
 		public static void sa(string uQJxYZVp, string Yx8909mU, string c9L5l5t9, string xVuJBxT9, string cAnzQs_h, string a, string b9Ddq3XJ)
@@ -1918,7 +1918,7 @@ namespace VelreTix
 			dictionary.Add(c.a.oA2cFqWp(), text);
 			dictionary.Add(c.a.adWEKeaa(), b9Ddq3XJ.ToString());
 			Dictionary<string, string> eventInfo = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.Qcr_Vn3F(), eventInfo);
+			EventTracking.xo9HkWqk(c.a.Qcr_Vn3F(), eventInfo);
 		}
 
 		public static void iDKCFt5V(string a, string q1k2KEH9, string Zjw5vnW9, string jKctNvxT)
@@ -1930,7 +1930,7 @@ namespace VelreTix
 			dictionary.Add(c.a.N2nnKiCd(), q1k2KEH9);
 			dictionary.Add(c.a.oA2cFqWp(), jKctNvxT);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.NKJvdnZj(), data);
+			EventTracking.xo9HkWqk(c.a.NKJvdnZj(), data);
 		}
 
 		public static void sb(string WvtsTYDW, string a, string Ti6Kvm5q, string eFJucLya, string PUFprzAV, string pJl40mcN, string WhmLicq8, string vvssl8AA, string QEnjJVqn = "")
@@ -1949,7 +1949,7 @@ namespace VelreTix
 			dictionary.Add(c.a.WgIATCS5(), vvssl8AA);
 			dictionary.Add(c.a.ZTssGcfd(), QEnjJVqn);
 			Dictionary<string, string> eventInfo = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.cgt(), eventInfo);
+			EventTracking.xo9HkWqk(c.a.cgt(), eventInfo);
 		}
 
 		public static void tRXZ9UJZ()
@@ -1981,7 +1981,7 @@ namespace VelreTix
 			dictionary.Add(c.a.dVFOA0nu(), t);
 			dictionary.Add(c.a.bkYKLF57(), h6WX1Lq6);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.GzJufbwo(), data);
+			EventTracking.xo9HkWqk(c.a.GzJufbwo(), data);
 		}
 
 		public static void sd(string nsECGBbz, string K3VRDtkL, string iU653hST, string h6wkb6yc, string PubHIiGo, string bfGjZmpi, string yg47c9NF, string dYmz3Hpz, string UZkc5Ods = "")
@@ -1999,7 +1999,7 @@ namespace VelreTix
 			dictionary.Add(c.a.OrmiuzJM(), dYmz3Hpz);
 			dictionary.Add(c.a.osTE0HDH(), UZkc5Ods);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.cqOHhtWo(), data);
+			EventTracking.xo9HkWqk(c.a.cqOHhtWo(), data);
 			// The load counter advances after the event. Reordering these two calls changes which
 			// event arrives first.
 			rf(yg47c9NF);
@@ -2018,7 +2018,7 @@ namespace VelreTix
 			dictionary.Add(c.a.k0D8xEn4(), XnJhSswH);
 			dictionary.Add(c.a.A2UteTw1(), OevbCbhr);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.udAud_yR(), data);
+			EventTracking.xo9HkWqk(c.a.udAud_yR(), data);
 		}
 
 		public static void n4fiqL7k(string a, string m5u2BmsM, string cCpiJ7it, string dDd0vj09, string souh7HiS, string OF9hieqH, string DSIHNga1, string qx0W17_k, string XqhjImI2 = "")
@@ -2036,7 +2036,7 @@ namespace VelreTix
 			dictionary.Add(c.a.PVsPBjj9(), qx0W17_k);
 			dictionary.Add(c.a.chm(), XqhjImI2);
 			Dictionary<string, string> eventInfo = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.w_T2qmt9(), eventInfo);
+			EventTracking.xo9HkWqk(c.a.w_T2qmt9(), eventInfo);
 			rf(DSIHNga1);
 		}
 
@@ -2053,7 +2053,7 @@ namespace VelreTix
 			dictionary.Add(c.a.D9VG51eg(), text);
 			dictionary.Add(c.a.e4e1U4xz(), Do1Z3CB3.ToString());
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.Q4tGyqER(), data);
+			EventTracking.xo9HkWqk(c.a.Q4tGyqER(), data);
 		}
 
 		public static void WWsDYb2E(string NVadSSKd, string VQOX6bkU, string dvViq39B, string LmeK9Im9, string QuDOJ5Fl, string PZVPG4Jp, string a, string DPygufU5, string K33sOlyN = "")
@@ -2071,7 +2071,7 @@ namespace VelreTix
 			dictionary.Add(c.a.HQIZTOqO(), DPygufU5);
 			dictionary.Add(c.a.dlpayFYy(), K33sOlyN);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.xxyq7FyS(), data);
+			EventTracking.xo9HkWqk(c.a.xxyq7FyS(), data);
 		}
 
 		public static void _sZKrJcX(string a, string B4tzZfRd, string hLy0laZd, string t, string sUKJwJyx, string yf0MKVdL)
@@ -2093,7 +2093,7 @@ namespace VelreTix
 			dictionary.Add(c.a.PVsPBjj9(), qx0W17_k);
 			dictionary.Add(c.a.chm(), XqhjImI2);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.w_T2qmt9(), data);
+			EventTracking.xo9HkWqk(c.a.w_T2qmt9(), data);
 			rf(DSIHNga1);
 		}
 
@@ -2111,7 +2111,7 @@ namespace VelreTix
 			dictionary.Add(c.a.cet(), (W63Lf60x - sKlWsV3l).ToString(CultureInfo.InvariantCulture));
 			dictionary.Add(c.a.sFuEDIwb(), OLzRfahi);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.PhxQ7toH(), data);
+			EventTracking.xo9HkWqk(c.a.PhxQ7toH(), data);
 		}
 
 		public static void nUpQxMr7(string d5jeavlw, string V6qpKklP, string t6_wivJt, string CWuNYn5r, string a, string kKQdgWH2, string t, string @as, string QjS8aCn5 = "")
@@ -2129,7 +2129,7 @@ namespace VelreTix
 			dictionary.Add(c.a.b0KszxK9(), @as);
 			dictionary.Add(c.a.zqdALCxS(), QjS8aCn5);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.HJzYmP5J(), data);
+			EventTracking.xo9HkWqk(c.a.HJzYmP5J(), data);
 		}
 
 		public static void R88MBN5R()
@@ -2152,7 +2152,7 @@ namespace VelreTix
 			dictionary.Add(c.a.k0D8xEn4(), XnJhSswH);
 			dictionary.Add(c.a.A2UteTw1(), OevbCbhr);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.udAud_yR(), data);
+			EventTracking.xo9HkWqk(c.a.udAud_yR(), data);
 		}
 
 		public static void fjEnzchY(string IbBa4IGc, string u6EPtYjd, string sRzfsgp6, string TCvSMBGr, string lQ_lld4s, string nalkUFAI, string xJbrGj6P, string a, string t = "")
@@ -2170,7 +2170,7 @@ namespace VelreTix
 			dictionary.Add(c.a.WgIATCS5(), a);
 			dictionary.Add(c.a.ZTssGcfd(), t);
 			Dictionary<string, string> eventInfo = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.ceh(), eventInfo);
+			EventTracking.xo9HkWqk(c.a.ceh(), eventInfo);
 			rf(xJbrGj6P);
 		}
 
@@ -2189,7 +2189,7 @@ namespace VelreTix
 			dictionary.Add(c.a.PVsPBjj9(), qx0W17_k);
 			dictionary.Add(c.a.chm(), XqhjImI2);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.w_T2qmt9(), data);
+			EventTracking.xo9HkWqk(c.a.w_T2qmt9(), data);
 			rf(DSIHNga1);
 		}
 
@@ -2209,7 +2209,7 @@ namespace VelreTix
 			dictionary.Add(c.a.WgIATCS5(), LJlF1Nyi);
 			dictionary.Add(c.a.ZTssGcfd(), WPccqa_H);
 			Dictionary<string, string> eventInfo = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.mCmh2TYK(), eventInfo);
+			EventTracking.xo9HkWqk(c.a.mCmh2TYK(), eventInfo);
 		}
 
 		public static string av9t8zDK(string nIe7pdy6, string I40Mu2QL, string dkpUEfY6, string a, string iYzG4qAg, bool qPpJeDzF, string Uxkse0q8)
@@ -2246,7 +2246,7 @@ namespace VelreTix
 			dictionary.Add(c.a.cgq(), HAc3k7u2);
 			dictionary.Add(c.a.xRj26l1o(), dPC8NnkB);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.cgr(), data);
+			EventTracking.xo9HkWqk(c.a.cgr(), data);
 		}
 
 		public static void wl_TeKla(string IbBa4IGc, string u6EPtYjd, string sRzfsgp6, string TCvSMBGr, string lQ_lld4s, string nalkUFAI, string xJbrGj6P, string a, string t = "")
@@ -2264,7 +2264,7 @@ namespace VelreTix
 			dictionary.Add(c.a.WgIATCS5(), a);
 			dictionary.Add(c.a.ZTssGcfd(), t);
 			Dictionary<string, string> eventInfo = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.ceh(), eventInfo);
+			EventTracking.xo9HkWqk(c.a.ceh(), eventInfo);
 			rf(xJbrGj6P);
 		}
 
@@ -2283,7 +2283,7 @@ namespace VelreTix
 			dictionary.Add(c.a.ayRWI9xG(), Jw6J1rXU);
 			dictionary.Add(c.a.Whdl6soF(), jPAT5lE6);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a._nDb3jSu(), data);
+			EventTracking.xo9HkWqk(c.a._nDb3jSu(), data);
 		}
 
 		public static void sM3WsS7X(string pnA6oHWr, string jhz48brH, string kcGA0Qac, string a, string t, string jUx50vZh, string @as, string Jw6J1rXU, string jPAT5lE6 = "")
@@ -2301,7 +2301,7 @@ namespace VelreTix
 			dictionary.Add(c.a.ayRWI9xG(), Jw6J1rXU);
 			dictionary.Add(c.a.Whdl6soF(), jPAT5lE6);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a._nDb3jSu(), data);
+			EventTracking.xo9HkWqk(c.a._nDb3jSu(), data);
 		}
 
 		public static void lEiE2cmX(string ESZLKiSi, string YeBO124F, string JjQy2V1Y, string m7rDqcWW)
@@ -2313,7 +2313,7 @@ namespace VelreTix
 			dictionary.Add(c.a.N2nnKiCd(), YeBO124F);
 			dictionary.Add(c.a.kJxLZ5Of(), m7rDqcWW);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.VYhk0Tbu(), data);
+			EventTracking.xo9HkWqk(c.a.VYhk0Tbu(), data);
 		}
 
 		public static void hWH0OQEz(string lwsi3ZSR, string XnJhSswH, string gIBQR1hm, string OevbCbhr)
@@ -2325,7 +2325,7 @@ namespace VelreTix
 			dictionary.Add(c.a.k0D8xEn4(), XnJhSswH);
 			dictionary.Add(c.a.A2UteTw1(), OevbCbhr);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.udAud_yR(), data);
+			EventTracking.xo9HkWqk(c.a.udAud_yR(), data);
 		}
 
 		public static void P3b1KFxb(string o7f80XMN, string a_ji5q6x, string YcXc3fQq, string sdaUPrf9, string Ai1SfYCj, string a)
@@ -2350,7 +2350,7 @@ namespace VelreTix
 			dictionary.Add(c.a.v62Yxefm(), a);
 			dictionary.Add(c.a.JNuHv9tV(), QrZIwEc7);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.QdKJflZB(), data);
+			EventTracking.xo9HkWqk(c.a.QdKJflZB(), data);
 		}
 
 		public static void mob5d1jo(string uQJxYZVp, string Yx8909mU, string c9L5l5t9, string xVuJBxT9, string cAnzQs_h, string a, string b9Ddq3XJ)
@@ -2366,7 +2366,7 @@ namespace VelreTix
 			dictionary.Add(c.a.oA2cFqWp(), text);
 			dictionary.Add(c.a.adWEKeaa(), b9Ddq3XJ.ToString());
 			Dictionary<string, string> eventInfo = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.Qcr_Vn3F(), eventInfo);
+			EventTracking.xo9HkWqk(c.a.Qcr_Vn3F(), eventInfo);
 		}
 
 		public static void FS_NR1sK()
@@ -2396,13 +2396,13 @@ namespace VelreTix
 			dictionary.Add(c.a.N2nnKiCd(), unVM3LIa);
 			dictionary.Add(c.a.rZeiHz_O(), a);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.R1vWO8sp(), data);
+			EventTracking.xo9HkWqk(c.a.R1vWO8sp(), data);
 		}
 
 		public static void FCLiV5cI(Dictionary<string, string> a)
 		{
 			a.Add(c.a.ms25Xq4g(), c.a.xHKL1Bw3());
-			RfaKAieg.xo9HkWqk(c.a.chj(), a);
+			EventTracking.xo9HkWqk(c.a.chj(), a);
 		}
 
 		/// <summary>
@@ -2417,7 +2417,7 @@ namespace VelreTix
 			dictionary.Add(c.a.LGfHKCK1(), IzkG34Qf);
 			dictionary.Add(c.a.xTqKonpj(), HPryVVL6);
 			Dictionary<string, string> eventInfo = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.SHBDOevm(), eventInfo);
+			EventTracking.xo9HkWqk(c.a.SHBDOevm(), eventInfo);
 		}
 
 		public static void t9WuJ07D(string vr1vgLzf, float jIMHaz1_, float a, string S5cDWAU_)
@@ -2430,7 +2430,7 @@ namespace VelreTix
 			dictionary.Add(c.a.EjCPk2cj(), (a - jIMHaz1_).ToString(CultureInfo.InvariantCulture));
 			dictionary.Add(c.a.IDvIcWOe(), S5cDWAU_);
 			Dictionary<string, string> data = dictionary;
-			RfaKAieg.xo9HkWqk(c.a.ZJd_07eU(), data);
+			EventTracking.xo9HkWqk(c.a.ZJd_07eU(), data);
 		}
 	}
 }

@@ -15,7 +15,7 @@ namespace VelreTix.Tests
     public sealed class SdkFixture : IDisposable
     {
         public readonly GameServer Server = GameServer.Start();
-        readonly string network = RfaKAieg.ddl;
+        readonly string network = EventTracking.ddl;
         public int InitCalls;
         public string GameConfig;
         public bool AdsReady;
@@ -34,7 +34,7 @@ namespace VelreTix.Tests
             AndroidJavaObject.Answers[c.a.O62eKNon()] = "BR";
             AppsFlyer.ConversionData = "{\"af_status\":\"Non-organic\",\"media_source\":\"facebook\"}";
             // AppsFlyer starts once per process: the tracking tests may have started it already.
-            typeof(RfaKAieg).GetField("ow", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, false);
+            typeof(EventTracking).GetField("ow", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, false);
             VelreTixCONTROLLER.Instance.Init(ok => InitCalls++, "game_config", (ok, json) => GameConfig = json);
             VelreTixCONTROLLER.Instance.Init(ok => InitCalls++, "game_config", null);
             AdsReady = Engine.RunUntil(() => GameConfig != null && VelreTixCONTROLLER.Instance.IsVideoReady()
@@ -46,7 +46,7 @@ namespace VelreTix.Tests
             Server.Dispose();
             // The other tests see no country and no network, so the ARPU reports stop.
             AndroidJavaObject.Answers.Clear();
-            RfaKAieg.ddl = network;
+            EventTracking.ddl = network;
         }
     }
 

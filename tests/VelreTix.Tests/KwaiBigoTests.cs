@@ -36,7 +36,7 @@ namespace VelreTix.Tests
             KwaiBigoManager.InitializeAds((i, r, s) => { inters = i; rewards = r; splash = s; });
         }
 
-        // The revenue each show sends on to AppsFlyer through RfaKAieg.wq352bxd.
+        // The revenue each show sends on to AppsFlyer through EventTracking.wq352bxd.
         IEnumerable<string> Revenues()
         {
             return AppsFlyer.Events.Where(e => e.Key == nameof(c.a.ceh)).Select(e => e.Value[nameof(c.a.Mv6y7d4h)]);

@@ -24,13 +24,13 @@ namespace VelreTix.Tests
                 {
                     SDKConfig.IsPrintLog = true;
                     SDKConfig.AppsFlyerDevKey = "";
-                    RfaKAieg.QlvKu8dL();
+                    EventTracking.QlvKu8dL();
                     Assert.Equal(1, log.Count("[Error] " + nameof(c.a.afAsPZP1) + nameof(c.a.jjASJqWX)));
                     Assert.Null(AppsFlyer.DevKey);
                     Assert.Empty(AppsFlyer.Events);
 
                     SDKConfig.AppsFlyerDevKey = "dev-key";
-                    RfaKAieg.QlvKu8dL();
+                    EventTracking.QlvKu8dL();
                 }
                 Assert.Equal("dev-key", AppsFlyer.DevKey);
                 Assert.IsType<AppsFlyerAdapter>(AppsFlyer.CallbackObject);
@@ -47,8 +47,8 @@ namespace VelreTix.Tests
         public void TrackSendsTheCallersValuesWithTheCommonFieldsAndKeepsTheCallersOwn()
         {
             AppsFlyer.Clear();
-            RfaKAieg.TcUeIAJ3("level_done", new Dictionary<string, string> { ["stars"] = "3", [nameof(c.a.Z5mjIPQo)] = "mine" });
-            RfaKAieg.TcUeIAJ3("opened", null);
+            EventTracking.TcUeIAJ3("level_done", new Dictionary<string, string> { ["stars"] = "3", [nameof(c.a.Z5mjIPQo)] = "mine" });
+            EventTracking.TcUeIAJ3("opened", null);
 
             var values = Sent("level_done").Single().Value;
             Assert.Equal("3", values["stars"]);
@@ -66,11 +66,11 @@ namespace VelreTix.Tests
             AppsFlyer.Clear();
             PlayerPrefs.DeleteAll();
             // A missing stored level counts as -1, so -1 on a fresh install sends nothing.
-            RfaKAieg.HU8quNIf(-1);
-            RfaKAieg.HU8quNIf(4);
-            RfaKAieg.HU8quNIf(4);
+            EventTracking.HU8quNIf(-1);
+            EventTracking.HU8quNIf(4);
+            EventTracking.HU8quNIf(4);
             Assert.Single(Sent(nameof(c.a.GOoVNREW) + 4));
-            RfaKAieg.HU8quNIf(5);
+            EventTracking.HU8quNIf(5);
             Assert.Single(Sent(nameof(c.a.GOoVNREW) + 5));
             Assert.Equal(2, AppsFlyer.Events.Count);
             Assert.Equal(5, PlayerPrefs.GetInt(nameof(c.a.yAFBRN9U)));
@@ -81,10 +81,10 @@ namespace VelreTix.Tests
         {
             AppsFlyer.Clear();
             PlayerPrefs.DeleteAll();
-            RfaKAieg.ewnzINVh(0.006);
+            EventTracking.ewnzINVh(0.006);
             Assert.Empty(Sent(nameof(c.a.b6zwurfQ)));
             // The second call reads the first one's stored sum back: 0.012 sends 0.01.
-            RfaKAieg.ewnzINVh(0.006);
+            EventTracking.ewnzINVh(0.006);
             Assert.Equal("0.01", Sent(nameof(c.a.b6zwurfQ)).Single().Value[nameof(c.a.Mv6y7d4h)]);
         }
 

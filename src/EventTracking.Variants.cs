@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using AppsFlyerSDK;
 
 namespace VelreTix
-{ public partial class RfaKAieg
+{ public partial class EventTracking
     {
         public static float GIiPqWBr()
         {

@@ -7,7 +7,7 @@ using Newtonsoft.Json;
 
 namespace VelreTix
 {
-    public partial class RfaKAieg
+    public partial class EventTracking
     {
         /// <summary>
         /// The three shared fields are added only when the caller has not already set them, so

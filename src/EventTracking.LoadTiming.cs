@@ -5,7 +5,7 @@ using Object = UnityEngine.Object;
 
 namespace VelreTix
 {
-    public partial class RfaKAieg
+    public partial class EventTracking
     {
         /// <summary>
         /// Without a dev key nothing is set up: no adapter object is created, and neither dSG20an_

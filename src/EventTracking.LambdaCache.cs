@@ -2,10 +2,10 @@ using System;
 
 namespace VelreTix
 {
-    public partial class RfaKAieg
+    public partial class EventTracking
     {
         /// <summary>
-        /// The compiler's holder of a lambda RfaKAieg passes to AppsFlyerStartCallback.OjWrGdyT: dPmxXv4z is the
+        /// The compiler's holder of a lambda EventTracking passes to AppsFlyerStartCallback.OjWrGdyT: dPmxXv4z is the
         /// single instance, iMeLvSyw the delegate cached on first use, ra the lambda. The lambda's
         /// body is lost, so ra does nothing.
         /// </summary>

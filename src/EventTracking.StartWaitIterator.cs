@@ -13,7 +13,7 @@ using OPS.Obfuscator.Attribute;
 
 namespace VelreTix
 {
-    public partial class RfaKAieg
+    public partial class EventTracking
     {
         private sealed partial class HWyBjdki : IEnumerator<object>, IEnumerator, IDisposable
         {
@@ -66,7 +66,7 @@ namespace VelreTix
                     default:
                         return false;
                 }
-                if (!RfaKAieg.ow && rb < Lsvsta9g)
+                if (!EventTracking.ow && rb < Lsvsta9g)
                 {
                     // Frame-by-frame deltaTime means time scale and pauses change the real
                     // duration.
@@ -77,7 +77,7 @@ namespace VelreTix
                     return true;
                 }
                 // Once ow is raised the fallback is skipped, even when the limit has also passed.
-                if (!RfaKAieg.ow)
+                if (!EventTracking.ow)
                 {
                     zZwcIEHV.Gvt_uOjd(c.a.Io1YUDjM());
                     dSG20an_();
@@ -101,14 +101,14 @@ namespace VelreTix
                     default:
                         return false;
                 }
-                if (!RfaKAieg.ow && rb < Lsvsta9g)
+                if (!EventTracking.ow && rb < Lsvsta9g)
                 {
                     rb += Time.deltaTime;
                     c6wLCrES = null;
                     ng6KD9bu = 1;
                     return true;
                 }
-                if (!RfaKAieg.ow)
+                if (!EventTracking.ow)
                 {
                     zZwcIEHV.Gvt_uOjd(c.a.mpat78oW());
                     dSG20an_();

@@ -6,7 +6,7 @@ using UnityEngine;
 
 namespace VelreTix
 {
-    public partial class RfaKAieg
+    public partial class EventTracking
     {
         public static float gRZmTdjI()
         {

@@ -11,7 +11,7 @@ namespace VelreTix
 {
     [OPS.Obfuscator.Attribute.NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
     [OPS.Obfuscator.Attribute.NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
-    public partial class RfaKAieg
+    public partial class EventTracking
     {
 
         /// <summary>
@@ -40,7 +40,7 @@ namespace VelreTix
                     c.a.EoCkS25A()
                 }
             };
-            RfaKAieg.xo9HkWqk(c.a.fFlCpTXX(),
+            EventTracking.xo9HkWqk(c.a.fFlCpTXX(),
                 eventParams);
         }
 
@@ -75,7 +75,7 @@ namespace VelreTix
                         c.a.dQqWffMR()
                     }
                 };
-                RfaKAieg.xo9HkWqk(String.Format(c.a.ILehsG2B(),
+                EventTracking.xo9HkWqk(String.Format(c.a.ILehsG2B(),
                         number), eventParams);
                 // The stored value is updated only after the event call returns, so if sending
                 // throws, the next call with the same number tries again.
@@ -142,13 +142,13 @@ namespace VelreTix
             var eventParams_Other = DeviceValues.CloneDictionary<string, string>(eventParams);
             var eventParams_Facebook = DeviceValues.CloneDictionary<string, string>(eventParams);
             var eventParams_AppsFlyer = DeviceValues.CloneDictionary<string, string>(eventParams);
-            RfaKAieg.xo9HkWqk(c.a.h63XmObF(),
+            EventTracking.xo9HkWqk(c.a.h63XmObF(),
                 eventParams);
-            RfaKAieg.xo9HkWqk(c.a.AJRNqE32(),
+            EventTracking.xo9HkWqk(c.a.AJRNqE32(),
                 eventParams_Other);
-            RfaKAieg.xo9HkWqk(c.a.lUC5E2kE(),
+            EventTracking.xo9HkWqk(c.a.lUC5E2kE(),
                 eventParams_Facebook);
-            RfaKAieg.xo9HkWqk(c.a.cef(),
+            EventTracking.xo9HkWqk(c.a.cef(),
                 eventParams_AppsFlyer);
         }
 
@@ -239,7 +239,7 @@ namespace VelreTix
                     SDKConfig.LogReportUrl
                 }
             };
-            RfaKAieg.xo9HkWqk(c.a.cn5mdLCb(),
+            EventTracking.xo9HkWqk(c.a.cn5mdLCb(),
                 eventParams);
         }
 
@@ -293,7 +293,7 @@ namespace VelreTix
                         c.a.O8G5Zrh6()
                     }
                 };
-                RfaKAieg.xo9HkWqk(
+                EventTracking.xo9HkWqk(
                     c.a.TINHX0gP(),
                     eventParams);
                 // Only the reported amount is taken out, so the part left below the threshold
@@ -350,7 +350,7 @@ namespace VelreTix
                         c.a.UssMAaD9()
                     }
                 };
-                RfaKAieg.xo9HkWqk(String.Format(c.a.LBdH1NIU(),
+                EventTracking.xo9HkWqk(String.Format(c.a.LBdH1NIU(),
                         number),
                     eventParams);
                 lastCacheInt = number;
@@ -506,7 +506,7 @@ namespace VelreTix
                     extra
                 }
             };
-            RfaKAieg.xo9HkWqk(c.a.fuF0FFoR(),
+            EventTracking.xo9HkWqk(c.a.fuF0FFoR(),
                 eventParams);
         }
 
@@ -558,7 +558,7 @@ namespace VelreTix
             {
                 System.Collections.Generic.List<
                         string> slices =
-                    RfaKAieg.qi(pair.Value);
+                    EventTracking.qi(pair.Value);
                 // A single slice means the value was short enough, so it is sent as one key/value
                 // pair with no index key.
                 if (slices.Count > 1)
@@ -604,13 +604,13 @@ namespace VelreTix
                 {
                     var paramValue =
                         valueQueue.Dequeue();
-                    RfaKAieg.CXevNGyR(eventName,
+                    EventTracking.CXevNGyR(eventName,
                         paramValue);
                 }
             }
             else
             {
-                RfaKAieg.CXevNGyR(eventName,
+                EventTracking.CXevNGyR(eventName,
                     eventParams);
             }
         }
@@ -744,7 +744,7 @@ namespace VelreTix
                 }
             };
 
-            RfaKAieg.xo9HkWqk(
+            EventTracking.xo9HkWqk(
                 c.a.mn6fVB4s(),
                 eventParams);
         }
@@ -870,7 +870,7 @@ namespace VelreTix
                 }
             };
 
-            RfaKAieg.xo9HkWqk(
+            EventTracking.xo9HkWqk(
                 c.a.j_11r2f1(),
                 eventParams);
         }
@@ -883,7 +883,7 @@ namespace VelreTix
                     eventParams = null)
         {
             // This is another entry point to the same forwarding chain as xo9HkWqk.
-            RfaKAieg.TcUeIAJ3(eventName, eventParams);
+            EventTracking.TcUeIAJ3(eventName, eventParams);
         }
 
         private static void
@@ -908,7 +908,7 @@ namespace VelreTix
                     c.a.xHKL1Bw3()
                 }
             };
-            RfaKAieg.xo9HkWqk(c.a.fqpCJePA(),
+            EventTracking.xo9HkWqk(c.a.fqpCJePA(),
                 eventParams);
         }
 
@@ -922,7 +922,7 @@ namespace VelreTix
                     c.a.xHKL1Bw3()
                 }
             };
-            RfaKAieg.xo9HkWqk(c.a.fqpCJePA(),
+            EventTracking.xo9HkWqk(c.a.fqpCJePA(),
                 eventParams);
         }
 
@@ -940,7 +940,7 @@ namespace VelreTix
                     SDKConfig.LogReportUrl
                 }
             };
-            RfaKAieg.xo9HkWqk(c.a.cfz(),
+            EventTracking.xo9HkWqk(c.a.cfz(),
                 eventParams);
         }
 
@@ -1018,7 +1018,7 @@ namespace VelreTix
                     extra
                 }
             };
-            RfaKAieg.xo9HkWqk(c.a.fuF0FFoR(),
+            EventTracking.xo9HkWqk(c.a.fuF0FFoR(),
                 eventParams);
         }
 
@@ -1076,15 +1076,15 @@ namespace VelreTix
             var eventParams_Other = DeviceValues.CloneDictionary<string, string>(eventParams);
             var eventParams_Facebook = DeviceValues.CloneDictionary<string, string>(eventParams);
             var eventParams_AppsFlyer = DeviceValues.CloneDictionary<string, string>(eventParams);
-            RfaKAieg.xo9HkWqk(c.a.TkMXviJe(),
+            EventTracking.xo9HkWqk(c.a.TkMXviJe(),
                 eventParams);
-            RfaKAieg.xo9HkWqk(
+            EventTracking.xo9HkWqk(
                 c.a.zQG2HiNA(),
                 eventParams_Other);
-            RfaKAieg.xo9HkWqk(
+            EventTracking.xo9HkWqk(
                 c.a.cfq(),
                 eventParams_Facebook);
-            RfaKAieg.xo9HkWqk(
+            EventTracking.xo9HkWqk(
                 c.a.EuSepgiF(),
                 eventParams_AppsFlyer);
         }
@@ -1099,7 +1099,7 @@ namespace VelreTix
                     c.a.xHKL1Bw3()
                 }
             };
-            RfaKAieg.xo9HkWqk(c.a.RHLOM1ZO(),
+            EventTracking.xo9HkWqk(c.a.RHLOM1ZO(),
                 eventParams);
             //游戏加载开始时间
             x0ssp8Zt = MobileData.RT6qt886();
@@ -1129,7 +1129,7 @@ namespace VelreTix
                     zc8i3Lko
                 }
             };
-            RfaKAieg.xo9HkWqk(c.a.PIpSuf6t(),
+            EventTracking.xo9HkWqk(c.a.PIpSuf6t(),
                 eventParams);
             // The flag is set only after the send returns, so if sending throws, a later call
             // reports again.
@@ -1144,7 +1144,7 @@ namespace VelreTix
                     eventParams = null)
         {
             // This forwards unchanged. A null eventParams reaches CXevNGyR as null.
-            RfaKAieg.TcUeIAJ3(eventName, eventParams);
+            EventTracking.TcUeIAJ3(eventName, eventParams);
         }
 
         public static void
@@ -1154,7 +1154,7 @@ namespace VelreTix
                     Dictionary<string, string>
                     eventParams)
         {
-            RfaKAieg.CXevNGyR(eventName, eventParams);
+            EventTracking.CXevNGyR(eventName, eventParams);
         }
 
 
@@ -1212,15 +1212,15 @@ namespace VelreTix
             var eventParams_Other = DeviceValues.CloneDictionary<string, string>(eventParams);
             var eventParams_Facebook = DeviceValues.CloneDictionary<string, string>(eventParams);
             var eventParams_AppsFlyer = DeviceValues.CloneDictionary<string, string>(eventParams);
-            RfaKAieg.xo9HkWqk(c.a.ceh(),
+            EventTracking.xo9HkWqk(c.a.ceh(),
                 eventParams);
-            RfaKAieg.xo9HkWqk(
+            EventTracking.xo9HkWqk(
                 c.a.mn6fVB4s(),
                 eventParams_Other);
-            RfaKAieg.xo9HkWqk(
+            EventTracking.xo9HkWqk(
                 c.a.n1eN5Ogd(),
                 eventParams_Facebook);
-            RfaKAieg.xo9HkWqk(
+            EventTracking.xo9HkWqk(
                 c.a.cei(),
                 eventParams_AppsFlyer);
         }
@@ -1247,7 +1247,7 @@ namespace VelreTix
                     zc8i3Lko
                 }
             };
-            RfaKAieg.xo9HkWqk(c.a.PIpSuf6t(),
+            EventTracking.xo9HkWqk(c.a.PIpSuf6t(),
                 eventParams);
             zjlcE4bH = true;
         }

@@ -10,7 +10,7 @@ namespace VelreTix
     /// <summary>
     /// AF埋点
     /// </summary>
-    public partial class RfaKAieg
+    public partial class EventTracking
     {
         public static void Cwaw1TM9()
         {

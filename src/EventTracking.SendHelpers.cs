@@ -12,7 +12,7 @@ using AppsFlyerSDK;
 
 namespace VelreTix
 {
-    public partial class RfaKAieg
+    public partial class EventTracking
     {
         public static void YygF46kB()
         {

@@ -4,7 +4,7 @@ using UnityEngine;
 
 namespace VelreTix
 {
-    public partial class RfaKAieg
+    public partial class EventTracking
     {
         /// <summary>
         /// The four arguments fill fixed slots in one record; the other entries are constants.

@@ -9,7 +9,7 @@ using Object = UnityEngine.Object;
 
 namespace VelreTix
 {
-    public partial class RfaKAieg
+    public partial class EventTracking
     {
         private static void BA3uX8GT(string adFormat, string adPlatform, string adUnitId, string networkName,
             string placement, double revenue, string sceneName, string adState, String extra = "")
