@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
+using System.Reflection;
 using AppsFlyerSDK;
 using BigoAds.Scripts.Api;
 using UnityEngine;
@@ -63,6 +65,30 @@ namespace VelreTix.Tests
             Assert.Equal(new[] { "reward True", "closed" }, seen);
             // Kwai's stand-in fills at the floor asked, 0.01 per thousand at the first load.
             Assert.Equal(new[] { "1E-05" }, Revenues());
+        }
+
+        [Fact]
+        public void AConfigMultiplierScalesRevenueAlikeOnACommaLocale()
+        {
+            FieldInfo config = typeof(EventTracking).GetField("VNMcPVWQ", BindingFlags.NonPublic | BindingFlags.Static);
+            object before = config.GetValue(null);
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("pt-BR");
+            try
+            {
+                EventTracking.qHJKTTx5(new Dictionary<string, object> { [nameof(c.a.WdXDItlI)] = "1.5" });
+                Start();
+                Engine.Update();
+                rewards[0].FBxnZ78C("p", ok => { }, () => { });
+                Assert.True(Engine.RunUntil(() => AppsFlyer.Events.Any(e => e.Key == nameof(c.a.n1eN5Ogd))));
+                string revenue = AppsFlyer.Events.First(e => e.Key == nameof(c.a.n1eN5Ogd)).Value[nameof(c.a.Mv6y7d4h)];
+                Assert.Equal(1.5e-5, double.Parse(revenue, CultureInfo.InvariantCulture), 12);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+                config.SetValue(null, before);
+            }
         }
 
         [Fact]
