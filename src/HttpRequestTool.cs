@@ -142,6 +142,7 @@ namespace VelreTix
             {
                 // Only requests that have not started are dropped. Running requests continue, and
                 // dropped requests never get a callback.
+                lock (_activeRequests) foreach (var info in _requestQueue) _cancelSources.Remove(info.RequestId);
                 _requestQueue.Clear();
             }
         }
