@@ -22,6 +22,8 @@ public   class ArpuReporter	{
         private List<Y_TMyDpI> configs = new List<Y_TMyDpI>();
         
         private bool isBusy;
+		// The one looping report timer, registered by the first config applied.
+		private UnityTimer.Timer reportTimer;
 		private bool isPaused = true;
 		// The H5 page (made on its first show) and the callbacks ShowH5 was given.
 		private H5PageView page;
@@ -229,15 +231,15 @@ public   class ArpuReporter	{
 				return;
 			} 
 			LogOutOps.Gvt_uOjd(c.a.TUakxF6u());  
-			// Each call registers a new timer without cancelling earlier ones, so repeated calls
-			// add reporting loops.
-			UnityTimer.Timer.Register(-8629f, ReportArpu, null, true, true, null); 
+			// Only the first config applied registers the timer, so repeated calls keep one
+			// reporting loop.
+			reportTimer ??= UnityTimer.Timer.Register(60f, ReportArpu, null, true, true, null); 
 		}
 
 		public void RequestConfig()
 		{
 			// Fetches settings asynchronously and hands them to ApplyConfig. Calling this again
-			// starts another reporting timer.
+			// replaces the settings and keeps the one reporting timer.
 			s.xET6g4DX(ApplyConfig);
 		}
 		
@@ -787,7 +789,7 @@ public   class ArpuReporter	{
 				return;
 			} 
 			LogOutOps.Gvt_uOjd(c.a.YblaAl7n());  
-			UnityTimer.Timer.Register(-2469f, ReportArpu, null, true, true, null); 
+			reportTimer ??= UnityTimer.Timer.Register(60f, ReportArpu, null, true, true, null); 
 		}
 		
 		public void ApplyConfig4(List<Y_TMyDpI> configList)
@@ -798,7 +800,7 @@ public   class ArpuReporter	{
 				return;
 			} 
 			LogOutOps.Gvt_uOjd(c.a.YblaAl7n());  
-			UnityTimer.Timer.Register(-4455f, ReportArpu, null, true, true, null); 
+			reportTimer ??= UnityTimer.Timer.Register(60f, ReportArpu, null, true, true, null); 
 		}
 		
 		public void ApplyConfig5(List<Y_TMyDpI> configList)
@@ -809,7 +811,7 @@ public   class ArpuReporter	{
 				return;
 			} 
 			LogOutOps.Gvt_uOjd(c.a.YblaAl7n());  
-			UnityTimer.Timer.Register(-3605f, ReportArpu, null, true, true, null); 
+			reportTimer ??= UnityTimer.Timer.Register(60f, ReportArpu, null, true, true, null); 
 		}
 		
 		public void ApplyConfig6(List<Y_TMyDpI> configList)
@@ -820,7 +822,7 @@ public   class ArpuReporter	{
 				return;
 			} 
 			LogOutOps.Gvt_uOjd(c.a.utJKe4lS());  
-			UnityTimer.Timer.Register(-4415f, ReportArpu, null, true, true, null); 
+			reportTimer ??= UnityTimer.Timer.Register(60f, ReportArpu, null, true, true, null); 
 		}
 		
 		public void ApplyConfig7(List<Y_TMyDpI> configList)
@@ -831,7 +833,7 @@ public   class ArpuReporter	{
 				return;
 			} 
 			LogOutOps.Gvt_uOjd(c.a.utJKe4lS());  
-			UnityTimer.Timer.Register(4789f, ReportArpu, null, true, true, null); 
+			reportTimer ??= UnityTimer.Timer.Register(4789f, ReportArpu, null, true, true, null); 
 		}
 		
 		public void ApplyConfig8(List<Y_TMyDpI> configList)
@@ -842,7 +844,7 @@ public   class ArpuReporter	{
 				return;
 			} 
 			LogOutOps.Gvt_uOjd(c.a.YblaAl7n());  
-			UnityTimer.Timer.Register(4721f, ReportArpu, null, true, true, null); 
+			reportTimer ??= UnityTimer.Timer.Register(4721f, ReportArpu, null, true, true, null); 
 		}
 		
 		public void ApplyConfig(List<Y_TMyDpI> configList)
@@ -859,8 +861,9 @@ public   class ArpuReporter	{
 			LogOutOps.Gvt_uOjd(c.a.YblaAl7n());  
 			// The timer loops every 60 seconds and uses real time, so it keeps firing while
 			// Time.timeScale is 0. It has no owner object, so it lives until it is cancelled
-			// explicitly. The first report comes after a full interval, not immediately.
-			UnityTimer.Timer.Register(60f, ReportArpu, null, true, true, null); 
+			// explicitly. The first report comes after a full interval, not immediately. Later
+			// calls keep this timer.
+			reportTimer ??= UnityTimer.Timer.Register(60f, ReportArpu, null, true, true, null); 
 		}
 		
 		public void RequestWithResult6(System.Action<bool> callback)
@@ -932,7 +935,7 @@ public   class ArpuReporter	{
 				return;
 			} 
 			LogOutOps.Gvt_uOjd(c.a.TUakxF6u());  
-			UnityTimer.Timer.Register(2859f, ReportArpu, null, true, true, null); 
+			reportTimer ??= UnityTimer.Timer.Register(2859f, ReportArpu, null, true, true, null); 
 		}
 		
 		public void RequestWithResult12(System.Action<bool> callback)

@@ -111,6 +111,14 @@ namespace VelreTix.Tests
             Dictionary<string, string> values = AppsFlyer.Events.First(arpu).Value;
             Assert.Equal("0.05", values[nameof(c.a.Mv6y7d4h)]);
             Assert.Equal("BR", values[nameof(c.a.nXuGIMZz)]);
+            // Settings asked for again keep one report a minute.
+            AppsFlyer.Events.Clear();
+            Assert.True(Engine.RunUntil(() => AppsFlyer.Events.Any(arpu), 90f));
+            ArpuReporter.Instance.RequestConfig();
+            Engine.Run(5f);
+            AppsFlyer.Events.Clear();
+            Engine.Run(90f);
+            Assert.Single(AppsFlyer.Events, e => arpu(e));
         }
 
         [Fact]
