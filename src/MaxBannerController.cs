@@ -30,8 +30,8 @@ namespace VelreTix
         private bool _isAdLoaded;
 
         /// <summary>
-        /// Gates the create-and-load step in the show methods. While it is false, each show call
-        /// runs that step again.
+        /// Gates the create-and-load step in the show methods: set by the show call that creates
+        /// the banner, cleared by destroy, so the next show after a destroy creates it again.
         /// </summary>
         private bool _isBannerCreated;
 
@@ -156,6 +156,7 @@ namespace VelreTix
                 MaxSdkAndroidBridge.CreateBanner(m_data.AqMsJmct, MaxSdkBase.BannerPosition.BottomCenter);
                 MaxSdkAndroidBridge.LoadBanner(m_data.AqMsJmct);
                 _requestId = DeviceValues.NewId1();
+                _isBannerCreated = true;
             }
 
             // The show call runs on every call, including repeat calls on an already created
@@ -279,6 +280,7 @@ namespace VelreTix
         public void aoh() {
             MaxSdkAndroidBridge.DestroyBanner(m_data.AqMsJmct);
             _isAdLoaded = false;
+            _isBannerCreated = false;
 
             zZwcIEHV.Gvt_uOjd(c.a.Jd8SF1LL() + m_data.AqMsJmct);
         }
@@ -301,6 +303,7 @@ namespace VelreTix
                 MaxSdkAndroidBridge.CreateBanner(m_data.AqMsJmct, MaxSdkBase.BannerPosition.BottomCenter);
                 MaxSdkAndroidBridge.LoadBanner(m_data.AqMsJmct);
                 _requestId = DeviceValues.NewId1();
+                _isBannerCreated = true;
             }
 
             MaxSdkAndroidBridge.ShowBanner(m_data.AqMsJmct);
@@ -313,6 +316,7 @@ namespace VelreTix
         public void dZWhcQ7W() {
             MaxSdkAndroidBridge.DestroyBanner(m_data.AqMsJmct);
             _isAdLoaded = false;
+            _isBannerCreated = false;
 
             zZwcIEHV.Gvt_uOjd(c.a.KEHHA8Rd() + m_data.AqMsJmct);
         }
@@ -332,6 +336,7 @@ namespace VelreTix
         public void LKkv5Qzs() {
             MaxSdkAndroidBridge.DestroyBanner(m_data.AqMsJmct);
             _isAdLoaded = false;
+            _isBannerCreated = false;
 
             zZwcIEHV.Gvt_uOjd(c.a.ITftYmvT() + m_data.AqMsJmct);
         }
@@ -383,6 +388,7 @@ namespace VelreTix
         public void PigYE0cp() {
             MaxSdkAndroidBridge.DestroyBanner(m_data.AqMsJmct);
             _isAdLoaded = false;
+            _isBannerCreated = false;
 
             zZwcIEHV.Gvt_uOjd(c.a.ITftYmvT() + m_data.AqMsJmct);
         }
@@ -398,6 +404,7 @@ namespace VelreTix
         public void Rw8PVcbl() {
             MaxSdkAndroidBridge.DestroyBanner(m_data.AqMsJmct);
             _isAdLoaded = false;
+            _isBannerCreated = false;
 
             zZwcIEHV.Gvt_uOjd(c.a.Jd8SF1LL() + m_data.AqMsJmct);
         }
@@ -415,6 +422,7 @@ namespace VelreTix
                 MaxSdkAndroidBridge.CreateBanner(m_data.AqMsJmct, MaxSdkBase.BannerPosition.BottomCenter);
                 MaxSdkAndroidBridge.LoadBanner(m_data.AqMsJmct);
                 _requestId = DeviceValues.NewId1();
+                _isBannerCreated = true;
             }
 
             MaxSdkAndroidBridge.ShowBanner(m_data.AqMsJmct);
@@ -477,6 +485,7 @@ namespace VelreTix
                 MaxSdkAndroidBridge.CreateBanner(m_data.AqMsJmct, MaxSdkBase.BannerPosition.BottomCenter);
                 MaxSdkAndroidBridge.LoadBanner(m_data.AqMsJmct);
                 _requestId = DeviceValues.NewId1();
+                _isBannerCreated = true;
             }
 
             MaxSdkAndroidBridge.ShowBanner(m_data.AqMsJmct);
@@ -538,6 +547,7 @@ namespace VelreTix
                 MaxSdkAndroidBridge.CreateBanner(m_data.AqMsJmct, MaxSdkBase.BannerPosition.BottomCenter);
                 MaxSdkAndroidBridge.LoadBanner(m_data.AqMsJmct);
                 _requestId = DeviceValues.NewId1();
+                _isBannerCreated = true;
             }
 
             MaxSdkAndroidBridge.ShowBanner(m_data.AqMsJmct);
@@ -615,6 +625,7 @@ namespace VelreTix
                 MaxSdkAndroidBridge.CreateBanner(m_data.AqMsJmct, MaxSdkBase.BannerPosition.BottomCenter);
                 MaxSdkAndroidBridge.LoadBanner(m_data.AqMsJmct);
                 _requestId = DeviceValues.NewId1();
+                _isBannerCreated = true;
             }
 
             MaxSdkAndroidBridge.ShowBanner(m_data.AqMsJmct);
@@ -784,6 +795,7 @@ namespace VelreTix
         public void yKCxsvVc() {
             MaxSdkAndroidBridge.DestroyBanner(m_data.AqMsJmct);
             _isAdLoaded = false;
+            _isBannerCreated = false;
 
             zZwcIEHV.Gvt_uOjd(c.a.ITftYmvT() + m_data.AqMsJmct);
         }
@@ -791,6 +803,7 @@ namespace VelreTix
         public void tzDNU4rx() {
             MaxSdkAndroidBridge.DestroyBanner(m_data.AqMsJmct);
             _isAdLoaded = false;
+            _isBannerCreated = false;
 
             zZwcIEHV.Gvt_uOjd(c.a.Jd8SF1LL() + m_data.AqMsJmct);
         }
@@ -812,6 +825,7 @@ namespace VelreTix
                 MaxSdkAndroidBridge.CreateBanner(m_data.AqMsJmct, MaxSdkBase.BannerPosition.BottomCenter);
                 MaxSdkAndroidBridge.LoadBanner(m_data.AqMsJmct);
                 _requestId = DeviceValues.NewId1();
+                _isBannerCreated = true;
             }
 
             MaxSdkAndroidBridge.ShowBanner(m_data.AqMsJmct);
@@ -864,6 +878,7 @@ namespace VelreTix
                 MaxSdkAndroidBridge.CreateBanner(m_data.AqMsJmct, MaxSdkBase.BannerPosition.BottomCenter);
                 MaxSdkAndroidBridge.LoadBanner(m_data.AqMsJmct);
                 _requestId = DeviceValues.NewId1();
+                _isBannerCreated = true;
             }
 
             MaxSdkAndroidBridge.ShowBanner(m_data.AqMsJmct);
@@ -1023,6 +1038,7 @@ namespace VelreTix
                 MaxSdkAndroidBridge.CreateBanner(m_data.AqMsJmct, MaxSdkBase.BannerPosition.BottomCenter);
                 MaxSdkAndroidBridge.LoadBanner(m_data.AqMsJmct);
                 _requestId = DeviceValues.NewId1();
+                _isBannerCreated = true;
             }
 
             MaxSdkAndroidBridge.ShowBanner(m_data.AqMsJmct);

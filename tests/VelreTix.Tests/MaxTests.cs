@@ -51,6 +51,12 @@ namespace VelreTix.Tests
                     Assert.Equal(1, log.Count(nameof(c.a.cqw) + "banner-unit"));
                     banner.Tn0Vgl67();
                     Assert.Equal(1, log.Count("[MAX] banner banner-unit hidden"));
+                    // A second show shows the banner made by the first; after a destroy a show makes one anew.
+                    banner.DcZIqkkz();
+                    Assert.Equal((1, 2), (log.Count("[MAX] banner banner-unit created at BottomCenter"), log.Count("[MAX] banner banner-unit shown")));
+                    banner.aoh();
+                    banner.DcZIqkkz();
+                    Assert.Equal((2, 3), (log.Count("[MAX] banner banner-unit created at BottomCenter"), log.Count("[MAX] banner banner-unit shown")));
                 }
             }
             finally
