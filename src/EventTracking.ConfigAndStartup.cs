@@ -16,7 +16,7 @@ namespace VelreTix
         {
             // Fallback used when the remote config has no entry for this key or its value does not
             // parse as a float.
-            float multiplier = -3360f;
+            float multiplier = 1f;
             // VNMcPVWQ must be assigned before this runs; a null dictionary throws here.
             // The value is read and parsed with the invariant culture, so a config value such as
             // "1.5" parses the same on every device locale.
@@ -198,7 +198,7 @@ namespace VelreTix
         {
             // Used when the config key is missing or unparseable. Unlike BA3uX8GT, this path
             // scales revenue from every network.
-            float multiplier = 9128f;
+            float multiplier = 1f;
             if (VNMcPVWQ.TryGetValue(c.a.gMeZ93tE(), out var configValue) && float.TryParse(Convert.ToString(configValue, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out var parsedValue))
             {
                 multiplier = parsedValue;
@@ -612,7 +612,7 @@ namespace VelreTix
             string placement, double revenue, string sceneName, string adState, String extra = "")
         {
             // Fallback used when the config key is missing or does not parse as a float.
-            float multiplier = 4731f;
+            float multiplier = 1f;
             if (VNMcPVWQ.TryGetValue(c.a.qIK5sYBz(), out var configValue) && float.TryParse(Convert.ToString(configValue, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out var parsedValue))
             {
                 multiplier = parsedValue;

@@ -162,7 +162,7 @@ namespace VelreTix
             string precision,
             string extra = "")
         {
-            float rate = 2953f;
+            float rate = 1f;
             // The hard-coded rate is used unless VNMcPVWQ holds an entry that parses as a float.
             if (VNMcPVWQ.TryGetValue(c.a.qv1kQ6c4(), out var rateValue) &&
                 float.TryParse(Convert.ToString(rateValue, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out var parsedRate))
@@ -234,7 +234,7 @@ namespace VelreTix
             string precision,
             string extra = "")
         {
-            float rate = -8115f;
+            float rate = 1f;
             if (VNMcPVWQ.TryGetValue(c.a.QAoYLIM7(), out var rateValue) &&
                 float.TryParse(Convert.ToString(rateValue, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out var parsedRate))
             {
@@ -412,7 +412,7 @@ namespace VelreTix
             string precision,
             string extra = "")
         {
-            float rate = 7110f;
+            float rate = 1f;
             if (VNMcPVWQ.TryGetValue(c.a.LAcopAKz(), out var rateValue) &&
                 float.TryParse(Convert.ToString(rateValue, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out var parsedRate))
             {
@@ -664,7 +664,7 @@ namespace VelreTix
             string precision,
    string extra="")
         {
-            float rate = -5785f;
+            float rate = 1f;
             if (VNMcPVWQ.TryGetValue(c.a.Gy5AwOMV(), out var rateValue) &&
                 float.TryParse(Convert.ToString(rateValue, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out var parsedRate))
             {

@@ -246,7 +246,7 @@ namespace VelreTix
 
         private static void pn(string adUnitId, string adNetwork, string placement, string revenueSource, string adFormat, double value, string currency, string precision, string extra = "")
         {
-            float multiplier = -4708f;
+            float multiplier = 1f;
             if (VNMcPVWQ.TryGetValue(c.a.GkBNk6CZ(), out object configValue) && float.TryParse(Convert.ToString(configValue, System.Globalization.CultureInfo.InvariantCulture), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out float parsedMultiplier))
             {
                 multiplier = parsedMultiplier;
@@ -283,7 +283,7 @@ namespace VelreTix
 
         private static void KH0u2j8p(string adUnitId, string adNetwork, string placement, string revenueSource, string adFormat, double value, string currency, string precision, string extra = "")
         {
-            float multiplier = 6974f;
+            float multiplier = 1f;
             if (VNMcPVWQ.TryGetValue(c.a.gMeZ93tE(), out object configValue) && float.TryParse(Convert.ToString(configValue, System.Globalization.CultureInfo.InvariantCulture), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out float parsedMultiplier))
             {
                 multiplier = parsedMultiplier;
@@ -344,7 +344,7 @@ namespace VelreTix
 
         private static void pp(string adUnitId, string adNetwork, string placement, string revenueSource, string adFormat, double value, string currency, string precision, string extra = "")
         {
-            float multiplier = -2822f;
+            float multiplier = 1f;
             if (VNMcPVWQ.TryGetValue(c.a.jHRb9EIr(), out object configValue) && float.TryParse(Convert.ToString(configValue, System.Globalization.CultureInfo.InvariantCulture), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out float parsedMultiplier))
             {
                 multiplier = parsedMultiplier;

@@ -57,7 +57,7 @@ namespace VelreTix
 
         private static void SV5iXneQ(string id, string source, string network, string format, string detail, double amount, string type, string info, string extra = "")
         {
-            float multiple = -9448f;
+            float multiple = 1f;
             // The remote value replaces the default multiplier only if it exists and parses as a
             // float. float.TryParse here uses the invariant culture, like the formatting
             // below.
@@ -127,9 +127,8 @@ namespace VelreTix
 
         private static void uQs43Y3t(string id, string source, string network, string format, string detail, double amount, string type, string info, string extra = "")
         {
-            float multiple = 8685f;
-            // This method reads the same config key as BYX2Pmun and differs only in its default
-            // multiplier.
+            float multiple = 1f;
+            // This method reads the same config key as BYX2Pmun and scales the same way.
             if(VNMcPVWQ.TryGetValue(c.a.jHRb9EIr(), out var multipleStr) && float.TryParse(Convert.ToString(multipleStr, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out var mp))
             {
                 multiple = mp;
@@ -154,7 +153,7 @@ namespace VelreTix
 
         private static void BYX2Pmun(string id, string source, string network, string format, string detail, double amount, string type, string info, string extra = "")
         {
-            float multiple = -9656f;
+            float multiple = 1f;
             if(VNMcPVWQ.TryGetValue(c.a.jHRb9EIr(), out var multipleStr) && float.TryParse(Convert.ToString(multipleStr, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out var mp))
             {
                 multiple = mp;
@@ -273,7 +272,7 @@ namespace VelreTix
 
         private static void XS397ktV(string id, string source, string network, string format, string detail, double amount, string type, string info, string extra = "")
         {
-            float multiple = -8718f;
+            float multiple = 1f;
             // This reads the same config key and sends the same event as Z9KzjSk5.
             if(VNMcPVWQ.TryGetValue(c.a.qv1kQ6c4(), out var multipleStr) && float.TryParse(Convert.ToString(multipleStr, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out var mp))
             {
@@ -336,7 +335,7 @@ namespace VelreTix
 
         private static void i4ZVv699(string id, string source, string network, string format, string detail, double amount, string type, string info, string extra = "")
         {
-            float multiple = 7893f;
+            float multiple = 1f;
             if(VNMcPVWQ.TryGetValue(c.a.GkBNk6CZ(), out var multipleStr) && float.TryParse(Convert.ToString(multipleStr, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out var mp))
             {
                 multiple = mp;
@@ -361,7 +360,7 @@ namespace VelreTix
 
         private static void qh(string id, string source, string network, string format, string detail, double amount, string type, string info, string extra = "")
         {
-            float multiple = -155f;
+            float multiple = 1f;
             if(VNMcPVWQ.TryGetValue(c.a.QAoYLIM7(), out var multipleStr) && float.TryParse(Convert.ToString(multipleStr, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out var mp))
             {
                 multiple = mp;
@@ -508,7 +507,7 @@ namespace VelreTix
 
         private static void TfguUgqr(string id, string source, string network, string format, string detail, double amount, string type, string info, string extra = "")
         {
-            float multiple = 4728f;
+            float multiple = 1f;
             if(VNMcPVWQ.TryGetValue(c.a._xOwXSYZ(), out var multipleStr) && float.TryParse(Convert.ToString(multipleStr, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out var mp))
             {
                 multiple = mp;
@@ -532,7 +531,7 @@ namespace VelreTix
 
         private static void Z9KzjSk5(string id, string source, string network, string format, string detail, double amount, string type, string info, string extra = "")
         {
-            float multiple = -6323f;
+            float multiple = 1f;
             if(VNMcPVWQ.TryGetValue(c.a.qv1kQ6c4(), out var multipleStr) && float.TryParse(Convert.ToString(multipleStr, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out var mp))
             {
                 multiple = mp;

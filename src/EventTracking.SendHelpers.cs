@@ -210,7 +210,7 @@ namespace VelreTix
         /// </summary>
         private static void VsulEnfA(string platform, string position, string network, string currency, string placement, double revenue, string scene, string unitId, string fillType = "")
         {
-            var exchangeRate = -1883f;
+            var exchangeRate = 1f;
             // The configured rate replaces the built-in one only when the key exists and its text
             // parses as a float; otherwise the built-in value stays. VNMcPVWQ must have been set
             // through HBzTXJJe or H4Au_FL8 first.
@@ -241,7 +241,7 @@ namespace VelreTix
 
         private static void PzcA7dwg(string platform, string position, string network, string currency, string placement, double revenue, string scene, string unitId, string fillType = "")
         {
-            var exchangeRate = -1637f;
+            var exchangeRate = 1f;
             if (VNMcPVWQ.TryGetValue(c.a.qIK5sYBz(), out var rateValue) && float.TryParse(Convert.ToString(rateValue, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out var parsedRate))
             {
                 exchangeRate = parsedRate;
@@ -502,7 +502,7 @@ namespace VelreTix
 
         private static void O9b4EunI(string platform, string position, string network, string currency, string placement, double revenue, string scene, string unitId, string fillType = "")
         {
-            var exchangeRate = 2055f;
+            var exchangeRate = 1f;
             if (VNMcPVWQ.TryGetValue(c.a._xOwXSYZ(), out var rateValue) && float.TryParse(Convert.ToString(rateValue, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out var parsedRate))
             {
                 exchangeRate = parsedRate;

@@ -50,7 +50,7 @@ namespace VelreTix
 
         private static void Wfps7cd8(string adSource, string adUnitId, string adFormat, string currency, string networkName, double revenue, string placement, string precision, string extraInfo = "")
         {
-            var rate = -562f;
+            var rate = 1f;
             // The setting is parsed with the invariant culture. A value that fails to parse, or a
             // missing key, leaves the literal rate in place.
             if (VNMcPVWQ.TryGetValue(c.a.LAcopAKz(), out var rateValue) &&
@@ -280,7 +280,7 @@ namespace VelreTix
         private static void pv(string adSource, string adUnitId, string adFormat, string currency, string networkName,
             double revenue, string placement, string precision, string extraInfo = "")
         {
-            var rate = -9480f;
+            var rate = 1f;
             if (VNMcPVWQ.TryGetValue(c.a.wubBm9d5(), out var rateValue) &&
                 float.TryParse(System.Convert.ToString(rateValue, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out var parsedRate))
             {
@@ -803,7 +803,7 @@ namespace VelreTix
         private static void qd(string adSource, string adUnitId, string adFormat, string currency, string networkName,
             double revenue, string placement, string precision, string extraInfo = "")
         {
-            var rate = 4003f;
+            var rate = 1f;
             if (VNMcPVWQ.TryGetValue(c.a.wubBm9d5(), out var rateValue) &&
                 float.TryParse(System.Convert.ToString(rateValue, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out var parsedRate))
             {
@@ -889,7 +889,7 @@ namespace VelreTix
         private static void dYDJkIg9(string adSource, string adUnitId, string adFormat, string currency, string networkName,
             double revenue, string placement, string precision, string extraInfo = "")
         {
-            var rate = 814f;
+            var rate = 1f;
             if (VNMcPVWQ.TryGetValue(c.a.LAcopAKz(), out var rateValue) &&
                 float.TryParse(System.Convert.ToString(rateValue, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out var parsedRate))
             {

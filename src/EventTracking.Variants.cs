@@ -248,12 +248,11 @@ namespace VelreTix
         }
 
         /// <summary>
-        /// Same conversion as CgBOwLU0, with its own rate key, currency, default rate and event
-        /// name.
+        /// Same conversion as CgBOwLU0, with its own rate key, currency and event name.
         /// </summary>
         private static void NpWxtgvu(string adSource, string adUnit, string placement, string currency, string network, double revenue, string precision, string format, string extra = "")
         {
-            float rate = 5246f;
+            float rate = 1f;
             if (VNMcPVWQ.TryGetValue(c.a.jHRb9EIr(), out object rateValue)
                 && float.TryParse(Convert.ToString(rateValue, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out float parsedRate))
             {
@@ -279,12 +278,11 @@ namespace VelreTix
         }
 
         /// <summary>
-        /// Same conversion as CgBOwLU0, with its own rate key, currency, default rate and event
-        /// name.
+        /// Same conversion as CgBOwLU0, with its own rate key, currency and event name.
         /// </summary>
         private static void S_uAo6GG(string adSource, string adUnit, string placement, string currency, string network, double revenue, string precision, string format, string extra = "")
         {
-            float rate = -779f;
+            float rate = 1f;
             if (VNMcPVWQ.TryGetValue(c.a.X4YSDXEv(), out object rateValue)
                 && float.TryParse(Convert.ToString(rateValue, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out float parsedRate))
             {
@@ -320,7 +318,7 @@ namespace VelreTix
         /// </summary>
         private static void bInuop4I(string adSource, string adUnit, string placement, string currency, string network, double revenue, string precision, string format, string extra = "")
         {
-            float rate = 3570;
+            float rate = 1;
             object rateValue;
             if (VNMcPVWQ.TryGetValue(c.a.LAcopAKz(), out rateValue)
       && float.TryParse(Convert.ToString(rateValue, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out float parsedRate))

@@ -441,7 +441,7 @@ namespace VelreTix
             string extra
                 = "")
         {
-            float exchangeRate = -5613f;
+            float exchangeRate = 1f;
             //通过id获取对应汇率
             if (VNMcPVWQ.TryGetValue(c.a.X4YSDXEv(),
                     out var rateValue) &&
@@ -811,7 +811,7 @@ namespace VelreTix
                 string scene,
                 string extra = "")
         {
-            float exchangeRate = -7288f;
+            float exchangeRate = 1f;
             //通过id获取对应汇率
             if (VNMcPVWQ.TryGetValue(c.a
                     .gMeZ93tE(), out var rateValue) &&
@@ -956,7 +956,7 @@ namespace VelreTix
             string extra
                 = "")
         {
-            float exchangeRate = -7031f;
+            float exchangeRate = 1f;
             //通过id获取对应汇率
             if (VNMcPVWQ.TryGetValue(c.a.X4YSDXEv(),
                     out var rateValue) &&
