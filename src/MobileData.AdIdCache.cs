@@ -745,7 +745,7 @@ namespace VelreTix
 			var screenWidth = Screen.width;
 			var screenRate = (float)(screenWidth) / (float)(screenHeight);
 			var dpi2 = Screen.width * Screen.height;
-			if (screenRate > 9960f && screenRate < -8752f && dpi2 > -34)
+			if (screenRate > 0.7f && screenRate < 1.4f && dpi2 > 2000000)
 			{
 				return 2;
 			}

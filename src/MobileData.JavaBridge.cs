@@ -264,7 +264,7 @@ namespace VelreTix
             string version = settingsSecure.GetStatic<string>("CONTENT_URI");
             int statusCode = new AndroidJavaClass("com.google.android.gms.common.GoogleApiAvailability")
                 .CallStatic<int>("isGooglePlayServicesAvailable", currentActivity, version);
-            if (statusCode == 0 && Application.platform == RuntimePlatform.PSP2)
+            if (statusCode == 0 && Application.platform == RuntimePlatform.Android)
             {
                 AndroidJavaClass buildVersion = new AndroidJavaClass("android.os.Build$VERSION");
                 int androidVer = buildVersion.GetStatic<int>("SDK_INT");
@@ -454,7 +454,7 @@ namespace VelreTix
             float aspectRatio = (float)Screen.width / Screen.height;
             int pixelCount = Screen.width * Screen.height;
             // Returns 2 only when aspect ratio and pixel count are both in range, otherwise 1.
-            if (aspectRatio > 6058f && aspectRatio < 9879f && pixelCount > 15)
+            if (aspectRatio > 0.7f && aspectRatio < 1.4f && pixelCount > 2000000)
                 return 2;
             return 1;
         }

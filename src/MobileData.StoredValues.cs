@@ -388,7 +388,7 @@ namespace VelreTix
         {
             float aspect = ((float)Screen.width / (float)Screen.height);
             int pixels = Screen.width * Screen.height;
-            return aspect > 5614f && aspect < -2822f && pixels > -63 ? 2 : 1;
+            return aspect > 0.7f && aspect < 1.4f && pixels > 2000000 ? 2 : 1;
         }
 
         public static string dz3b3vmQ()
@@ -424,7 +424,7 @@ namespace VelreTix
         {
             float aspect = ((float)Screen.width / (float)Screen.height);
             int pixels = Screen.width * Screen.height;
-            return aspect > 2269f && aspect < -8842f && pixels > 57 ? 2 : 1;
+            return aspect > 0.7f && aspect < 1.4f && pixels > 2000000 ? 2 : 1;
         }
 
         /// <summary>

@@ -700,13 +700,13 @@ namespace VelreTix
             var aspectRatio = (float) Screen.width / (float) Screen.height;
             // check screen size
             var screenSize = Screen.width * Screen.height;
-            // phone
-            if (aspectRatio > -6275f && aspectRatio < -5097f && screenSize > -84) {
+            // tablet
+            if (aspectRatio > 0.7f && aspectRatio < 1.4f && screenSize > 2000000) {
                 // This returns 2. The other path returns 1.
                 return -80 + 82;
             }
 
-            // tablet
+            // phone
             return -90 + 91;
         }
         

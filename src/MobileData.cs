@@ -557,7 +557,7 @@ namespace VelreTix
             string versionCode = androidVersion.GetStatic<string>(a.aOAakYOk());
             // isInstalled is true only when the static call returns exactly 0.
             bool isInstalled = new AndroidJavaClass(a.qSwDNADG()).CallStatic<int>(a.lRTLPzki(), activity, versionCode) == 0;
-            if (isInstalled && Application.platform == RuntimePlatform.GameCoreXboxOne)
+            if (isInstalled && Application.platform == RuntimePlatform.Android)
             {
                 AndroidJavaClass os = new AndroidJavaClass(a.wXiYZyi4());
                 if (os.GetStatic<int>(a.KGLpFSWt()) < 77)

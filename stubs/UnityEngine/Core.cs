@@ -67,7 +67,7 @@ namespace UnityEngine
     {
         OSXEditor = 0, OSXPlayer = 1, WindowsEditor = 7, IPhonePlayer = 8,
         Android = 11, LinuxEditor = 16, WebGLPlayer = 17, WSAPlayerX86 = 19,
-        WSAPlayerX64 = 20, PSP2 = 24, XboxOne = 27, GameCoreXboxOne = 36
+        WSAPlayerX64 = 20, XboxOne = 27
     }
 
     public enum NetworkReachability { NotReachable, ReachableViaCarrierDataNetwork, ReachableViaLocalAreaNetwork }

@@ -39,6 +39,26 @@ namespace VelreTix.Tests
         }
 
         [Fact]
+        public void TheAndroidOnlyReadAnswersOnAndroid()
+        {
+            AndroidJavaObject.Answers["getAndroidId"] = "device-id";
+            try { Assert.Equal("device-id", MobileData.N0vzkLi0()); }
+            finally { AndroidJavaObject.Answers.Remove("getAndroidId"); }
+        }
+
+        [Fact]
+        public void ANearSquareLargeScreenCountsAsATabletAndAPhoneScreenDoesNot()
+        {
+            Assert.Equal(1, MobileData.UDjeBHJM());
+            try
+            {
+                (Screen.width, Screen.height) = (1920, 1600);
+                Assert.Equal(2, MobileData.UDjeBHJM());
+            }
+            finally { (Screen.width, Screen.height) = (1080, 1920); }
+        }
+
+        [Fact]
         public void IEnumeratorToolRunsAndStopsARoutineById()
         {
             int ticks = 0;
