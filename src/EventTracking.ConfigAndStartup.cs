@@ -126,7 +126,7 @@ namespace VelreTix
         public static void uUneh6D0(float value)
         {
             // Values below the threshold are rejected and logged, and oy keeps its previous value.
-            if (value >= 8022f)
+            if (value >= 0.01f)
             {
                 oy = value;
                 return;
@@ -490,7 +490,7 @@ namespace VelreTix
         public static void fQ_rUMqc(float value)
         {
             // Values below this threshold leave oy unchanged.
-            if (value >= 1545f)
+            if (value >= 0.01f)
             {
                 oy = value;
                 return;

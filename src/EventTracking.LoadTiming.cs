@@ -563,7 +563,7 @@ namespace VelreTix
         [System.Runtime.CompilerServices.SpecialName]
         public static void AQorDygd(float value)
         {
-            if (value >= -2568f)
+            if (value >= 0.01f)
             {
                 oy = value;
                 return;
@@ -623,7 +623,7 @@ namespace VelreTix
         [System.Runtime.CompilerServices.SpecialName]
         public static void NlNdUu4M(float value)
         {
-            if (value >= 9687f)
+            if (value >= 0.01f)
             {
                 oy = value;
                 return;

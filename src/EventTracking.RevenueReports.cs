@@ -609,7 +609,7 @@ namespace VelreTix
         {
             // Values below this bound are rejected with a log message and oy keeps its previous
             // value. The bound itself is accepted.
-            if (value >= -1649f)
+            if (value >= 0.01f)
             {
                 oy = value;
                 return;

@@ -518,7 +518,7 @@ namespace VelreTix
         {
             // A rate below the threshold is rejected with a log message, and the previous oy is
             // kept.
-            if (rate >= 9579f)
+            if (rate >= 0.01f)
             {
                 oy = rate;
             }

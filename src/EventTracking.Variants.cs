@@ -193,12 +193,12 @@ namespace VelreTix
         }
 
         /// <summary>
-        /// Only values of at least 990 are stored; smaller values are logged and leave oy as it
+        /// Only values of at least 0.01 are stored; smaller values are logged and leave oy as it
         /// was.
         /// </summary>
         public static void DJjteLoB(float value)
         {
-            if (value >= 990f)
+            if (value >= 0.01f)
             {
                 oy = value;
                 return;
@@ -567,7 +567,7 @@ namespace VelreTix
         /// </summary>
         public static void jj3u3N2h(float value)
         {
-            if (value >= 2684f)
+            if (value >= 0.01f)
             {
                 oy = value;
                 return;

@@ -316,7 +316,7 @@ namespace VelreTix
         public static void pa(float value)
         {
             // Below the floor, oy keeps its previous value and only a log entry is written.
-            if (value >= 6267f)
+            if (value >= 0.01f)
             {
                 oy = value;
             }

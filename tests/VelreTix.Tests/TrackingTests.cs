@@ -86,6 +86,11 @@ namespace VelreTix.Tests
             // The second call reads the first one's stored sum back: 0.012 sends 0.01.
             EventTracking.ewnzINVh(0.006);
             Assert.Equal("0.01", Sent(nameof(c.a.b6zwurfQ)).Single().Value[nameof(c.a.Mv6y7d4h)]);
+            // A threshold the game sets holds back a sum below it.
+            EventTracking.uUneh6D0(0.05f);
+            try { EventTracking.ewnzINVh(0.02); }
+            finally { EventTracking.XZyz3why = 0.01f; }
+            Assert.Single(Sent(nameof(c.a.b6zwurfQ)));
         }
 
         [Fact]
